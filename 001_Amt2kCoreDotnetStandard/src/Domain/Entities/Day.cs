@@ -1,0 +1,18 @@
+using Amt2k.Core.Models.DotnetStandard;
+using System.Collections.Generic;
+
+namespace Amt2k.Core.DotnetStandard.Domain.Entities
+{
+    public class Day
+    {
+        public string Name { get; set; }
+        public List<Item> Items { get; set; }
+
+        public Day(string name)
+        {
+            Name = name;
+            Items = new List<Item>();
+        }
+
+    }
+}

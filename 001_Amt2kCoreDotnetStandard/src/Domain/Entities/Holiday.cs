@@ -1,0 +1,17 @@
+using Amt2k.Core.Models.DotnetStandard;
+using System.Collections.Generic;
+
+namespace Amt2k.Core.DotnetStandard.Domain.Entities
+{
+    public class Holiday
+    {
+        public string Name { get; set; }
+        public List<Item> Items { get; set; }
+
+        public Holiday(string name)
+        {
+            Name = name;
+            Items = new List<Item>();
+        }
+    }
+}

@@ -1,0 +1,118 @@
+using Amt2k.Core.DotnetStandard.Infra.Datasources;
+using Amt2k.Core.DotnetStandard.Infra.Tcp;
+using Amt2k.Core.DotnetStandard.Services;
+using Amt2k.Protocol.DotnetStandard;
+using MvvmCross;
+using System;
+using System.Threading.Tasks;
+
+namespace Amt2k.Core.DotnetStandard
+{
+    /// <summary>
+    /// Reads the event buffer as a ring of 128 slots, newest first, starting just below the write
+    /// pointer and stopping when the walk returns to it.
+    /// </summary>
+    public class GeneralEvents24NetDataSource : IDataSource
+    {
+        private ISocketCommunicationService _socketCommunicationService;
+        private ILogWriter _logWriter;
+        private ICentralService _centralService;
+        private Action<double> _callback;
+        private string CLASS_NAME = "GeneralEvents24NetDataSource ";
+
+        public GeneralEvents24NetDataSource(Action<double> callback)
+        {
+            _callback = callback;
+            _centralService = Mvx.IoCProvider.Resolve<ICentralService>();
+            _socketCommunicationService = Mvx.IoCProvider.Resolve<ISocketCommunicationService>();
+            _logWriter = new LogWriterImpl();
+        }
+        public async Task<object> ReadData()
+        {
+            EventsWrapper eventsWrapper = new EventsWrapper();
+
+            try
+            {
+                byte[] data = new byte[1];
+                data[0] = 0x0;
+                int initialIndex = 0;
+                Packet packetToSend = new Packet(CommandTypesAmt8000.CMD_READ_BUFFER_EVENTOS_PONTEIRO_ESCRITA, data, _centralService.IsRemoteConnection);
+                byte[] bytesReceive = await _socketCommunicationService.SendAndReceive(packetToSend.FullPacket);
+                if (!InterpreterInformationAmt8000.VerifyExpectedPacket(bytesReceive, CommandTypesAmt8000.CMD_READ_BUFFER_EVENTOS_PONTEIRO_ESCRITA))
+                {
+                    return eventsWrapper;
+                }
+                // ANM 24 NET models send the pointer as one byte at offset 9. Other models send
+                // two big-endian bytes at offsets 9 and 10; 0x00, 0x50 gives 80.
+                if (_centralService.ConnectedAlarmPanel.Model == "ANM 24 NET" || _centralService.ConnectedAlarmPanel.Model =="ANM 24 NET - G2")
+                {
+                    var value = BitConverter.ToString(new byte[] { bytesReceive[9 ] }).Replace("-", "");
+                    initialIndex = Convert.ToInt32(value, 16);
+                }
+                else
+                {
+                    var value = BitConverter.ToString(new byte[] { bytesReceive[9], bytesReceive[10] }).Replace("-", "");
+                    initialIndex = Convert.ToInt32(value, 16);
+                }
+                // The pointer names the next slot to fill, so the newest event sits one below it.
+                int eventIndex = initialIndex - 1;
+
+                // A request holds at most 16 two-byte indexes, high byte first.
+                data = new byte[32];
+                int counter = 0;
+                while (eventIndex != initialIndex) 
+                {
+                    for (int i = 0; i < 16; i++)
+                    {
+
+                        if (eventIndex == initialIndex) 
+                        {
+                            break;
+                        }
+
+                        data[counter++] = (byte)((eventIndex >> 8) & 0xFF);
+                        data[counter++] = (byte)((eventIndex >> 0) & 0xFF);
+
+                        if (eventIndex == 0)
+                        {
+                            // Index 0 wraps to 127. With a pointer of 3 the walk reads 2, 1, 0,
+                            // 127 down to 4, which is 127 events.
+                            eventIndex = 128;
+                        }
+                        eventIndex--;
+                    }
+                    Packet packetToSend2 = new Packet(CommandTypesAmt8000.CMD_READ_BUFFER_EVENTOS, data, _centralService.IsRemoteConnection);
+                    byte[] bytesReceive2 = await _socketCommunicationService.SendAndReceive(packetToSend2.FullPacket);
+                    // The count passed is always 16, even for the final short batch.
+                    eventsWrapper = InterpreterInformationAmt8000.ReadEventBuffer(bytesReceive2, eventsWrapper, data.Length/2, _centralService.ConnectedAlarmPanel);
+                    // A null result stops reading, and that null becomes the return value.
+                    if (eventsWrapper == null)
+                    {
+                        break;
+                    }
+
+                    // Zeroing stops a short final batch from carrying indexes from the previous
+                    // one.
+                    for (int i = 0; i < 32; i++)
+                    {
+                        data[i] = 0x0;
+                    }
+                    counter = 0;
+                    // Progress is events collected out of 128 ring slots.
+                    _callback(eventsWrapper.Events.Count / 128d * 100d);
+                }
+
+                return eventsWrapper;
+            }
+            catch (Exception)
+            {
+                return eventsWrapper;
+            }
+        }
+
+        public Task<bool> SaveData(object data)
+        {
+            throw new NotSupportedException();
+        }
+    }
+}

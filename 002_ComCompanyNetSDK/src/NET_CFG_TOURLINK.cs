@@ -1,0 +1,97 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Company.NetSDK
+{
+    [global::Android.Runtime.RegisterAttribute("com/company/NetSDK/NET_CFG_TOURLINK", DoNotGenerateAcw=true)]
+    public class NET_CFG_TOURLINK : global::Java.Lang.Object, global::Java.IO.ISerializable
+    {
+        [global::Android.Runtime.Register("bEnable")]
+        public bool BEnable {
+            get {
+                return _members.InstanceFields.GetBooleanValue("bEnable.Z", this);
+            }
+            set {
+                _members.InstanceFields.SetValue("bEnable.Z", this, value);
+            }
+        }
+
+        [global::Android.Runtime.Register("emSplitMode")]
+        public int EmSplitMode {
+            get {
+                return _members.InstanceFields.GetInt32Value("emSplitMode.I", this);
+            }
+            set {
+                _members.InstanceFields.SetValue("emSplitMode.I", this, value);
+            }
+        }
+
+        [global::Android.Runtime.Register("nChannelCount")]
+        public int NChannelCount {
+            get {
+                return _members.InstanceFields.GetInt32Value("nChannelCount.I", this);
+            }
+            set {
+                _members.InstanceFields.SetValue("nChannelCount.I", this, value);
+            }
+        }
+
+        [global::Android.Runtime.Register("nChannels")]
+        public global::System.Collections.Generic.IList<int> NChannels {
+            get {
+                return global::Android.Runtime.JavaArray<int>.FromJniHandle (_members.InstanceFields.GetObjectValue ("nChannels.[I", this).Handle, JniHandleOwnership.TransferLocalRef);
+            }
+            set {
+                global::System.IntPtr native_value = global::Android.Runtime.JavaArray<int>.ToLocalJniHandle (value);
+                try {
+                    _members.InstanceFields.SetValue ("nChannels.[I", this, new JniObjectReference (native_value));
+                } finally {
+                    JNIEnv.DeleteLocalRef (native_value);
+                }
+            }
+        }
+
+        internal static new IntPtr class_ref {
+            get {
+                return _members.JniPeerType.PeerReference.Handle;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+            get { return _members; }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        protected override IntPtr ThresholdClass {
+            get { return _members.JniPeerType.PeerReference.Handle; }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+        protected override global::System.Type ThresholdType {
+            get { return _members.ManagedPeerType; }
+        }
+
+        protected NET_CFG_TOURLINK (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+        [global::Android.Runtime.Register (".ctor", "()V", "")]
+        public unsafe NET_CFG_TOURLINK () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+
+            try {
+                JniObjectReference native_ctor = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+                SetHandle (native_ctor.Handle, JniHandleOwnership.TransferLocalRef);
+                _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+            } finally {
+            }
+        }
+
+        static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/company/NetSDK/NET_CFG_TOURLINK", typeof (NET_CFG_TOURLINK));
+    }
+}

@@ -1,0 +1,98 @@
+#pragma warning disable 1591
+
+using System;
+using Android.Runtime;
+
+namespace Com.Company.NetSDK {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_NET_OFFLINE_STATISTIC_INFO']"
+	[global::Android.Runtime.Register ("com/company/NetSDK/NET_NET_OFFLINE_STATISTIC_INFO", DoNotGenerateAcw=true)]
+	public class NET_NET_OFFLINE_STATISTIC_INFO : global::Java.Lang.Object, global::Java.IO.ISerializable {
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_NET_OFFLINE_STATISTIC_INFO']/field[@name='nChannel']"
+		[Register ("nChannel")]
+		public int NChannel {
+			get {
+				return _members.InstanceFields.GetInt32Value ("nChannel.I", this);
+			}
+			set {
+				_members.InstanceFields.SetValue ("nChannel.I", this, value);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_NET_OFFLINE_STATISTIC_INFO']/field[@name='nFaceSnapshotCount']"
+		[Register ("nFaceSnapshotCount")]
+		public int NFaceSnapshotCount {
+			get {
+				return _members.InstanceFields.GetInt32Value ("nFaceSnapshotCount.I", this);
+			}
+			set {
+				_members.InstanceFields.SetValue ("nFaceSnapshotCount.I", this, value);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_NET_OFFLINE_STATISTIC_INFO']/field[@name='nOfflineCount']"
+		[Register ("nOfflineCount")]
+		public int NOfflineCount {
+			get {
+				return _members.InstanceFields.GetInt32Value ("nOfflineCount.I", this);
+			}
+			set {
+				_members.InstanceFields.SetValue ("nOfflineCount.I", this, value);
+			}
+		}
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_NET_OFFLINE_STATISTIC_INFO']/field[@name='nTotalSuccCount']"
+		[Register ("nTotalSuccCount")]
+		public int NTotalSuccCount {
+			get {
+				return _members.InstanceFields.GetInt32Value ("nTotalSuccCount.I", this);
+			}
+			set {
+				_members.InstanceFields.SetValue ("nTotalSuccCount.I", this, value);
+			}
+		}
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/company/NetSDK/NET_NET_OFFLINE_STATISTIC_INFO", typeof (NET_NET_OFFLINE_STATISTIC_INFO));
+
+		protected NET_NET_OFFLINE_STATISTIC_INFO (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_NET_OFFLINE_STATISTIC_INFO']/constructor[@name='NET_NET_OFFLINE_STATISTIC_INFO' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public NET_NET_OFFLINE_STATISTIC_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			var __o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+	}
+}
+#pragma warning restore 1591
