@@ -58,7 +58,7 @@ namespace Com.Company.NetSDK
 		protected CFG_LANE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public CFG_LANE ()
+		public unsafe CFG_LANE ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A Java peer may already exist when a derived type's construction created it first.

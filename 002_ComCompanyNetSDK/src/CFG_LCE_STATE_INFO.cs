@@ -45,7 +45,7 @@ namespace Com.Company.NetSDK
 		protected CFG_LCE_STATE_INFO (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public CFG_LCE_STATE_INFO ()
+		public unsafe CFG_LCE_STATE_INFO ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns when construction already produced a Java peer, so only one Java object

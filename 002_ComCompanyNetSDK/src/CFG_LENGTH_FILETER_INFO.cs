@@ -41,7 +41,7 @@ namespace Com.Company.NetSDK
 		protected CFG_LENGTH_FILETER_INFO (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public CFG_LENGTH_FILETER_INFO ()
+		public unsafe CFG_LENGTH_FILETER_INFO ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)

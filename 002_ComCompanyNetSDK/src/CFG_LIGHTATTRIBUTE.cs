@@ -41,7 +41,7 @@ namespace Com.Company.NetSDK
 		protected CFG_LIGHTATTRIBUTE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public CFG_LIGHTATTRIBUTE ()
+		public unsafe CFG_LIGHTATTRIBUTE ()
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns when a Java peer already exists, so only one Java object backs this

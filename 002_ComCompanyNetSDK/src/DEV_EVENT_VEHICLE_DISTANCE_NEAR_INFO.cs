@@ -217,7 +217,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='DEV_EVENT_VEHICLE_DISTANCE_NEAR_INFO']/constructor[@name='DEV_EVENT_VEHICLE_DISTANCE_NEAR_INFO' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DEV_EVENT_VEHICLE_DISTANCE_NEAR_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DEV_EVENT_VEHICLE_DISTANCE_NEAR_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 			// A non-zero handle means the Java object already exists and is being wrapped, so a

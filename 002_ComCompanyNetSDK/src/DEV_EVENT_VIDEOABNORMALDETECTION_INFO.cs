@@ -216,7 +216,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='DEV_EVENT_VIDEOABNORMALDETECTION_INFO']/constructor[@name='DEV_EVENT_VIDEOABNORMALDETECTION_INFO' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public DEV_EVENT_VIDEOABNORMALDETECTION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe DEV_EVENT_VIDEOABNORMALDETECTION_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 			// A non-zero handle means this object is wrapping a Java instance that already exists,

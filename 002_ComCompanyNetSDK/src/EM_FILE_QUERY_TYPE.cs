@@ -62,7 +62,7 @@ public class EM_FILE_QUERY_TYPE : global::Java.Lang.Object, global::Java.IO.ISer
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='EM_FILE_QUERY_TYPE']/constructor[@name='EM_FILE_QUERY_TYPE' and count(parameter)=0]"
 	[global::Android.Runtime.Register (".ctor", "()V", "")]
-	public EM_FILE_QUERY_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe EM_FILE_QUERY_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A non-zero Handle means the object was bound to a Java instance before this body ran, as
 		// when Java itself constructed it. Creating another Java object here would replace that

@@ -55,7 +55,7 @@ public class EM_FINDFILE_TYPE : global::Java.Lang.Object, global::Java.IO.ISeria
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='EM_FINDFILE_TYPE']/constructor[@name='EM_FINDFILE_TYPE' and count(parameter)=0]"
 	[Register (".ctor", "()V", "")]
-	public EM_FINDFILE_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe EM_FINDFILE_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// Already bound to a Java object, as when Java constructed it, so a second one must not be
 		// made.

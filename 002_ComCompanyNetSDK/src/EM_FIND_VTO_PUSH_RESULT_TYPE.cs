@@ -52,7 +52,7 @@ public class EM_FIND_VTO_PUSH_RESULT_TYPE : global::Java.Lang.Object, global::Ja
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='EM_FIND_VTO_PUSH_RESULT_TYPE']/constructor[@name='EM_FIND_VTO_PUSH_RESULT_TYPE' and count(parameter)=0]"
 	[Register (".ctor", "()V", "")]
-	public EM_FIND_VTO_PUSH_RESULT_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe EM_FIND_VTO_PUSH_RESULT_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// Skips creation when the object is already bound to a Java instance, as when Java
 		// constructed it.

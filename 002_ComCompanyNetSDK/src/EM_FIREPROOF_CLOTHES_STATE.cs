@@ -53,7 +53,7 @@ public class EM_FIREPROOF_CLOTHES_STATE : global::Java.Lang.Object, global::Java
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='EM_FIREPROOF_CLOTHES_STATE']/constructor[@name='EM_FIREPROOF_CLOTHES_STATE' and count(parameter)=0]"
 	[Register (".ctor", "()V", "")]
-	public EM_FIREPROOF_CLOTHES_STATE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe EM_FIREPROOF_CLOTHES_STATE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// Skips creation when already bound to a Java instance.
 		if (Handle != IntPtr.Zero)

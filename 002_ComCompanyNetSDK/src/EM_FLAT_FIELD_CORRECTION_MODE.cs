@@ -52,7 +52,7 @@ public class EM_FLAT_FIELD_CORRECTION_MODE : global::Java.Lang.Object, global::J
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='EM_FLAT_FIELD_CORRECTION_MODE']/constructor[@name='EM_FLAT_FIELD_CORRECTION_MODE' and count(parameter)=0]"
 	[Register (".ctor", "()V", "")]
-	public EM_FLAT_FIELD_CORRECTION_MODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe EM_FLAT_FIELD_CORRECTION_MODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// Skips creation when already bound to a Java instance.
 		if (Handle != IntPtr.Zero)

@@ -50,7 +50,7 @@ public class EM_FTP_PROTOCOL_TYPE : global::Java.Lang.Object, global::Java.IO.IS
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='EM_FTP_PROTOCOL_TYPE']/constructor[@name='EM_FTP_PROTOCOL_TYPE' and count(parameter)=0]"
 	[Register (".ctor", "()V", "")]
-	public EM_FTP_PROTOCOL_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe EM_FTP_PROTOCOL_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// Skips creation when already bound to a Java instance.
 		if (Handle != IntPtr.Zero)

@@ -51,7 +51,7 @@ public class EM_FUNCTION_TYPE : global::Java.Lang.Object, global::Java.IO.ISeria
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='EM_FUNCTION_TYPE']/constructor[@name='EM_FUNCTION_TYPE' and count(parameter)=0]"
 	[Register (".ctor", "()V", "")]
-	public EM_FUNCTION_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe EM_FUNCTION_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// Skips creation when already bound to a Java instance.
 		if (Handle != IntPtr.Zero)

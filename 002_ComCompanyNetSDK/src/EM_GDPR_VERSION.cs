@@ -50,7 +50,7 @@ public class EM_GDPR_VERSION : global::Java.Lang.Object, global::Java.IO.ISerial
 
 	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='EM_GDPR_VERSION']/constructor[@name='EM_GDPR_VERSION' and count(parameter)=0]"
 	[Register (".ctor", "()V", "")]
-	public EM_GDPR_VERSION () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe EM_GDPR_VERSION () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// Skips creation when already bound to a Java instance.
 		if (Handle != IntPtr.Zero)

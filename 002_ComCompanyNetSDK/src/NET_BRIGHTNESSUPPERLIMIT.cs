@@ -113,7 +113,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register (".ctor", "()V", "")]
-		public NET_BRIGHTNESSUPPERLIMIT () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_BRIGHTNESSUPPERLIMIT () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// If a subclass or the runtime has already bound a Java object, creating a second one
 			// would replace it.

@@ -71,7 +71,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register (".ctor", "()V", "")]
-		public NET_BROADCAST_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_BROADCAST_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creating a Java object when one is already bound.
 			if (Handle != IntPtr.Zero)

@@ -91,7 +91,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register (".ctor", "()V", "")]
-		public NET_BURN_DEV_STATE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_BURN_DEV_STATE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when a Java object is already bound, so none is created twice.
 			if (Handle != IntPtr.Zero)

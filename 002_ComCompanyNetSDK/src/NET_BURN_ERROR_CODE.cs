@@ -59,7 +59,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register (".ctor", "()V", "")]
-		public NET_BURN_ERROR_CODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_BURN_ERROR_CODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips Java object creation when a handle is already bound.
 			if (Handle != IntPtr.Zero)

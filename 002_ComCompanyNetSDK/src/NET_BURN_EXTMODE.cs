@@ -52,7 +52,7 @@ namespace Com.Company.NetSDK
 		}
 
 		[Register (".ctor", "()V", "")]
-		public NET_BURN_EXTMODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_BURN_EXTMODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Returns early when a Java object is already bound.
 			if (Handle != IntPtr.Zero)

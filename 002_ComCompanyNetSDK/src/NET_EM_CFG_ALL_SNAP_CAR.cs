@@ -44,7 +44,7 @@ public class NET_EM_CFG_ALL_SNAP_CAR : global::Java.Lang.Object, global::Java.IO
 	protected NET_EM_CFG_ALL_SNAP_CAR (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 	[Register (".ctor", "()V", "")]
-	public NET_EM_CFG_ALL_SNAP_CAR () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe NET_EM_CFG_ALL_SNAP_CAR () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// A non-zero Handle means a Java constructor already bound this wrapper, so a second Java
 		// object must not be made.

@@ -70,7 +70,7 @@ public class NET_EM_CFG_OPERATE_TYPE : global::Java.Lang.Object, global::Java.IO
 	/// below.
 	/// </summary>
 	[Register (".ctor", "()V", "")]
-	public NET_EM_CFG_OPERATE_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe NET_EM_CFG_OPERATE_TYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// The handle is already set when construction began on the Java side and activated this
 		// wrapper. Making another Java object here would leave two objects for one wrapper.

@@ -47,7 +47,7 @@ public class NET_EM_CFG_TRAFFICSTROBE_CTRTYPE : global::Java.Lang.Object, global
 	protected NET_EM_CFG_TRAFFICSTROBE_CTRTYPE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 	[Register (".ctor", "()V", "")]
-	public NET_EM_CFG_TRAFFICSTROBE_CTRTYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe NET_EM_CFG_TRAFFICSTROBE_CTRTYPE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		if (Handle != IntPtr.Zero)
 			return;

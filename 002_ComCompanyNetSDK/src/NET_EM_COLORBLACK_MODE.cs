@@ -46,7 +46,7 @@ public class NET_EM_COLORBLACK_MODE : global::Java.Lang.Object, global::Java.IO.
 	protected NET_EM_COLORBLACK_MODE (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 	[Register (".ctor", "()V", "")]
-	public NET_EM_COLORBLACK_MODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	public unsafe NET_EM_COLORBLACK_MODE () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 	{
 		// Skips creation when construction came from the Java side and the handle is already
 		// bound.

@@ -95,7 +95,7 @@ namespace Com.Company.NetSDK
                 return;
 
             const string __id = "()V";
-            var __args = new JniArgumentValue[0];
+            JniArgumentValue* __args = stackalloc JniArgumentValue[0];
             // GetType() is passed instead of this class so that a managed subclass is created with
             // its own registered Java class.
             var __rm = _members.InstanceMethods.StartCreateInstance(__id, ((object)(this)).GetType(), __args);

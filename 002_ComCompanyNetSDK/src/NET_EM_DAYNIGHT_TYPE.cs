@@ -83,7 +83,7 @@ namespace Com.Company.NetSDK
                 return;
 
             const string __id = "()V";
-            var __args = new JniArgumentValue[0];
+            JniArgumentValue* __args = stackalloc JniArgumentValue[0];
             // The runtime type is passed so that a managed subclass gets its own Java class.
             var __rm = _members.InstanceMethods.StartCreateInstance(__id, ((object)(this)).GetType(), __args);
             // Must precede FinishCreateInstance, which uses this handle.

@@ -202,7 +202,7 @@ namespace Com.Company.NetSDK
                 return;
 
             const string __id = "()V";
-            var __args = new JniArgumentValue[0];
+            JniArgumentValue* __args = stackalloc JniArgumentValue[0];
             // GetType() is passed instead of this class so a managed subclass is created with the
             // Java class registered for it.
             var __rm = _members.InstanceMethods.StartCreateInstance(__id, ((object)(this)).GetType(), __args);

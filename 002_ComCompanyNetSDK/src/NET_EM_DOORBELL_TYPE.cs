@@ -87,7 +87,7 @@ namespace Com.Company.NetSDK
                 return;
 
             const string __id = "()V";
-            var __args = new JniArgumentValue[0];
+            JniArgumentValue* __args = stackalloc JniArgumentValue[0];
             var __rm = _members.InstanceMethods.StartCreateInstance(__id, ((object)(this)).GetType(), __args);
             // The handle must be set before FinishCreateInstance, which works through it.
             SetHandle(__rm.Handle, JniHandleOwnership.TransferLocalRef);

@@ -84,7 +84,7 @@ namespace Com.Company.NetSDK
                 return;
 
             const string __id = "()V";
-            var __args = new JniArgumentValue[0];
+            JniArgumentValue* __args = stackalloc JniArgumentValue[0];
             // The runtime type is passed so a managed subclass is created with its own Java class.
             var __rm = _members.InstanceMethods.StartCreateInstance(__id, ((object)(this)).GetType(), __args);
             // Must precede FinishCreateInstance, which needs this peer's handle.

@@ -95,7 +95,7 @@ namespace Com.Company.NetSDK
                 return;
 
             const string __id = "()V";
-            var __args = new JniArgumentValue[0];
+            JniArgumentValue* __args = stackalloc JniArgumentValue[0];
             var __rm = _members.InstanceMethods.StartCreateInstance(__id, ((object)(this)).GetType(), __args);
             // Must run before FinishCreateInstance, which completes construction through this
             // handle. TransferLocalRef makes the wrapper take over the local reference.

@@ -69,7 +69,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register (".ctor", "()V", "")]
-        public NET_IN_START_BURN_SESSION () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_IN_START_BURN_SESSION () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // If a handle is already set, the Java object exists and no second one is made.
             if (Handle != IntPtr.Zero)

@@ -79,7 +79,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register (".ctor", "()V", "")]
-        public NET_IN_START_DEVICE_DISCOVERY () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_IN_START_DEVICE_DISCOVERY () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Creation is skipped when a handle is already set, so an existing Java object is not
             // replaced.

@@ -83,7 +83,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register (".ctor", "()V", "")]
-        public NET_IN_START_DEV_AUDIO_DECODE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_IN_START_DEV_AUDIO_DECODE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

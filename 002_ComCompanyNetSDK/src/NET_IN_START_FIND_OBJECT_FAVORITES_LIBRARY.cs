@@ -144,7 +144,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register (".ctor", "()V", "")]
-        public NET_IN_START_FIND_OBJECT_FAVORITES_LIBRARY () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_IN_START_FIND_OBJECT_FAVORITES_LIBRARY () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
                 return;

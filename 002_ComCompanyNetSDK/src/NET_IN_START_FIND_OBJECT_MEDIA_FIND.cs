@@ -269,7 +269,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register (".ctor", "()V", "")]
-        public NET_IN_START_FIND_OBJECT_MEDIA_FIND () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_IN_START_FIND_OBJECT_MEDIA_FIND () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // If the runtime has already bound a handle, the Java object exists and must not be
             // created again.

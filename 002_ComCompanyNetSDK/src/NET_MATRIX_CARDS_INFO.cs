@@ -1048,7 +1048,7 @@ namespace Com.Company.NetSDK
         /// means Java cannot route an override of this constructor back into managed code.
         /// </summary>
         [global::Android.Runtime.Register(".ctor", "()V", "")]
-        public NET_MATRIX_CARDS_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_MATRIX_CARDS_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string __id = "()V";
 

@@ -139,7 +139,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_NETAPP_TRANSMIT_STAT']/constructor[@name='NET_NETAPP_TRANSMIT_STAT' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_NETAPP_TRANSMIT_STAT () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_NETAPP_TRANSMIT_STAT () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -62,7 +62,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_NETAPP_WEB_CFG']/constructor[@name='NET_NETAPP_WEB_CFG' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_NETAPP_WEB_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_NETAPP_WEB_CFG () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -67,7 +67,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_NET_ACCESS_PRIORITY_INFO']/constructor[@name='NET_NET_ACCESS_PRIORITY_INFO' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_NET_ACCESS_PRIORITY_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_NET_ACCESS_PRIORITY_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

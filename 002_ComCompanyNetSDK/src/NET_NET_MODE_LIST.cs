@@ -67,7 +67,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_NET_MODE_LIST']/constructor[@name='NET_NET_MODE_LIST' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_NET_MODE_LIST () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_NET_MODE_LIST () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

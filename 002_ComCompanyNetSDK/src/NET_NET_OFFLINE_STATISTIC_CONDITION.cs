@@ -153,7 +153,7 @@ namespace Com.Company.NetSDK {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_NET_OFFLINE_STATISTIC_CONDITION']/constructor[@name='NET_NET_OFFLINE_STATISTIC_CONDITION' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_NET_OFFLINE_STATISTIC_CONDITION () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_NET_OFFLINE_STATISTIC_CONDITION () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;

@@ -172,7 +172,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public NET_NOTIFY_EVENT_VIDEO_TALK() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_NOTIFY_EVENT_VIDEO_TALK() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle that is already set means the Java object exists, so a second one must not
             // be created.

@@ -93,7 +93,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public NET_NOTIFY_GYRO_DATA_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_NOTIFY_GYRO_DATA_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // Skips creating a Java object when one is already attached to this peer.
             if (Handle != IntPtr.Zero)

@@ -77,7 +77,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public NET_NOTIFY_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_NOTIFY_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // An existing handle means the Java object was created first, so none is made here.
             if (Handle != IntPtr.Zero)

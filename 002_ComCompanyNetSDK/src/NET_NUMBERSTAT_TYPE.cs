@@ -62,7 +62,7 @@ namespace Com.Company.NetSDK
         /// The constants need no instance. This constructor only creates an empty Java object.
         /// </summary>
         [Register(".ctor", "()V", "")]
-        public NET_NUMBERSTAT_TYPE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_NUMBERSTAT_TYPE() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)
             {

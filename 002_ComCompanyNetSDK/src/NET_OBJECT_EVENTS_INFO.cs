@@ -199,7 +199,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public NET_OBJECT_EVENTS_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_OBJECT_EVENTS_INFO() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // An existing handle means the Java object was created first, so none is made here.
             if (Handle != IntPtr.Zero)

@@ -53,7 +53,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_PG4_DEVICE_INFO']/constructor[@name='NET_PG4_DEVICE_INFO' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_PG4_DEVICE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_PG4_DEVICE_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A handle is already set when the runtime built this peer around an existing Java
 			// object, so no second Java object is created.

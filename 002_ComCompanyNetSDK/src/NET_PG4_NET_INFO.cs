@@ -49,7 +49,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_PG4_NET_INFO']/constructor[@name='NET_PG4_NET_INFO' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_PG4_NET_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_PG4_NET_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Skips creating a Java object when the runtime has already attached this peer to one.
 			if (Handle != IntPtr.Zero)

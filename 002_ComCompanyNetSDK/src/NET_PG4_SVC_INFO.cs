@@ -44,7 +44,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_PG4_SVC_INFO']/constructor[@name='NET_PG4_SVC_INFO' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_PG4_SVC_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_PG4_SVC_INFO () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// This is already set when the runtime activates the peer for an existing Java object.
 			// Creating another object would replace that handle.

@@ -45,7 +45,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_PIC_INFO_EX']/constructor[@name='NET_PIC_INFO_EX' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_PIC_INFO_EX () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_PIC_INFO_EX () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Already set when the runtime wraps an existing Java object, in which case no second
 			// one is created.

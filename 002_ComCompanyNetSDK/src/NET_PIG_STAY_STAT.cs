@@ -44,7 +44,7 @@ namespace Com.Company.NetSDK
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.company.NetSDK']/class[@name='NET_PIG_STAY_STAT']/constructor[@name='NET_PIG_STAY_STAT' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
-		public NET_PIG_STAY_STAT () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe NET_PIG_STAY_STAT () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Already set when the runtime wraps an existing Java object, in which case no new one
 			// is created.

@@ -430,7 +430,7 @@ namespace Com.Company.NetSDK
         /// creates one through the Java no-argument constructor "()V".
         /// </summary>
         [Register (".ctor", "()V", "")]
-        public NET_POLICE_VEHICLE_DATA () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_POLICE_VEHICLE_DATA () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string __id = "()V";
 

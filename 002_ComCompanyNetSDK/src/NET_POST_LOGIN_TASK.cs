@@ -94,7 +94,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register (".ctor", "()V", "")]
-        public NET_POST_LOGIN_TASK () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        public unsafe NET_POST_LOGIN_TASK () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             const string __id = "()V";
 

@@ -125,7 +125,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public NET_REGION_PEOPLE_STAT_INFO()
+        public unsafe NET_REGION_PEOPLE_STAT_INFO()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle that is already set means the Java object exists, so a second one is not

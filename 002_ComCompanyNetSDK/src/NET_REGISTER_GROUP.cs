@@ -89,7 +89,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public NET_REGISTER_GROUP()
+        public unsafe NET_REGISTER_GROUP()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)

@@ -114,7 +114,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public NET_REGULATOR_INFO()
+        public unsafe NET_REGULATOR_INFO()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)

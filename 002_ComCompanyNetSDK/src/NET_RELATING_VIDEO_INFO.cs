@@ -74,7 +74,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public NET_RELATING_VIDEO_INFO()
+        public unsafe NET_RELATING_VIDEO_INFO()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // If a handle is already set, the Java object exists and must not be created twice.

@@ -100,7 +100,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public NET_REMOTE_COLLECT_DEV_INFO()
+        public unsafe NET_REMOTE_COLLECT_DEV_INFO()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)

@@ -85,7 +85,7 @@ namespace Com.Company.NetSDK
         }
 
         [Register(".ctor", "()V", "")]
-        public NET_REMOTE_COLLECT_FILE_INFO()
+        public unsafe NET_REMOTE_COLLECT_FILE_INFO()
             : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A handle that is already set means the Java object exists, so construction stops

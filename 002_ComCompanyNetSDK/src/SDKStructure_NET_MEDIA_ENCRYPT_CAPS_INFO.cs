@@ -41,7 +41,7 @@ namespace Com.Company.NetSDK
         protected NET_MEDIA_ENCRYPT_CAPS_INFO (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public NET_MEDIA_ENCRYPT_CAPS_INFO ()
+        public unsafe NET_MEDIA_ENCRYPT_CAPS_INFO ()
             : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A derived or runtime-activated instance may already own a Java object, so a second

@@ -38,7 +38,7 @@ namespace Com.Company.NetSDK
         protected NET_MEDIA_FILE_COURSE_INFO (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public NET_MEDIA_FILE_COURSE_INFO ()
+        public unsafe NET_MEDIA_FILE_COURSE_INFO ()
             : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             if (Handle != IntPtr.Zero)

@@ -42,7 +42,7 @@ namespace Com.Company.NetSDK
         protected NET_MEDIA_QUERY_TRAFFICCAR_PARAM_EX (global::System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
         [global::Android.Runtime.Register (".ctor", "()V", "")]
-        public NET_MEDIA_QUERY_TRAFFICCAR_PARAM_EX ()
+        public unsafe NET_MEDIA_QUERY_TRAFFICCAR_PARAM_EX ()
             : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
         {
             // A derived or runtime-activated instance already owns a Java object; creating another

@@ -33,7 +33,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.SearchPanel
                 // block, so probing an IP leaves the current connection untouched.
                 using (var tcpSocketClient = new SocketCommunicationService(false))
                 {
-                    await tcpSocketClient.Open(ip, 9009, timeout: 5000);
+                    await tcpSocketClient.Open(ip, int.Parse(Environment.GetEnvironmentVariable("AMT2K_PRODUCT_PORT") ?? "9009"), timeout: 5000);
                     _logWriter.WriteLog("Conectou");
 
                     byte[] macPacket = new byte[] { 0x01, 0xC4, 0x3A };

@@ -1,6 +1,5 @@
 using Amt2k.Core.DotnetStandard.Core;
 using Amt2k.Core.DotnetStandard.Domain.Dto.Selreno;
-using Amt2k.Core.DotnetStandard.Domain.Repository;
 using Amt2k.Core.DotnetStandard.Infra.Datasources.ApModeWifi;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Services;

@@ -4,12 +4,10 @@ using Amt2k.Core.DotnetStandard.Application.UseCases.SearchPanel;
 using Amt2k.Core.DotnetStandard.Application.UseCases.SearchWifi;
 using Amt2k.Core.DotnetStandard.Application.UseCases.SearchWifi.ListWiFi;
 using Amt2k.Core.DotnetStandard.Domain.Dto.Selreno;
-using Amt2k.Core.DotnetStandard.Domain.Dto.Search;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Online;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.SearchPanel;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.SearchWifi;
 using Amt2k.Core.DotnetStandard.Presentation.Login;
-using Amt2k.Core.DotnetStandard.Presentation.SearchWifi.ListPanel;
 using Amt2k.Core.DotnetStandard.Presentation.SearchWifi.ManualConfiguration;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.ViewModels;
@@ -81,8 +79,9 @@ namespace Amt2k.Core.DotnetStandard.Presentation.SearchWifi.ListWiFi
 
             ConnectSelrenoDto connectSelrenoDto = new ConnectSelrenoDto
             {
-                Ip = "10.0.0.1",
-                Port = 9009,
+                // The product's access point; AMT2K_PRODUCT_AP_IP / AMT2K_PRODUCT_PORT point it elsewhere.
+                Ip = Environment.GetEnvironmentVariable("AMT2K_PRODUCT_AP_IP") ?? "10.0.0.1",
+                Port = int.Parse(Environment.GetEnvironmentVariable("AMT2K_PRODUCT_PORT") ?? "9009"),
                 Timeout = 5000
             };
 

@@ -1,0 +1,23 @@
+using System.Threading.Tasks;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.SearchWifi;
+
+namespace Amt2k.Core.DotnetStandard.Application.UseCases.SearchWifi.ListWiFi
+{
+    /// <summary>
+    /// Returns the networks the product's scan found, as a List of Item.
+    /// </summary>
+    public class SearchWiFiListUseCase : UseCase
+    {
+        private ISearchWiFiRepository _searchWiFiRepository;
+
+        public SearchWiFiListUseCase(ISearchWiFiRepository searchWiFiRepository)
+        {
+            _searchWiFiRepository = searchWiFiRepository;
+        }
+
+        public override async Task<object> Execute(object args = null)
+        {
+            return await _searchWiFiRepository.GetWifi();
+        }
+    }
+}

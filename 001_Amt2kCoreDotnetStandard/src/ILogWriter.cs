@@ -1,0 +1,7 @@
+namespace Amt2k.Core.DotnetStandard
+{
+    public interface ILogWriter
+    {
+        void WriteLog(string message);
+    }
+}

@@ -1,0 +1,8 @@
+namespace Amt2k.Core.DotnetStandard.Infra.Repositories
+{
+    public enum ErrorTypes
+    {
+        MessageError,
+        ConfirmationError
+    }
+}

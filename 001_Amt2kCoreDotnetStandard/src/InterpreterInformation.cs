@@ -1,0 +1,13 @@
+namespace Amt2k.Core.DotnetStandard
+{
+    /// <summary>
+    /// Parsers of EEPROM-family answers: answer code at [3], payload from [4].
+    /// </summary>
+    public static class InterpreterInformation
+    {
+        public static bool VerifyExpectedPacket(byte[] data, CommandTypes cmd)
+        {
+            return data != null && data.Length > 3 && data[3] == (byte)cmd;
+        }
+    }
+}

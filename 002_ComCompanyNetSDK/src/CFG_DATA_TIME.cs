@@ -1,0 +1,24 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Company.NetSDK {
+	[global::Android.Runtime.Register ("com/company/NetSDK/CFG_DATA_TIME", DoNotGenerateAcw=true)]
+	public class CFG_DATA_TIME : global::Java.Lang.Object, global::Java.IO.ISerializable {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/company/NetSDK/CFG_DATA_TIME", typeof (CFG_DATA_TIME));
+
+		protected CFG_DATA_TIME (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe CFG_DATA_TIME () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+	}
+}
