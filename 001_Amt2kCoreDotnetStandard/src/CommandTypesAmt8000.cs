@@ -113,7 +113,6 @@ namespace Amt2k.Core.DotnetStandard
         CMD_CONNECT_RELAY_ACCOUNT = 0xF0F1,
         CMD_CONNECT_RELAY_MAC = 0xF0F2,
         CMD_KEEP_ALIVE = 0xF0F3,
-        CMD_DISCONNECT = 0xF0F4,
         CMD_NACK = 0xF0FD,
         CMD_ACK = 0xF0FE
     }

@@ -47,6 +47,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Repositories.Login
 
         public async Task<bool> Login(Client client, bool isRemoteConnection, bool isBootMode)
         {
+            if (_socketCommunicationService is SocketCommunicationService socket)
+            {
+                socket.ResponseTimeout = client.PacketResponseTimeoutMiliseconds;
+            }
             var payload = new byte[] { (byte)client.ConnectionMode }.Concat(Helper.PasswordDigits(client.Password)).ToArray();
             var packet = new Packet(CommandTypesAmt8000.CMD_CONNECT, payload, isRemoteConnection);
             var answer = await _socketCommunicationService.SendAndReceiveNoReconnection(packet.FullPacket);
