@@ -100,5 +100,84 @@ namespace Amt2k.Core.DotnetStandard
             }
             return ssids;
         }
+
+        public static string ReadBitAsString(byte[] data, int index, int bit)
+        {
+            return ((data[index] & (1 << bit)) != 0).ToString();
+        }
+
+        /// <summary>
+        /// Wi-Fi answers echo the request's index byte at [8]; the value follows from [9]. Each
+        /// reader adds its items to the wrapper and returns it, or null when the answer is not one.
+        /// </summary>
+        public static EthernetWrapper ReadWifiSsidAmt8000(byte[] data, EthernetWrapper wrapper)
+        {
+            return ReadWifiText(data, CommandTypesAmt8000.CMD_READ_WIFI_SSID_REDE, ItemKeys.WIFI_SSID, ItemType.Text, wrapper);
+        }
+
+        public static EthernetWrapper ReadWifiPasswordAmt8000(byte[] data, EthernetWrapper wrapper)
+        {
+            return ReadWifiText(data, CommandTypesAmt8000.CMD_READ_WIFI_SENHA_REDE, ItemKeys.WIFI_PASSWORD, ItemType.Password, wrapper);
+        }
+
+        public static EthernetWrapper ReadWifiIpAmt8000(byte[] data, EthernetWrapper wrapper)
+        {
+            return ReadWifiAddresses(data, CommandTypesAmt8000.CMD_READ_WIFI_IP, wrapper, ItemKeys.ETHERNET_LOCALIPADDRESS);
+        }
+
+        public static EthernetWrapper ReadWifiMascaraAmt8000(byte[] data, EthernetWrapper wrapper)
+        {
+            return ReadWifiAddresses(data, CommandTypesAmt8000.CMD_READ_WIFI_MASCARA, wrapper, ItemKeys.ETHERNET_SUBNETMASK);
+        }
+
+        public static EthernetWrapper ReadWifiGatewayAmt8000(byte[] data, EthernetWrapper wrapper)
+        {
+            return ReadWifiAddresses(data, CommandTypesAmt8000.CMD_READ_WIFI_GATEWAY, wrapper, ItemKeys.ETHERNET_GATEWAY);
+        }
+
+        public static EthernetWrapper ReadWifiDnsAmt8000(byte[] data, EthernetWrapper wrapper)
+        {
+            return ReadWifiAddresses(data, CommandTypesAmt8000.CMD_READ_WIFI_DNS, wrapper, ItemKeys.ETHERNET_DNSSERVER1, ItemKeys.ETHERNET_DNSSERVER2);
+        }
+
+        /// <summary>
+        /// [9] is the security type, kept as the Id of its RadioOption.WifiSecurityType entry.
+        /// </summary>
+        public static EthernetWrapper ReadWifiSecurityAmt8000(byte[] data, EthernetWrapper wrapper)
+        {
+            if (!VerifyExpectedPacket(data, CommandTypesAmt8000.CMD_READ_WIFI_TIPO_SEGURANCA) || data.Length < 10)
+            {
+                return null;
+            }
+            wrapper.WifiConfiguration.Add(new Item(ItemKeys.WIFI_SECURITY_TYPE, data[9].ToString(), ItemType.RadioButton));
+            return wrapper;
+        }
+
+        private static EthernetWrapper ReadWifiText(byte[] data, CommandTypesAmt8000 cmd, ItemKeys key, ItemType type, EthernetWrapper wrapper)
+        {
+            if (!VerifyExpectedPacket(data, cmd) || data.Length < 9)
+            {
+                return null;
+            }
+            // The text runs to the end of the payload, whose length is [4..5] - 2 (no checksum).
+            int length = Math.Min((data[4] << 8 | data[5]) - 3, data.Length - 9);
+            string text = System.Text.Encoding.ASCII.GetString(data, 9, Math.Max(length, 0)).Replace("\0", "");
+            wrapper.WifiConfiguration.Add(new Item(key, text, type));
+            return wrapper;
+        }
+
+        private static EthernetWrapper ReadWifiAddresses(byte[] data, CommandTypesAmt8000 cmd, EthernetWrapper wrapper, params ItemKeys[] keys)
+        {
+            if (!VerifyExpectedPacket(data, cmd) || data.Length < 9 + 4 * keys.Length)
+            {
+                return null;
+            }
+            for (int k = 0; k < keys.Length; k++)
+            {
+                int i = 9 + 4 * k;
+                wrapper.WifiConfiguration.Add(new Item(keys[k], data[i] + "." + data[i + 1] + "." + data[i + 2] + "." + data[i + 3], ItemType.Text));
+            }
+            return wrapper;
+        }
     }
 }

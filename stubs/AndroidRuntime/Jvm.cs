@@ -142,6 +142,14 @@ namespace Java.Interop
                 o.Fields[id] = value;
         }
 
+        // The ids of the fields set on an object (Java reflection over its fields, as far as they hold values).
+        public static string[] Fields(IntPtr h)
+        {
+            var o = At(h);
+            lock (gate)
+                return o.Fields.Keys.ToArray();
+        }
+
         public static IntPtr NewArray(string elementSignature, int length) =>
             Put(new Obj { Class = "[" + elementSignature, Items = Array.CreateInstance(StoreType(elementSignature[0]), length) });
 

@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 
 namespace Amt2k.Core.DotnetStandard.Application.UseCases
@@ -7,6 +8,8 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases
     /// </summary>
     public class DeleteStoredDataUseCase : UseCase
     {
+        public event EventHandler Callback;
+
         private IStoredDataRepository _storedDataRepository;
 
         public DeleteStoredDataUseCase(IStoredDataRepository storedDataRepository)
@@ -14,7 +17,7 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases
             _storedDataRepository = storedDataRepository;
         }
 
-        public override async Task<object> Execute(object args = null)
+        public async Task<object> Execute(object args = null)
         {
             return await _storedDataRepository.DeleteData((string)args);
         }

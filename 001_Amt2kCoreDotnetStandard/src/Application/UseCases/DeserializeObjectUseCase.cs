@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
 
@@ -8,6 +9,8 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases
     /// </summary>
     public class DeserializeObjectUseCase<T> : UseCase
     {
+        public event EventHandler Callback;
+
         private IJsonSerializer _jsonSerializer;
 
         public DeserializeObjectUseCase(IJsonSerializer jsonSerializer)
@@ -15,7 +18,7 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases
             _jsonSerializer = jsonSerializer;
         }
 
-        public override Task<object> Execute(object args = null)
+        public Task<object> Execute(object args = null)
         {
             return Task.FromResult<object>(_jsonSerializer.DeserializeObject<T>((string)args));
         }

@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Domain.Dto;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
@@ -13,6 +14,8 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases
     /// </summary>
     public abstract class LoginUseCase : UseCase
     {
+        public event EventHandler Callback;
+
         protected ILoginRepository _loginRepository;
 
         protected LoginUseCase(ILoginRepository loginRepository)
@@ -20,7 +23,7 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases
             _loginRepository = loginRepository;
         }
 
-        public override async Task<object> Execute(object args = null)
+        public async Task<object> Execute(object args = null)
         {
             var dto = (ClientDto)args;
             Client client;
@@ -34,7 +37,7 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases
                 throw new MessageExceptions(e.Message);
             }
             var connected = await Connect(client, client.PacketResponseTimeoutMiliseconds);
-            OnCallback(new LoginEventArgs { Connected = connected });
+            Callback?.Invoke(this, new LoginEventArgs { Connected = connected });
             return connected;
         }
 

@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 
 namespace Amt2k.Core.DotnetStandard.Application.UseCases
@@ -7,6 +8,8 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases
     /// </summary>
     public class ReadStoredDataUseCase : UseCase
     {
+        public event EventHandler Callback;
+
         private IStoredDataRepository _storedDataRepository;
 
         public ReadStoredDataUseCase(IStoredDataRepository storedDataRepository)
@@ -14,7 +17,7 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases
             _storedDataRepository = storedDataRepository;
         }
 
-        public override async Task<object> Execute(object args = null)
+        public async Task<object> Execute(object args = null)
         {
             return await _storedDataRepository.ReadData((string)args);
         }

@@ -4,21 +4,13 @@ using System.Threading.Tasks;
 namespace Amt2k.Core.DotnetStandard.Application.UseCases
 {
     /// <summary>
-    /// Base of every use case. Execute does the work and returns its result; use cases that report
-    /// later raise Callback through OnCallback.
+    /// What every use case offers: Execute does the work and returns its result; a use case that
+    /// reports later raises Callback.
     /// </summary>
-    public abstract class UseCase
+    public interface UseCase
     {
-        public event EventHandler Callback;
+        event EventHandler Callback;
 
-        public virtual Task<object> Execute(object args = null)
-        {
-            return Task.FromResult<object>(null);
-        }
-
-        protected void OnCallback(EventArgs args)
-        {
-            Callback?.Invoke(this, args);
-        }
+        Task<object> Execute(object args = null);
     }
 }

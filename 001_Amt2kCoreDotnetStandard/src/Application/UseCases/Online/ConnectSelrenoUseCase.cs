@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Domain.Dto.Selreno;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.SearchWifi;
@@ -9,6 +10,8 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases.Online
     /// </summary>
     public class ConnectSelrenoUseCase : UseCase
     {
+        public event EventHandler Callback;
+
         private ISearchWiFiRepository _searchWiFiRepository;
 
         public ConnectSelrenoUseCase(ISearchWiFiRepository searchWiFiRepository)
@@ -16,7 +19,7 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases.Online
             _searchWiFiRepository = searchWiFiRepository;
         }
 
-        public override async Task<object> Execute(object args = null)
+        public async Task<object> Execute(object args = null)
         {
             return await _searchWiFiRepository.ConnectSelreno((ConnectSelrenoDto)args);
         }

@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.SearchPanel;
 
@@ -9,6 +10,8 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases.SearchPanel
     /// </summary>
     public class GetPanelInfoUsingSearchCommandUseCase : UseCase
     {
+        public event EventHandler Callback;
+
         private ISearchPanelsRepository _searchPanelsRepository;
 
         public GetPanelInfoUsingSearchCommandUseCase(ISearchPanelsRepository searchPanelsRepository)
@@ -16,7 +19,7 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases.SearchPanel
             _searchPanelsRepository = searchPanelsRepository;
         }
 
-        public override async Task<object> Execute(object args = null)
+        public async Task<object> Execute(object args = null)
         {
             if (args is string ip)
                 return await _searchPanelsRepository.SearchPanels(ip);

@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.SearchWifi;
 
@@ -5,6 +6,8 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases.SearchWifi
 {
     public class DisconnectSelrenoUseCase : UseCase
     {
+        public event EventHandler Callback;
+
         private ISearchWiFiRepository _searchWiFiRepository;
 
         public DisconnectSelrenoUseCase(ISearchWiFiRepository searchWiFiRepository)
@@ -12,7 +15,7 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases.SearchWifi
             _searchWiFiRepository = searchWiFiRepository;
         }
 
-        public override async Task<object> Execute(object args = null)
+        public async Task<object> Execute(object args = null)
         {
             return await _searchWiFiRepository.DisconnectSelreno();
         }

@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Online;
@@ -12,6 +13,8 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases.SearchWifi
     /// </summary>
     public class GetAlarmPanelModelUseCase : UseCase
     {
+        public event EventHandler Callback;
+
         private OnlineRepository _onlineRepository;
         private ICentralService _centralService;
 
@@ -21,7 +24,7 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases.SearchWifi
             _centralService = Mvx.IoCProvider.Resolve<ICentralService>();
         }
 
-        public override async Task<object> Execute(object args = null)
+        public async Task<object> Execute(object args = null)
         {
             Client panel = await _onlineRepository.GetAlarmPanelModel();
             if (panel != null)

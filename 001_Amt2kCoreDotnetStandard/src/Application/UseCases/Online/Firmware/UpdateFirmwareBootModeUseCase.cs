@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Online.Firmware;
 
@@ -8,6 +9,8 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases.Online.Firmware
     /// </summary>
     public class UpdateFirmwareBootModeUseCase : UseCase
     {
+        public event EventHandler Callback;
+
         private BootModeRepositoryImpl _repository;
 
         public UpdateFirmwareBootModeUseCase(BootModeRepositoryImpl repository)
@@ -15,7 +18,7 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases.Online.Firmware
             _repository = repository;
         }
 
-        public override async Task<object> Execute(object args = null)
+        public async Task<object> Execute(object args = null)
         {
             return await _repository.UpdateFirmware();
         }

@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Settings;
 
@@ -5,6 +6,8 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases.Online.Partitions
 {
     public class DisconnectUseCase : UseCase
     {
+        public event EventHandler Callback;
+
         private DisconnectRepository _repository;
 
         public DisconnectUseCase(DisconnectRepository repository)
@@ -12,7 +15,7 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases.Online.Partitions
             _repository = repository;
         }
 
-        public override async Task<object> Execute(object args = null)
+        public async Task<object> Execute(object args = null)
         {
             return await _repository.Disconnect();
         }

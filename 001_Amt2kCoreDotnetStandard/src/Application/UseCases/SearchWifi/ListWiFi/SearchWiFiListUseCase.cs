@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.SearchWifi;
 
@@ -8,6 +9,8 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases.SearchWifi.ListWiFi
     /// </summary>
     public class SearchWiFiListUseCase : UseCase
     {
+        public event EventHandler Callback;
+
         private ISearchWiFiRepository _searchWiFiRepository;
 
         public SearchWiFiListUseCase(ISearchWiFiRepository searchWiFiRepository)
@@ -15,7 +18,7 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases.SearchWifi.ListWiFi
             _searchWiFiRepository = searchWiFiRepository;
         }
 
-        public override async Task<object> Execute(object args = null)
+        public async Task<object> Execute(object args = null)
         {
             return await _searchWiFiRepository.GetWifi();
         }

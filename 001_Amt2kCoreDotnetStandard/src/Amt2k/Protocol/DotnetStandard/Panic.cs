@@ -1,0 +1,6 @@
+namespace Amt2k.Protocol.DotnetStandard
+{
+    public class Panic
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Amt2k.Core.DotnetStandard.Core
+{
+    public class Sensor
+    {
+    }
+}

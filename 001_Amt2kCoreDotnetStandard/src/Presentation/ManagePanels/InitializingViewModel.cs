@@ -1,0 +1,65 @@
+using System.Collections.ObjectModel;
+using System.Threading.Tasks;
+using Amt2k.Core.DotnetStandard.Application.UseCases;
+using Amt2k.Core.DotnetStandard.Application.UseCases.Online.Partitions;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Settings;
+using Amt2k.Core.DotnetStandard.Presentation.Login;
+using Amt2k.Core.DotnetStandard.Services;
+using Amt2k.Core.DotnetStandard.ViewModels;
+using MvvmCross;
+using MvvmCross.Commands;
+
+namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
+{
+    /// <summary>
+    /// The app's main menu once the panel is connected. The session ends with Logout or when the
+    /// keep-alive, started by the login, loses the panel.
+    /// </summary>
+    public class InitializingViewModel : BaseViewModel
+    {
+        private ICentralService _centralService;
+        private IKeepAliveService _keepAliveService;
+        private UseCase _disconnectUseCase;
+
+        public InitializingViewModel()
+        {
+            _centralService = Mvx.IoCProvider.Resolve<ICentralService>();
+            _keepAliveService = Mvx.IoCProvider.Resolve<IKeepAliveService>();
+            _disconnectUseCase = new DisconnectUseCase(new DisconnectRepository());
+            Title = Translations.TRANSLATIONS[Translations.MENU];
+        }
+
+        public string PanelModel => _centralService.ConnectedAlarmPanel.Model;
+
+        public string PanelVersion => _centralService.ConnectedAlarmPanel.VersionString;
+
+        public override Task Initialize()
+        {
+            CellsVMs = new ObservableCollection<CellViewModel>
+            {
+                new CellViewModel
+                {
+                    CellDisplayText = Translations.TRANSLATIONS[Translations.LOGOUT],
+                    ItemCommand = new MvxCommand(async () =>
+                    {
+                        await _keepAliveService.StopKeepAlive(false);
+                        await _disconnectUseCase.Execute();
+                        await GoToLogin();
+                    })
+                }
+            };
+            _keepAliveService.Callback = async () =>
+            {
+                CrossDialogsService.ShowError(Translations.TRANSLATIONS[Translations.DISCONNECTED], 3000);
+                await GoToLogin();
+            };
+            return Task.CompletedTask;
+        }
+
+        private async Task GoToLogin()
+        {
+            await NavigationService.Navigate<LoginViewModel, DetailParameters>(null);
+            await NavigationService.Close(this);
+        }
+    }
+}
