@@ -52,7 +52,7 @@ namespace Amt2k.Core.DotnetStandard
 
                 if (answer[8] == 0xFF)
                 {
-                    ethernetWrapper.WiFiList = new List<Models.DotnetStandard.Item>();
+                    ethernetWrapper.WiFiList = new List<Amt2k.Core.Models.DotnetStandard.Item>();
                 }
                 else
                 {
@@ -126,9 +126,9 @@ namespace Amt2k.Core.DotnetStandard
         /// Indexes are 1-based. A count of 3 requests entries 1, 2 and 3, and a count of 0 returns
         /// an empty list.
         /// </summary>
-        private async Task<List<Models.DotnetStandard.Item>> ReadAvailableWiFi(int qtd)
+        private async Task<List<Amt2k.Core.Models.DotnetStandard.Item>> ReadAvailableWiFi(int qtd)
         {
-            List<Models.DotnetStandard.Item> wifiList = new List<Models.DotnetStandard.Item>();
+            List<Amt2k.Core.Models.DotnetStandard.Item> wifiList = new List<Amt2k.Core.Models.DotnetStandard.Item>();
 
             for (int i = 1; i <= qtd; i++)
             {
@@ -139,7 +139,7 @@ namespace Amt2k.Core.DotnetStandard
                 // First throws if the interpreter returns no items, and ReadData's catch then
                 // returns the wrapper with no list set. A null item stops the loop and returns the
                 // entries gathered so far.
-                Models.DotnetStandard.Item item = InterpreterInformationAmt8000.ReadWifiSsidsAvailables(await _socketCommunication.SendAndReceive(packetWifiList.FullPacket, 1024, 0)).First();
+                Amt2k.Core.Models.DotnetStandard.Item item = InterpreterInformationAmt8000.ReadWifiSsidsAvailables(await _socketCommunication.SendAndReceive(packetWifiList.FullPacket, 1024, 0)).First();
 
                 if (item == null)
                 {

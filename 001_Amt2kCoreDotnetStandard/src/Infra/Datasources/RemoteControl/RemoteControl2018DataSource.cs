@@ -38,10 +38,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.RemoteControl
                 // and 165 gives 16 by integer division, 61 in all.
                 Dictionary<RegionToRead, int> memoryDictionary = new Dictionary<RegionToRead, int>
                 {
-                    {RegionToRead.FUNCTION_REMOTE_CONTROL_BUTTON_1, 150},
-                    {RegionToRead.FUNCTION_REMOTE_CONTROL_BUTTON_2, 150},
-                    {RegionToRead.FUNCTION_REMOTE_CONTROL_BUTTON_3, 150},
-                    {RegionToRead.FUNCTION_REMOTE_CONTROL_PANIC, 165},
+                    {RegionToRead.REMOTE_CONTROL_1, 150},
+                    {RegionToRead.REMOTE_CONTROL_2, 150},
+                    {RegionToRead.REMOTE_CONTROL_3, 150},
+                    {RegionToRead.REMOTE_CONTROL_4, 165},
                 };
 
                 resultControlList.Controls = new List<Controls>();
@@ -93,10 +93,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.RemoteControl
             {
                 Dictionary<RegionToRead, int> memoryDictionary = new Dictionary<RegionToRead, int>
                 {
-                    {RegionToRead.FUNCTION_REMOTE_CONTROL_BUTTON_1, 150},
-                    {RegionToRead.FUNCTION_REMOTE_CONTROL_BUTTON_2, 150},
-                    {RegionToRead.FUNCTION_REMOTE_CONTROL_BUTTON_3, 150},
-                    { RegionToRead.FUNCTION_REMOTE_CONTROL_PANIC, 165},
+                    {RegionToRead.REMOTE_CONTROL_1, 150},
+                    {RegionToRead.REMOTE_CONTROL_2, 150},
+                    {RegionToRead.REMOTE_CONTROL_3, 150},
+                    { RegionToRead.REMOTE_CONTROL_4, 165},
                 };
 
                 // Running offset into Controls: the regions take slices 0–14, 15–29, 30–44 and

@@ -45,7 +45,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Devices.Keypads
         private async Task<ObservableCollection<CellViewModel>> LoadCellVMs()
         {
             List<CellViewModel> cells = new List<CellViewModel>();
-            string version = _centralService.ConnectedAlarmPanel.Version;
+            string version = _centralService.ConnectedAlarmPanel.VersionString;
 
             TabsDecorator tabs;
 

@@ -43,7 +43,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.Blocks
         {
             EEPROM readMem = new EEPROM();
             GeneralWrapper wrapper = new GeneralWrapper();
-            wrapper.GeneralConfig = new GeneralConfig();
+            wrapper.GeneralConfig = new Domain.Entities.GeneralConfig();
             wrapper.AutoActivation = new AutoActivation();
             wrapper.Sensors = new Amt2k.Core.DotnetStandard.Core.Sensor();
             wrapper.Fails = new Fails();

@@ -71,7 +71,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
         public async Task<OnlineWrapper> ReadFirmware()
         {
             OnlineWrapper liveInfo = new OnlineWrapper();
-            liveInfo.Firmware = new Core.DotnetStandard.Domain.Entities.Firmware();
+            liveInfo.Firmware = new Domain.Entities.Firmware();
 
             try
             {

@@ -50,13 +50,13 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.InformationCell
                     }
                     var statusFull = Status.Create("0.0V", "", false, "", "", 0, "", "", 0, "", "", "", false, "", "", "", "", "", "", "", "",false);
                     statusFull = OnlineInterpreter.Read8000StatusFullG2(statusG2Data, _centralService.ConnectedAlarmPanel, statusFull);
-                    var statusModuleXg_2G_3G_4G = new Item(ItemKeys.ONLINE_STATUS_MODULE_XG_2G_3G_4G,
+                    var statusModuleXg_2G_3G_4GG2 = new Item(ItemKeys.ONLINE_STATUS_MODULE_XG_2G_3G_4G,
                         statusFull.CellPhoneNetwork.Split('-')[0], ItemType.DisplayText);
-                    liveInfo.CellCard.CellCardList.Add(statusModuleXg_2G_3G_4G);
-                    var levelDeSinalCardCell = new Item(ItemKeys.ONLINE_STATUS_LEVEL_SIGNAL_CELL_CARD, statusFull.SimCardSignalLevel, ItemType.DisplayText);
-                    liveInfo.CellCard.CellCardList.Add(levelDeSinalCardCell);
-                    var chipCardCell = new Item(ItemKeys.ONLINE_STATUS_CHIP_CELL_CARD, statusFull.SimCardInUse.Split('-')[0], ItemType.DisplayText);
-                    liveInfo.CellCard.CellCardList.Add(chipCardCell);
+                    liveInfo.CellCard.CellCardList.Add(statusModuleXg_2G_3G_4GG2);
+                    var levelDeSinalCardCellG2 = new Item(ItemKeys.ONLINE_STATUS_LEVEL_SIGNAL_CELL_CARD, statusFull.SimCardSignalLevel, ItemType.DisplayText);
+                    liveInfo.CellCard.CellCardList.Add(levelDeSinalCardCellG2);
+                    var chipCardCellG2 = new Item(ItemKeys.ONLINE_STATUS_CHIP_CELL_CARD, statusFull.SimCardInUse.Split('-')[0], ItemType.DisplayText);
+                    liveInfo.CellCard.CellCardList.Add(chipCardCellG2);
                     var operadoraCellCard = new Item(ItemKeys.ONLINE_STATUS_OPERATOR_CELL_CARD,
                         statusFull.SimCardOperator, ItemType.DisplayText);
                     liveInfo.CellCard.CellCardList.Add(operadoraCellCard);
