@@ -89,7 +89,7 @@ namespace Amt2k.Core.Tests
         [Fact]
         public async Task PanelSavedInHistoryIsListedAndOpensTheLogin()
         {
-            using var run = await AppRun.Start();
+            using var run = await AppRun.Start(answers: "y\n");
             await run.LoginLocal(run.Panel.Password, login =>
             {
                 login.Client.WillBeSavedInHistory = true;
@@ -106,9 +106,15 @@ namespace Amt2k.Core.Tests
             login = await run.Screen<LoginViewModel>();
             Assert.Equal(run.Panel.Port, login.Client.Port);
 
-            login.Client.Port = run.Panel.Port + 1;
+            login.Client.ConnectionMode = 1;
+            login.Client.IpReceiverIp = "127.0.0.1";
+            login.Client.Port = run.Panel.ReceiverPort;
+            login.Client.Account = run.Panel.Account;
+            login.Client.Password = run.Panel.Password;
             login.ClickloginCommand.Execute(null);
-            await run.WaitFor("[error] " + Translations.TRANSLATIONS[Translations.THIS_NAME_IS_ALREADY_IN_USE]);
+            await run.WaitFor("[confirm] " + Translations.TRANSLATIONS[Translations.WARNING] + ": " + Translations.TRANSLATIONS[Translations.THIS_NAME_IS_ALREADY_IN_USE]);
+            await run.Screen<InitializingViewModel>();
+            Assert.DoesNotContain("\"ConnectionMode\":1", File.ReadAllText(Path.Combine(run.Folder, "stored_panels_list.json")));
         }
 
         [Fact]

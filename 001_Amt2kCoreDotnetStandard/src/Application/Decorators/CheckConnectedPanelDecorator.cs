@@ -12,8 +12,9 @@ namespace Amt2k.Core.DotnetStandard.Application.Decorators
 {
     /// <summary>
     /// Runs the login it wraps for a panel that is to be kept in the history
-    /// (stored_panels_list.json). A name that another panel already uses stops the login; once
-    /// connected, the panel is added to the history or replaces its earlier entry.
+    /// (stored_panels_list.json). A name that another panel already uses stops the login and asks
+    /// whether to log in without keeping it; once connected, the panel is added to the history or
+    /// replaces its earlier entry.
     /// </summary>
     public class CheckConnectedPanelDecorator : UseCase
     {
@@ -40,7 +41,7 @@ namespace Amt2k.Core.DotnetStandard.Application.Decorators
             _panels = string.IsNullOrEmpty(stored) ? new List<ClientDto>() : _jsonSerializer.DeserializeObject<List<ClientDto>>(stored);
             if (_panels.Exists(panel => panel.Name == _client.Name && !IsSamePanel(panel, _client)))
             {
-                throw new MessageExceptions(Translations.TRANSLATIONS[Translations.THIS_NAME_IS_ALREADY_IN_USE], ErrorTypes.MessageError);
+                throw new MessageExceptions(Translations.TRANSLATIONS[Translations.THIS_NAME_IS_ALREADY_IN_USE], ErrorTypes.ConfirmationError);
             }
             return await _loginUseCase.Execute(args);
         }
