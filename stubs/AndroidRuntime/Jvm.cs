@@ -288,7 +288,7 @@ namespace Java.Interop
             }
             else if (ClassType(o.Class) is { } bound && type.IsAssignableFrom(bound))
                 peerType = bound;
-            return Activator.CreateInstance(peerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+            return Activator.CreateInstance(peerType, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DoNotWrapExceptions, null,
                 new object[] { h, JniHandleOwnership.DoNotTransfer }, null);
         }
 

@@ -126,7 +126,7 @@ namespace NetSdkDevice
             if (!conditions.TryGetValue(Jvm.ClassName(condition)[Sdk.Length..], out var criteria))
                 return false;
             var hit = records.Where(r => Jvm.ClassName(r.Record) == Jvm.ClassName(result)
-                && criteria.All(c => (c.Flag == null || (bool)Jvm.GetField(condition, c.Flag)) && Meets(c.Field, condition, r)))
+                && criteria.All(c => c.Flag != null && !(bool)Jvm.GetField(condition, c.Flag) || Meets(c.Field, condition, r)))
                 .ElementAtOrDefault(index);
             if (hit.Record == IntPtr.Zero)
                 return false;

@@ -38,8 +38,8 @@ namespace NetSdkDevice
         static VideoDevice()
         {
             foreach (var t in typeof(INetSDK).Assembly.GetTypes().Where(t => t.IsInterface))
-                if (t.GetCustomAttribute<RegisterAttribute>() is { } r && t.GetMethods().Select(m => m.GetCustomAttribute<RegisterAttribute>()).FirstOrDefault(a => a != null) is { } m)
-                    invokes.TryAdd(r.Name, m.Name + "." + m.Signature);
+                if (t.GetCustomAttribute<RegisterAttribute>() is { } r && t.GetMethods().Select(m => m.GetCustomAttribute<RegisterAttribute>()).FirstOrDefault(a => a != null) is { } invoke)
+                    invokes.TryAdd(r.Name, invoke.Name + "." + invoke.Signature);
         }
 
         public VideoDevice(string serial, string address, int port, string user, string password, params string[] channels)
