@@ -3,7 +3,7 @@ namespace Amt2k.Core.DotnetStandard
     /// <summary>
     /// Parsers of EEPROM-family answers: answer code at [3], payload from [4].
     /// </summary>
-    public static class InterpreterInformation
+    public static partial class InterpreterInformation
     {
         public static bool VerifyExpectedPacket(byte[] data, CommandTypes cmd)
         {

@@ -8,7 +8,7 @@ namespace Amt2k.Core.DotnetStandard
     /// <summary>
     /// Parsers of 8-byte-header answers: command at [6..7], payload from [8].
     /// </summary>
-    public static class InterpreterInformationAmt8000
+    public static partial class InterpreterInformationAmt8000
     {
         /// <summary>
         /// Model byte of the login and CMD_INFO_CENTRAL_ALARME answers: name, zones, PGMs, users, 8000 command family.

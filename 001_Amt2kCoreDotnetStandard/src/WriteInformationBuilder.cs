@@ -8,7 +8,7 @@ namespace Amt2k.Core.DotnetStandard
     /// Payload builders for the write commands. 8-byte-header writes start with the same index
     /// byte the matching read sends.
     /// </summary>
-    public static class WriteInformationBuilder
+    public static partial class WriteInformationBuilder
     {
         public static byte InsertBitIntoByte(byte value, int bit, bool on)
         {

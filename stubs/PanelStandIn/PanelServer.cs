@@ -19,7 +19,7 @@ using Amt2k.Protocol.DotnetStandard;
 
 namespace PanelStandIn
 {
-    public class PanelServer
+    public partial class PanelServer
     {
         private readonly List<TcpListener> _listeners = new List<TcpListener>();
         private readonly List<TcpClient> _clients = new List<TcpClient>();

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard;
 using Amt2k.Core.DotnetStandard.About.Presentation;
@@ -38,7 +39,7 @@ namespace Amt2k.Core.Tests
             login.ClickloginCommand.Execute(null);
             var menu = await run.Screen<InitializingViewModel>();
 
-            menu.CellsVMs[0].ItemCommand.Execute(null);
+            menu.CellsVMs.Last().ItemCommand.Execute(null);
             login = await run.Screen<LoginViewModel>();
             Environment.SetEnvironmentVariable("AMT2K_CLOUD_PORT", run.Panel.CloudPort.ToString());
             login.Client.ConnectionMode = 2;
@@ -96,7 +97,7 @@ namespace Amt2k.Core.Tests
                 login.Client.Name = "Home";
             });
             var menu = await run.Screen<InitializingViewModel>();
-            menu.CellsVMs[0].ItemCommand.Execute(null);
+            menu.CellsVMs.Last().ItemCommand.Execute(null);
 
             var login = await run.Screen<LoginViewModel>();
             login.GoToManagePanelsPage.Execute(null);
@@ -124,7 +125,7 @@ namespace Amt2k.Core.Tests
             await run.LoginLocal(run.Panel.Password);
             var menu = await run.Screen<InitializingViewModel>();
             var session = Mvx.IoCProvider.Resolve<ICentralService>();
-            menu.CellsVMs[0].ItemCommand.Execute(null);
+            menu.CellsVMs.Last().ItemCommand.Execute(null);
             await run.Screen<LoginViewModel>();
             Assert.False(session.IsConnected);
 

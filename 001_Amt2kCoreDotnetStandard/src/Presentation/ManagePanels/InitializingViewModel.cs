@@ -5,6 +5,7 @@ using Amt2k.Core.DotnetStandard.Application.UseCases.Online.Partitions;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Settings;
 using Amt2k.Core.DotnetStandard.Presentation.Login;
 using Amt2k.Core.DotnetStandard.Services;
+using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using MvvmCross;
 using MvvmCross.Commands;
@@ -12,8 +13,8 @@ using MvvmCross.Commands;
 namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
 {
     /// <summary>
-    /// The app's main menu once the panel is connected. The session ends with Logout or when the
-    /// keep-alive, started by the login, loses the panel.
+    /// The app's main menu once the panel is connected: the menu entries, then Logout. The session
+    /// ends with Logout or when the keep-alive, started by the login, loses the panel.
     /// </summary>
     public class InitializingViewModel : BaseViewModel
     {
@@ -35,7 +36,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
 
         public override Task Initialize()
         {
-            CellsVMs = new ObservableCollection<CellViewModel>
+            TabsDecorator menu = new ConfigPanelTab8k();
+            CellsVMs = new ObservableCollection<CellViewModel>(menu.GetTabs())
             {
                 new CellViewModel
                 {
