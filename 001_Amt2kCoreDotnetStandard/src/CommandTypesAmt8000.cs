@@ -106,6 +106,45 @@ namespace Amt2k.Core.DotnetStandard
         CMD_VERIFICAR_FIRMWARE_ATUALIZACAO = 0x3308,
         CMD_VERIFICAR_VERSAO_FIRMWARE_ATUALIZACAO = 0x3309,
 
+        // General settings (G6, G8-G10): reads 0x305n {selector}, writes | 0x0100 {selector, value}; date and time writes
+        // are the twins of their reads: hour {0, h, m, s}, date {0, day, month, year - 2000}.
+        CMD_READ_FUNCOES_TECLADO = 0x3050,
+        CMD_READ_TEMPORIZACOES = 0x3051,
+        CMD_READ_FUSO_HORARIO = 0x3052,
+        CMD_WRITE_FUNCOES_TECLADO = 0x3150,
+        CMD_WRITE_TEMPORIZACOES = 0x3151,
+        CMD_WRITE_FUSO_HORARIO = 0x3152,
+        CMD_WRITE_DATA_CENTRAL_ALARME = 0x3109,
+        CMD_WRITE_HORA_CENTRAL_ALARME = 0x3112,
+
+        // General devices and events (G12-G21): reads 0x306n {selector}, writes | 0x0100 {selector, value}.
+        CMD_READ_MODO_SENSORES = 0x3060,
+        CMD_READ_FALHAS_REPORTADAS = 0x3061,
+        CMD_READ_TECLADOS = 0x3062,
+        CMD_READ_SIRENES = 0x3063,
+        CMD_READ_CANAL_RF = 0x3064,
+        CMD_READ_EVENTOS_PUSH = 0x3065,
+        CMD_WRITE_MODO_SENSORES = 0x3160,
+        CMD_WRITE_FALHAS_REPORTADAS = 0x3161,
+        CMD_WRITE_TECLADOS = 0x3162,
+        CMD_WRITE_SIRENES = 0x3163,
+        CMD_WRITE_CANAL_RF = 0x3164,
+        CMD_WRITE_EVENTOS_PUSH = 0x3165,
+
+        // Communication (C2, C4): reads 0x307n {selector}, writes | 0x0100 {selector, value}.
+        CMD_READ_GPRS_SERVIDOR_DNS = 0x3070,
+        CMD_READ_TELEFONES = 0x3071,
+        CMD_WRITE_GPRS_SERVIDOR_DNS = 0x3170,
+        CMD_WRITE_TELEFONES = 0x3171,
+
+        // Online actions (O3, O4, P1, Z2-Z4), answered ACK / NACK: partition {index, 0 off / 1 on / 2 stay}, PGM {id - 1, on},
+        // bypass {FF, one byte per zone}, clear triggered {} and siren off {}.
+        CMD_ARME_DESARME_PARTICAO = 0x3340,
+        CMD_LIGA_DESLIGA_PGM = 0x3341,
+        CMD_ANULA_ZONAS = 0x3342,
+        CMD_LIMPA_DISPAROS = 0x3343,
+        CMD_DESLIGA_SIRENE = 0x3344,
+
         // Session commands, used with every model (the stand-in uses the same values).
         // Login payload: [connection mode][password digits, one per byte, '0' sent as 0x0A]; answer: echo, [8] model byte, [9..11] version.
         CMD_CONNECT = 0xF0F0,

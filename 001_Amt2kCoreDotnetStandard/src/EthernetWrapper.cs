@@ -10,6 +10,8 @@ namespace Amt2k.Core.DotnetStandard
     {
         public List<Item> WifiConfiguration { get; set; }
 
+        public List<Item> WiFiList { get; set; }
+
         public EthernetWrapper()
         {
             WifiConfiguration = new List<Item>();

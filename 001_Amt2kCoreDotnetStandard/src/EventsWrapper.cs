@@ -6,5 +6,10 @@ namespace Amt2k.Core.DotnetStandard
     public class EventsWrapper
     {
         public List<Event> Events { get; set; }
+
+        public EventsWrapper()
+        {
+            Events = new List<Event>();
+        }
     }
 }

@@ -54,8 +54,8 @@ namespace Amt2k.Core.DotnetStandard
                     var value = BitConverter.ToString(new byte[] { bytesReceive[9], bytesReceive[10] }).Replace("-", "");
                     initialIndex = Convert.ToInt32(value, 16);
                 }
-                // The pointer names the next slot to fill, so the newest event sits one below it.
-                int eventIndex = initialIndex - 1;
+                // The pointer names the next slot to fill, so the newest event sits one below it (0 wraps to 127).
+                int eventIndex = (initialIndex + 127) % 128;
 
                 // A request holds at most 16 two-byte indexes, high byte first.
                 data = new byte[32];
@@ -83,8 +83,8 @@ namespace Amt2k.Core.DotnetStandard
                     }
                     Packet packetToSend2 = new Packet(CommandTypesAmt8000.CMD_READ_BUFFER_EVENTOS, data, _centralService.IsRemoteConnection);
                     byte[] bytesReceive2 = await _socketCommunicationService.SendAndReceive(packetToSend2.FullPacket);
-                    // The count passed is always 16, even for the final short batch.
-                    eventsWrapper = InterpreterInformationAmt8000.ReadEventBuffer(bytesReceive2, eventsWrapper, data.Length/2, _centralService.ConnectedAlarmPanel);
+                    // Only the indexes sent are decoded, so the zero padding of a short batch is not.
+                    eventsWrapper = InterpreterInformationAmt8000.ReadEventBuffer(bytesReceive2, eventsWrapper, counter/2, _centralService.ConnectedAlarmPanel);
                     // A null result stops reading, and that null becomes the return value.
                     if (eventsWrapper == null)
                     {

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using Amt2k.Core.DotnetStandard.Core;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
+using Amt2k.Core.DotnetStandard.General.GeneralKeypadPartitions.Domain.Entities;
 using Amt2k.Core.Models.DotnetStandard;
 using Amt2k.Protocol.DotnetStandard;
 using Amt2k.Protocol.Models.DotnetStandard;
@@ -27,6 +28,11 @@ namespace Amt2k.Core.DotnetStandard
         public List<Item> PgmGeneralConfigArmMode { get; set; }
         public List<Item> PgmGeneralArmMode { get; set; }
         public List<Item> TimezoneConfiguration { get; set; }
+        public List<KeypadPartitionsEntity> KeypadPartitions { get; set; }
+        public Item SensorsConnection { get; set; }
+        public Item RfChannel { get; set; }
+        public List<Item> EventsOpening { get; set; }
+        public List<Item> EventsClosing { get; set; }
 
         public GeneralWrapper()
         {

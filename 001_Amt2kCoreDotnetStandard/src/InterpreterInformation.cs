@@ -9,5 +9,10 @@ namespace Amt2k.Core.DotnetStandard
         {
             return data != null && data.Length > 3 && data[3] == (byte)cmd;
         }
+
+        public static bool ReadBit(byte[] data, int index, int bit)
+        {
+            return (data[index] & (1 << bit)) != 0;
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using Amt2k.Core.Models.DotnetStandard;
 
 namespace Amt2k.Core.DotnetStandard
@@ -25,6 +26,13 @@ namespace Amt2k.Core.DotnetStandard
         public Item OpenedZone { get; set; }
         public Item TriggeredZone { get; set; }
         public Item CancelledZone { get; set; }
+        public Item ZoneStatus { get; set; }
+        public Item Partition { get; set; }
+        public Item FastZone { get; set; }
+        public Item NAZone { get; set; }
+        public Item TamperSFZone { get; set; }
+        public List<Item> PgmBlocks { get; set; } = new List<Item>();
+        public List<Item> ZoneTypesAnm24Net { get; set; } = new List<Item>();
 
         public Zone(int id)
         {

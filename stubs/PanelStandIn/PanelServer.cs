@@ -225,11 +225,11 @@ namespace PanelStandIn
             {
                 return Answer8000(frame, session);
             }
-            if (frame[1] == 0xC4)
+            if (frame[0] == 1 && frame[1] == 0xC4)
             {
                 return Short(0xC4, MacBytes());
             }
-            if (frame[1] == 0xC2)
+            if (frame[0] == 1 && frame[1] == 0xC2)
             {
                 return Short(0xC2, Encoding.ASCII.GetBytes(Model.ToUpper()));
             }
@@ -258,9 +258,17 @@ namespace PanelStandIn
             {
                 return ReceiveFragment(data);
             }
+            if (ProductAp && AnswerProductAp(cmd, data, session) is byte[] ap)
+            {
+                return ap;
+            }
             if (!session.Authorised)
             {
                 return Reply(CommandTypesAmt8000.CMD_NACK, 2);
+            }
+            if (IsFirmwareCommand(cmd))
+            {
+                return AnswerFirmware(cmd);
             }
             switch (cmd)
             {
@@ -271,6 +279,19 @@ namespace PanelStandIn
                     return Reply(cmd, new[] { ModelByte }.Concat(Version(FirmwareVersion)).ToArray());
                 case CommandTypesAmt8000.CMD_READ_ENDERECO_MAC:
                     return Reply(cmd, new byte[] { data.FirstOrDefault() }.Concat(MacBytes()).ToArray());
+                case CommandTypesAmt8000.CMD_READ_BUFFER_EVENTOS_PONTEIRO_ESCRITA:
+                case CommandTypesAmt8000.CMD_READ_BUFFER_EVENTOS when data.Length == 32:
+                    return AnswerEvents(cmd, data);
+                case CommandTypesAmt8000.CMD_READ_STATUS_CENTRAL_ALARME_COMPLETO_AMT8000:
+                case CommandTypesAmt8000.CMD_READ_NIVEL_DE_SINAL_GPRS:
+                case CommandTypesAmt8000.CMD_ARME_DESARME_PARTICAO:
+                case CommandTypesAmt8000.CMD_LIGA_DESLIGA_PGM:
+                case CommandTypesAmt8000.CMD_ANULA_ZONAS:
+                case CommandTypesAmt8000.CMD_LIMPA_DISPAROS:
+                case CommandTypesAmt8000.CMD_DESLIGA_SIRENE:
+                    return AnswerOnline8000(cmd, data);
+                case CommandTypesAmt8000.CMD_READ_WIFI_INICIA_SCAN_REDES_DISPONIVEIS: return AnswerWifiScan(cmd, data);
+                case CommandTypesAmt8000.CMD_READ_WIFI_LISTA_SSID_REDES_DISPONIVEIS: return AnswerWifiScan(cmd, data);
                 case CommandTypesAmt8000.CMD_READ_MEMORY_:
                     return Reply(cmd, data.Concat(Memory.Skip(Word(data, 0)).Take(Word(data, 2))).ToArray());
                 case CommandTypesAmt8000.CMD_WRITE_MEMORY_:
@@ -308,7 +329,7 @@ namespace PanelStandIn
                     payload = p.Take(2).ToArray();
                     break;
                 case CommandTypes.CMD_LOCAL_STATUS:
-                    payload = new[] { ModelByte }.Concat(Version(FirmwareVersion)).ToArray();
+                    payload = OnlineStatus();
                     break;
                 case CommandTypes.CMD_LOCAL_REMOTE_ARM:
                     var open = ZonesOpen.Any(z => z);
@@ -333,6 +354,19 @@ namespace PanelStandIn
                     {
                         Pgms[i] = p.Length > (i - 3) / 8 && (p[(i - 3) / 8] & (1 << ((i - 3) % 8))) != 0;
                     }
+                    break;
+                case CommandTypes.CMD_LOCAL_ADD_WIRELESS_DEVICE:
+                case CommandTypes.CMD_LOCAL_DELETE_WIRELESS_DEVICE:
+                case CommandTypes.CMD_LOCAL_ZONES_WITH_WIRELESS_SENSOR_2018_E_SMART:
+                case CommandTypes.CMD_LOCAL_WIRELESS_SENSORS_STATUS:
+                    payload = AnswerWireless(cmd, p);
+                    break;
+                case CommandTypes.CMD_LOCAL_SET_DATE_TIME:
+                    SetClock(p);
+                    break;
+                case CommandTypes.CMD_LOCAL_REMOTE_DISARM:
+                case CommandTypes.CMD_LOCAL_RESET:
+                    payload = AnswerOnlineLocal(cmd, p);
                     break;
                 case CommandTypes.CMD_LOCAL_MENU_FUNCTIONS:
                     if (p.Length > 0 && p[0] == 0x40)

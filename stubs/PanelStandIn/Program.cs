@@ -1,6 +1,6 @@
 // Stand-in for an alarm panel (a device) and its IP receiver and cloud servers; it is not the product.
 // Usage: --model "AMT 8000" --port 9010 --password 1234 --account 1234 --mac A1B2C3D4E5F6 --version 1.0.0
-//        [--receiver-port 9011] [--cloud-port 9012] [--boot-port 9009]. Codes and layouts: see PanelServer.cs.
+//        [--receiver-port 9011] [--cloud-port 9012] [--boot-port 9009] [--http-port 9013] [--update-port 9031]. Codes and layouts: see PanelServer.cs.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -21,6 +21,7 @@ namespace PanelStandIn
             var panel = new PanelServer(Get("model", "AMT 8000"), int.Parse(Get("port", "9010")), Get("password", "1234"),
                 Get("account", "1234"), Get("mac", "A1B2C3D4E5F6"), Get("version", "1.0.0"));
             panel.Start(int.Parse(Get("receiver-port", "-1")), int.Parse(Get("cloud-port", "-1")), int.Parse(Get("boot-port", "-1")));
+            panel.StartFirmwareServers(int.Parse(Get("http-port", "-1")), int.Parse(Get("update-port", "-1")));
             Console.WriteLine($"{panel.Model} on 127.0.0.1:{panel.Port}" +
                 (panel.ReceiverPort > 0 ? $", IP receiver :{panel.ReceiverPort}" : "") +
                 (panel.CloudPort > 0 ? $", cloud :{panel.CloudPort}" : "") +

@@ -1,8 +1,11 @@
 using System;
 using System.IO;
 using System.Threading.Tasks;
+using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Presentation.Login;
+using Amt2k.Core.DotnetStandard.Services;
 using Amt2kHost;
+using MvvmCross;
 using PanelStandIn;
 using Xunit;
 
@@ -66,8 +69,12 @@ namespace Amt2k.Core.Tests
             return login;
         }
 
+        /// <summary>Ends the app's session before the panel goes, so its keep-alive can't reach the next test.</summary>
         public void Dispose()
         {
+            if (Mvx.IoCProvider.CanResolve<IKeepAliveService>())
+                Mvx.IoCProvider.Resolve<IKeepAliveService>().StopKeepAlive(false).Wait();
+            Mvx.IoCProvider.Resolve<ISocketCommunicationService>().Close().Wait();
             Panel.Stop();
         }
     }

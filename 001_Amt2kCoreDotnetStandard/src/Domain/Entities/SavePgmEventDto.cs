@@ -1,4 +1,3 @@
-using Amt2k.Core.DotnetStandard.Domain.Entities.InputOutput;
 
 namespace Amt2k.Core.DotnetStandard.Domain.Entities
 {

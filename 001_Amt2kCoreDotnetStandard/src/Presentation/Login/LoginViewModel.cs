@@ -308,11 +308,12 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Login
         /// </summary>
         private void GetLoginUseCase(bool willCheckPanelSaveInHistory)
         {
-            // Boot mode applies only to local IP connections. It returns here, so none of the
-            // steps below run for it.
+            // Boot mode applies only to local IP connections. It returns here, after joining
+            // OnLoginCommand, so the history check below does not run for it.
             if (BootloaderFlag && Client.ConnectionMode == 0)
             {
                 loginUseCase = new BootModeConnection(_loginRepository);
+                loginUseCase.Callback += OnLoginCommand;
                 return;
             }
             else

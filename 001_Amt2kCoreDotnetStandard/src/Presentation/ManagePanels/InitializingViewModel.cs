@@ -6,6 +6,8 @@ using Amt2k.Core.DotnetStandard.Infra.Repositories.Settings;
 using Amt2k.Core.DotnetStandard.Presentation.Login;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs;
+using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.Gprs;
+using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.Online;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using MvvmCross;
 using MvvmCross.Commands;
@@ -36,7 +38,23 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
 
         public override Task Initialize()
         {
-            TabsDecorator menu = new ConfigPanelTab8k();
+            TabsDecorator menu = new ConfigPanelTab8k(
+                new OnlineTab(WordsAndPhrases.MainViewTittle),
+                new SelrenoWifiTab(WordsAndPhrases.ConfiguracaoWifi),
+                new GprsDnsServerTab(),
+                new GprsNetworkConnectionTab(),
+                new GprsLigacaoTelephoneTab(),
+                new CommunicationGeneralTab(),
+                new FourGCommunicatorGprsTab(),
+                new PasswordTab(),
+                new PasswordsUsersTab(),
+                new SelrenoZonesTab(WordsAndPhrases.ZonesViewTitle),
+                new ZonesConfigTab(),
+                new MessagesZonesTab(),
+                new RemoveWirelessDeviceTab(),
+                new AddWirelessDeviceTab(),
+                new RemoteControlTab(),
+                new GeneralTab(Translations.TRANSLATIONS[Translations.GENERAL]));
             CellsVMs = new ObservableCollection<CellViewModel>(menu.GetTabs())
             {
                 new CellViewModel

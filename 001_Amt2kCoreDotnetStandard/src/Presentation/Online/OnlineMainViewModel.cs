@@ -259,28 +259,14 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online
         public override async void Prepare()
         {
             PanelStatus = Status.Create(
-                Text: WordsAndPhrases.BaixandoConfiguracoes,
-                Zones: WordsAndPhrases.BaixandoConfiguracoes,
-                IsTriggered: false,
-                PanelVersion: "...",
-                BatteryVoltage: "...",
-                BatteryStatusId: 0,
-                MacAddress: "...",
-                NetworkIp: "...",
-                SignalLevel: 0,
-                Ssid: "",
-                ModelName: "",
-                FirmwareModel: "",
-                IsConnectedUsingGprs: false,
-                BatteryStatus: "",
-                CameraIp: "",
-                LocalPort: "",
-                SimMsisdn: "",
-                MainPanel: "",
-                CompatibleModelsAsString: "",
-                CameraMode: "",
-                CameraServer: "",
-                IsBlink: false
+                isTrigered: false,
+                verison: "...",
+                batteryVoltage: "...",
+                mac: "...",
+                ipAddress: "...",
+                signalLevel: 0,
+                isConnectedUsingGprs: false,
+                batteryStatus: ""
             );
 
             AlarmStatusText = WordsAndPhrases.BaixandoConfiguracoes;

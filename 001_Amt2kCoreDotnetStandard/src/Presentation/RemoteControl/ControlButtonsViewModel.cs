@@ -68,6 +68,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.RemoteControl
                 Amt2k.Core.Models.DotnetStandard.Item item = new Amt2k.Core.Models.DotnetStandard.Item
                     {
                         Id = items_Ctrl[i].Id,
+                        Name = items_Ctrl[i].Name,
                         Key = items_Ctrl[i].Key,
                         Value = items_Ctrl[i].Value,
                         IsEnabled = items_Ctrl[i].IsEnabled,

@@ -163,6 +163,9 @@ namespace Amt2k.Protocol.DotnetStandard
 
         CLOSING_EVENTS = 0x02B5,
 
+        // BUS A/B device enable flags, 3 bytes up to SIREN_CURRENT (this project's choice).
+        DEVICES_BUS_AB = 0x02BD,
+
         /// <summary>
         /// Remote control blocks are 0x96 (150) bytes apart, for example 0x6FF6 - 0x6F60.
         /// </summary>

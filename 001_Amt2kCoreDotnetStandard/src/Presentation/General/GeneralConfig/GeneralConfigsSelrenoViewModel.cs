@@ -3,7 +3,6 @@ using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.General.GeneralConfig;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.General.GeneralConfig;
 using Amt2k.Core.Models.DotnetStandard;
-using Amt2k.Core.DotnetStandard.ViewModels.GeneralConfig;
 using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;

@@ -69,7 +69,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.SearchWifi.ManualConfiguration
                 return;
             }
 
-            CrossDialogsService.ShowLoading(Translations.TRANSLATIONS[Translations.SAVING]);
+            CrossDialogsService.ShowLoading(WordsAndPhrases.Enviando);
 
             EthernetWrapper ethernetWrapper = new EthernetWrapper();
             ethernetWrapper.WifiConfiguration.Add(new Item { Key = ItemKeys.WIFI_SSID, Value = Ssid });

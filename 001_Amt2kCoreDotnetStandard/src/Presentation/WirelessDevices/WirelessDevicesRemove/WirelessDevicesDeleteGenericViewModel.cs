@@ -1,6 +1,5 @@
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.WirelessDevices;
-using Amt2k.Core.DotnetStandard.Domain.Commands.WirelessDevices;
 using Amt2k.Core.DotnetStandard.Domain.Dto.WirelessDevices;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.WirelessDevices;

@@ -3,7 +3,6 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Amt2k.Core.DotnetStandard.Application.Presenters;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Zones.ZonesConfig;
 using Amt2k.Core.DotnetStandard.Helpers;

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Input;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
-using Amt2k.Core.DotnetStandard.Application.UseCases.Generic;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Zones.ZonesList;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Zones;
@@ -454,7 +453,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Zones.ZonesList
                                 CellDisplayText = i.Name,
                                 ItemCommand = new MvxCommand<CellViewModel>((cell) =>
                                 {
-                                    cell.ItemValue = cell.ItemValue == "true" ? "False" : "True";
+                                    cell.ItemValue = Convert.ToBoolean(cell.ItemValue) ? "False" : "True";
                                 })
                             });
                         }

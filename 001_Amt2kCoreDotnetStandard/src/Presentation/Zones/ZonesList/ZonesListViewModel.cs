@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Threading.Tasks;
 using System.Windows.Input;
-using Amt2k.Core.DotnetStandard.Application.Presenters;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Zones.ZonesList;
 using Amt2k.Core.DotnetStandard.Helpers;

@@ -21,5 +21,7 @@ namespace Amt2k.Core.Models.DotnetStandard
         public Item BatteryStatus { get; set; }
         public List<Pgm> PGMs { get; set; }
         public Voltage Voltage { get; set; }
+        public CellCard CellCard { get; set; }
+        public NetworkCard NetworkCard { get; set; }
     }
 }

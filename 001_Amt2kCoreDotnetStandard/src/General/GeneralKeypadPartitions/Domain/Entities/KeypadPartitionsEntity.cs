@@ -1,4 +1,3 @@
-using Amt2k.Core.DotnetStandard.Domain.Utils;
 using Amt2k.Core.Models.DotnetStandard;
 using System.Collections.Generic;
 

@@ -3,8 +3,6 @@ using System.Net.Sockets;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
-using Amt2k.Core.DotnetStandard.Infra.Utils;
-using Amt2k.Core.DotnetStandard.Resources;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Protocol.DotnetStandard;
 using Amt2k.Protocol.Models.DotnetStandard;
@@ -157,9 +155,9 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.Blocks
                 byte[] data2 = new byte[2];
                 data2[1] = 0;
 
-                // Starts from curValues[1], so on the ANM models every bit except position 1 keeps
-                // that byte's value.
-                data2[1] = WriteInformationBuilder.InsertBitIntoByte(curValues[1], 1, Convert.ToBoolean(general.Blockade
+                // Starts from the current value, so on the ANM models every bit except position 1
+                // keeps the panel's value.
+                data2[1] = WriteInformationBuilder.InsertBitIntoByte(curValues[index], 1, Convert.ToBoolean(general.Blockade
                     .Items.Find(x => x.Key == ItemKeys.BLOCKADE_REMOTECONTROLBLOCKADE).Value));
 
                 if (_centralService.ConnectedAlarmPanel.Model != "ANM 24 NET" &&

@@ -56,10 +56,9 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.Fxo8000
             await _socketCommunicationService.SendAndReceive(frame.FullPacket, 1024, 0);
                 if (byteReceive == null)
                     return false;
-                // The data byte sits at index 4 of the reply. XOR inverts only bit 4 on every
-                // call: 0x05 becomes 0x15, and a second save turns it back into 0x05. A reply
-                // shorter than five bytes throws, and the catch returns false.
-                byteReceive[4] = (byte) (byteReceive[4] ^ 0x10);
+                // The data byte sits at index 4 of the reply; bit 4 takes the entity's flag. A
+                // reply shorter than five bytes throws, and the catch returns false.
+                byteReceive[4] = WriteInformationBuilder.InsertBitIntoByte(byteReceive[4], 4, ((Fxo8000Entity)fxo8000Entity).IsSensible);
                 Packet orderMem = readMem.WriteEEPROM(RegionToRead.BITS_CONFIG_BYTE_4, 1, new byte[1] {byteReceive[4]});
                 var answer = await
          _socketCommunicationService.SendAndReceive(orderMem.FullPacket, 1024, 0);

@@ -28,7 +28,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralAutoActivat
 
         public async Task<object> ReadData()
         {
-            GeneralWrapper generalWrapper = new GeneralWrapper();
+            GeneralWrapper generalWrapper = new GeneralWrapper() { AutoActivation = new Domain.Entities.AutoActivation() };
             try
             {
                 byte[] bByte = new byte[1];

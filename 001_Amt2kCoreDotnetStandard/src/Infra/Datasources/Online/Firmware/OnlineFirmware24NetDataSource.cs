@@ -205,7 +205,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
 			try
 			{
 				await _tcpSocketClient.Close();
-				await _tcpSocketClient.Open(_centralService.ConnectedAlarmPanel.IpAddress, 9009, 30000);
+				await _tcpSocketClient.Open(_centralService.ConnectedAlarmPanel.IpAddress, int.Parse(Environment.GetEnvironmentVariable("AMT2K_PRODUCT_PORT") ?? "9009"), 30000);
 				return true;
 			}
 			catch (Exception ex)

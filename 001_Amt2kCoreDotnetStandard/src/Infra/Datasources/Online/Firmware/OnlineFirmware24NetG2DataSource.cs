@@ -171,11 +171,11 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
                 return false;
             }
 
-            // The shared socket service is reopened on AMT_UPDATE, port 9031, with a 10000
+            // The shared socket service is reopened on AMT_UPDATE, AMT_UPDATE_PORT, with a 10000
             // timeout. Later requests through it go there until it is opened elsewhere.
             await _tcpSocketClient.Close();
             RoutesStrategy routesStrategy = new OficialRoutesStrategy(_centralService.ApplicationLanguage);
-            await _tcpSocketClient.Open(routesStrategy.AMT_UPDATE, 9031, 10000);
+            await _tcpSocketClient.Open(routesStrategy.AMT_UPDATE, routesStrategy.AMT_UPDATE_PORT, 10000);
 
             if (!_tcpSocketClient.IsConnected)
             {
@@ -206,7 +206,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
                 _crossDialogsService.UpdateProgress(status);
                 await Task.Delay(5000);
 
-                if (status == 57 || status == 240)
+                // -2 and -1 are RequestFirmwareStatus's mapped 57 and 240.
+                if (status == -2 || status == -1)
                 {
                     break;
                 }
@@ -215,7 +216,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
             _crossDialogsService.HideProgress();
             _crossDialogsService.HideLoading();
 
-            if (status == 57 || status == 240)
+            if (status == -2 || status == -1)
             {
                 _crossDialogsService.ShowSuccess(WordsAndPhrases.OcorreuProblemaDuranteAtualizacao, 3000);
                 return false;

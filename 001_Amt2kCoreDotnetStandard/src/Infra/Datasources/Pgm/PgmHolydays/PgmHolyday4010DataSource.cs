@@ -1,7 +1,6 @@
 using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.DotnetStandard.Infra.Datasources;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
-using Amt2k.Core.DotnetStandard.Requests;
 using Amt2k.Core.DotnetStandard.Services;
 using MvvmCross;
 using System;

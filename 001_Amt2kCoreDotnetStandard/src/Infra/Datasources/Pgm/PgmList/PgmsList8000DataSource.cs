@@ -1,6 +1,5 @@
 using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
-using Amt2k.Core.DotnetStandard.Requests;
 using Amt2k.Core.DotnetStandard.Services;
 using MvvmCross;
 using System;

@@ -1,7 +1,6 @@
 using System;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Domain.Dto.ProgrammedActivation;
-using Amt2k.Core.DotnetStandard.Domain.Entities.ProgrammedActivation;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Services;
 using MvvmCross;

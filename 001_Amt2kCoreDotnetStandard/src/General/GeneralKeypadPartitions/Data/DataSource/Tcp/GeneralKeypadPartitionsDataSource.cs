@@ -1,7 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Amt2k.Core.DotnetStandard.Domain.Utils;
-using Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralKeypadPartitions;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Protocol.DotnetStandard;

@@ -1,0 +1,4 @@
+// The online screens import this namespace; the classes they name live elsewhere.
+namespace Amt2k.Core.DotnetStandard.Services.Dialog
+{
+}

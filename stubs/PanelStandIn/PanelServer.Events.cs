@@ -1,0 +1,53 @@
+// Stand-in for the alarm panel's event log (part of the panel stand-in; not the product).
+// Record layout (the core's InterpreterInformation.ReadEvent): [0..1] id BE, [2] partition, [3] zone or user,
+// [4] day, [5] month, [6] hour, [7] minute. 8000 family: a ring of 512 records (128 for "ANM 24 NET..."), pointer =
+// next slot, answered at [9..10] ([9] for 24 NET); CMD_READ_BUFFER_EVENTOS {16 BE indexes} -> 16 records from [8].
+// EEPROM family: 256 records in Memory at 0x1800 (0x4000 for "AMT 2018 E/Smart"/"AMT 1000 Smart"), pointer byte at
+// 0x03FD (0x6F1E).
+using System;
+using System.Linq;
+using Amt2k.Core.DotnetStandard;
+using Amt2k.Protocol.DotnetStandard;
+
+namespace PanelStandIn
+{
+    public partial class PanelServer
+    {
+        private byte[] _eventSlots;
+        private int _eventPointer;
+
+        private bool IsSmart => Model == "AMT 2018 E/Smart" || Model == "AMT 1000 Smart";
+        private int EventRing => !IsAmt8000Family ? 256 : Model.StartsWith("ANM 24 NET") ? 128 : 512;
+
+        /// <summary>Logs one event in the next slot of the ring.</summary>
+        public void AddEvent(int id, byte partition, byte zoneOrUser, DateTime at)
+        {
+            var record = new byte[] { (byte)(id >> 8), (byte)id, partition, zoneOrUser, (byte)at.Day, (byte)at.Month, (byte)at.Hour, (byte)at.Minute };
+            lock (_lock)
+            {
+                if (IsAmt8000Family)
+                {
+                    _eventSlots = _eventSlots ?? new byte[EventRing * 8];
+                    record.CopyTo(_eventSlots, _eventPointer * 8);
+                    _eventPointer = (_eventPointer + 1) % EventRing;
+                    return;
+                }
+                int pointerAt = (int)(IsSmart ? RegionToRead.EVENTS_BUFFER_WRITE_POINTER_2018 : RegionToRead.EVENTS_BUFFER_WRITE_POINTER);
+                int area = (int)(IsSmart ? RegionToRead.EVENTS_BUFFER_1_AMT2018_E_SMART : RegionToRead.EVENTS_BUFFER_1);
+                record.CopyTo(Memory, area + Memory[pointerAt] * 8);
+                Memory[pointerAt]++;
+            }
+        }
+
+        private byte[] AnswerEvents(CommandTypesAmt8000 cmd, byte[] data)
+        {
+            if (cmd == CommandTypesAmt8000.CMD_READ_BUFFER_EVENTOS_PONTEIRO_ESCRITA)
+            {
+                return EventRing == 128 ? Reply(cmd, 0, (byte)_eventPointer) : Reply(cmd, 0, (byte)(_eventPointer >> 8), (byte)_eventPointer);
+            }
+            _eventSlots = _eventSlots ?? new byte[EventRing * 8];
+            var records = Enumerable.Range(0, 16).SelectMany(i => _eventSlots.Skip((Word(data, 2 * i) % EventRing) * 8).Take(8));
+            return Reply(cmd, records.ToArray());
+        }
+    }
+}

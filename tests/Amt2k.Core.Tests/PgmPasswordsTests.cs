@@ -1,0 +1,220 @@
+using System.Linq;
+using System.Threading.Tasks;
+using Amt2k.Core.DotnetStandard;
+using Amt2k.Core.DotnetStandard.Domain.Dto.ProgrammedActivation;
+using Amt2k.Core.DotnetStandard.Domain.Entities;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Passwords.DefaultPasswords;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Pgm.PgmEvent;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Pgm.PgmHolydays;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Pgm.PgmList;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Pgm.PgmMode;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Pgm.PgmPartition;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Pgm.PgmScheduledOnOff;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Pgm.PgmTime;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Pgm.SelrenoPgms;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.ProgrammedActivation.ProgramActivDayWeek;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.ProgrammedActivation.ProgrammedActivationSync;
+using Amt2k.Core.DotnetStandard.Passwords;
+using Amt2k.Core.DotnetStandard.Presentation.ManagePanels;
+using Amt2k.Core.DotnetStandard.Presentation.Passwords.UserPasswords;
+using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.Gprs;
+using Amt2k.Core.Models.DotnetStandard;
+using Amt2k.Protocol.DotnetStandard;
+using Xunit;
+
+namespace Amt2k.Core.Tests
+{
+    public class PgmPasswordsTests
+    {
+        private static int Key(CommandTypesAmt8000 read, int selector) => (int)read << 8 | selector;
+
+        private static async Task<AppRun> LoggedIn(string model = "AMT 8000")
+        {
+            var run = await AppRun.Start(model);
+            await run.LoginLocal(run.Panel.Password);
+            await run.Screen<InitializingViewModel>();
+            return run;
+        }
+
+        private static Item At(Day day, ItemKeys key, int id) => day.Items.Single(e => e.Key == key && e.Id == id.ToString());
+
+        [Fact]
+        public async Task PgmListOfAn8000HasSixteenOutputs()
+        {
+            using var run = await LoggedIn();
+            var pgms = await new PgmsListRepositoryImpl().ReadData();
+            Assert.Equal("PGM 16", pgms.PGMs.Last().Name);
+            Assert.Equal(16, pgms.PGMs.Count);
+        }
+
+        [Fact]
+        public async Task PgmModeIsSavedAndReadBack()
+        {
+            using var run = await LoggedIn();
+            var repository = new PgmModeRepositoryImpl();
+            var pgms = await repository.ReadData();
+            pgms.PGMs[2].OperationMode.Value = "3";
+            Assert.True(await repository.SaveData(pgms));
+            Assert.Equal(3, run.Panel.Settings[Key(CommandTypesAmt8000.CMD_READ_PGM_MODO_OPERACAO, 0xFF)][2]);
+            Assert.Equal("3", (await repository.ReadData()).PGMs[2].OperationMode.Value);
+        }
+
+        [Fact]
+        public async Task ExpanderPgmEventsOfA4010SmartGoToTheirRegion()
+        {
+            using var run = await LoggedIn("AMT 4010 Smart");
+            var repository = new PgmEventsRepositoryImpl();
+            var pgms = await repository.ReadData();
+            pgms.PGMs[5].ActivationEvent.Value = "7";
+            pgms.PGMs[0].OperationMode.Value = "2";
+            Assert.True(await repository.SaveData(new SavePgmEventDto { PgmWraper = pgms }));
+            Assert.Equal(7, run.Panel.Memory[(int)RegionToRead.PGM_EXPANDER_EVENTS + 2]);
+            Assert.Equal(2, run.Panel.Memory[(int)RegionToRead.PGM_OUTPUT_CONFIG1]);
+            Assert.Equal("7", (await repository.ReadData()).PGMs[5].ActivationEvent.Value);
+        }
+
+        [Fact]
+        public async Task PgmOnTimeIsSaved()
+        {
+            using var run = await LoggedIn();
+            var repository = new PgmTimeRepositoryImpl();
+            var pgms = await repository.ReadData();
+            pgms.PGMs[15].Time.Value = "90";
+            Assert.True(await repository.SaveData(new SavePgmEventDto { PgmWraper = pgms, PgmId = 16 }));
+            Assert.Equal(90, run.Panel.Settings[Key(CommandTypesAmt8000.CMD_READ_PGM_TEMPO_LIGADA, 0xFF)][15]);
+        }
+
+        [Fact]
+        public async Task PgmPartitionOfA4010SmartIsSaved()
+        {
+            using var run = await LoggedIn("AMT 4010 Smart");
+            var repository = new PgmPartitionRepositoryImpl();
+            var pgms = await repository.ReadData();
+            pgms.PGMs[1].Partition.Value = "2";
+            Assert.True(await repository.SaveData(pgms));
+            Assert.Equal(2, run.Panel.Memory[(int)RegionToRead.PMG_PARTITION + 1]);
+        }
+
+        [Fact]
+        public async Task PgmWeeklyScheduleWritesDaysAndThePageOfItsPgm()
+        {
+            using var run = await LoggedIn();
+            var repository = new PgmScheduledOnOffRepositoryImpl();
+            var pgms = await repository.ReadData();
+            var tuesday = pgms.PGMs[9].ScheduledOnOff[2];
+            At(tuesday, ItemKeys.PGM_DAY_AUTO_ON, 0).Value = "True";
+            At(tuesday, ItemKeys.PGM_TIME_AUTO_ON, 0).Value = "07:30";
+            Assert.True(await repository.SaveData(new SaveScheduledPgmDto { PgmWraper = pgms, PgmId = 10, DayId = 2 }));
+            Assert.Equal(0x04, run.Panel.Settings[Key(CommandTypesAmt8000.CMD_READ_PGM_DIA_SEMANA_LIGAR, 0xFF)][9]);
+            Assert.Equal("07:30", At((await repository.ReadData()).PGMs[9].ScheduledOnOff[2], ItemKeys.PGM_TIME_AUTO_ON, 0).Value);
+        }
+
+        [Fact]
+        public async Task PgmHolidayInTheSecondPacketIsReadBack()
+        {
+            using var run = await LoggedIn();
+            var repository = new PgmHolydaysGenericRepositoryImpl();
+            var pgms = await repository.ReadData();
+            pgms.PGMs[12].Operations.Single(e => e.Id == "3").Value = "25/12";
+            Assert.True(await repository.SaveData(pgms));
+            Assert.Equal("25/12", (await repository.ReadData()).PGMs[12].Operations.Single(e => e.Id == "3").Value);
+        }
+
+        [Fact]
+        public async Task FencePgmTriggerModeIsWrittenToTheGeneralBlock()
+        {
+            using var run = await LoggedIn("SELRENO 6012 NET");
+            var pgms = await new PgmsListRepositoryImpl().ReadData();
+            Assert.Equal(2, pgms.PGMs.Count);
+            var trigger = pgms.PGMs[0].Operations;
+            trigger.Single(e => e.Key == ItemKeys.TRIGGERING_STATUS).Value = "False";
+            trigger.Single(e => e.Key == ItemKeys.APP_ACCESS).Value = "True";
+            trigger.Last().Value = "42";
+            Assert.True(await new SelrenoPgmsRepositoryImpl().SaveTrigMode(pgms));
+            Assert.Equal(new byte[] { 1, 42 }, run.Panel.Memory.Skip(0x3E7).Take(2));
+        }
+
+        [Fact]
+        public async Task UserPasswordsOfAn24NetAreEditedFromTheMainMenu()
+        {
+            using var run = await LoggedIn("ANM 24 NET");
+            (await run.Screen<InitializingViewModel>()).CellsVMs.OfType<PasswordsUsersTab>().Single().ItemCommand.Execute(null);
+            var users = await run.Screen<PasswordUsersViewModel>();
+            for (int i = 0; i < 50 && users.CellsVMs == null; i++)
+                await Task.Delay(100);
+            Assert.Equal(30, users.CellsVMs.Count);
+            users.CellsVMs[1].ItemValue = "4320";
+            users.SaveChangesCommand.Execute(null);
+            await run.WaitFor("[success] " + WordsAndPhrases.SalvoComSucesso);
+            Assert.Equal(new byte[] { 0x43, 0x2A, 0x00 }, run.Panel.Settings[Key(CommandTypesAmt8000.CMD_READ_USUARIO_SENHA, 0)].Skip(3).Take(3));
+        }
+
+        [Fact]
+        public async Task WeeklyProgrammedArmingOfPartitionTenIsSaved()
+        {
+            using var run = await LoggedIn();
+            var repository = new ProgramActivDayRepositoryImpl();
+            var wrapper = await repository.ReadData();
+            At(wrapper.Days[1], ItemKeys.DAY_AUTOACTIVATION, 9).Value = "True";
+            At(wrapper.Days[1], ItemKeys.DAY_AUTOACTVTIME, 9).Value = "22:15";
+            Assert.True(await repository.SaveData(new SaveProgramActivPartitionDto { ProgrammedActvDctvWrapper = wrapper, IndexPartition = 9, Index = 1 }));
+            Assert.Equal(0x02, run.Panel.Settings[Key(CommandTypesAmt8000.CMD_READ_AUTO_ARME_AGENDADO_DIAS, 0xFF)][9]);
+            Assert.Equal("22:15", At((await repository.ReadData()).Days[1], ItemKeys.DAY_AUTOACTVTIME, 9).Value);
+        }
+
+        [Fact]
+        public async Task ProgrammedActivationBlockOfA4010IsWritten()
+        {
+            using var run = await LoggedIn("AMT 4010 Smart");
+            var repository = new ProgramActivSyncRepositoryImpl();
+            var wrapper = await repository.ReadData();
+            At(wrapper.Days[0], ItemKeys.DAY_AUTOACTIVATION, 0).Value = "True";
+            At(wrapper.Days[0], ItemKeys.DAY_AUTOACTVTIME, 0).Value = "06:45";
+            Assert.True(await repository.SaveData(new SaveProgramActivPartitionDto { ProgrammedActvDctvWrapper = wrapper }));
+            Assert.Equal(new byte[] { 1, 0, 6, 45 }, run.Panel.Memory.Skip((int)RegionToRead.PROGRAMMED_ATV_DTV).Take(4));
+        }
+
+        [Fact]
+        public async Task MasterPasswordOfAn8000IsChangedFromThePasswordsMenu()
+        {
+            using var run = await LoggedIn();
+            run.Panel.Settings[Key(CommandTypesAmt8000.CMD_READ_USUARIO_SENHA, 0)] = new byte[] { 0x12, 0x34 };
+            (await run.Screen<InitializingViewModel>()).CellsVMs.OfType<PasswordTab>().Single().ItemCommand.Execute(null);
+            var screen = await run.Screen<PasswordViewModel>();
+            for (int i = 0; i < 50 && screen.MasterPassword == null; i++)
+                await Task.Delay(100);
+            Assert.Equal("1234", screen.MasterPassword);
+            screen.MasterPassword = "5678";
+            screen.SaveChangesCommand.Execute(null);
+            await run.WaitFor("[success] " + WordsAndPhrases.SalvoComSucesso);
+            Assert.Equal(new byte[] { 0x56, 0x78, 0 }, run.Panel.Settings[Key(CommandTypesAmt8000.CMD_READ_USUARIO_SENHA, 0)].Take(3));
+        }
+
+        [Fact]
+        public async Task SystemPasswordsOfA4010AreWrittenDigitByDigitWithZeroAsA()
+        {
+            using var run = await LoggedIn("AMT 4010 Smart");
+            var repository = new PasswordsDefaultsRepositoryImpl();
+            var passwords = await repository.ReadData();
+            passwords.Installer = "9010";
+            passwords.RemoteConfiguration = "102030";
+            Assert.True(await repository.SaveData(passwords));
+            Assert.Equal(new byte[] { 0x9A, 0x1A, 0 }, run.Panel.Memory.Skip((int)RegionToRead.INSTALLER_PASSWORD).Take(3));
+            Assert.Equal(new byte[] { 0x1A, 0x2A, 0x3A }, run.Panel.Memory.Skip((int)RegionToRead.REMOTE_PASSWORD).Take(3));
+            Assert.Equal("9010", (await repository.ReadData()).Installer);
+        }
+
+        [Fact]
+        public async Task ScheduleWithoutAValidPgmWritesTheDaysOnlyAndAWrongAnswerFailsTheSave()
+        {
+            using var run = await LoggedIn();
+            var repository = new PgmScheduledOnOffRepositoryImpl();
+            var pgms = await repository.ReadData();
+            Assert.True(await repository.SaveData(new SaveScheduledPgmDto { PgmWraper = pgms, PgmId = 0, DayId = 2 }));
+            Assert.False(run.Panel.Settings.ContainsKey(Key(CommandTypesAmt8000.CMD_READ_PGM_HORA_LIGAR, 0)));
+
+            run.Panel.Stop();
+            Assert.False(await new PgmModeRepositoryImpl().SaveData(pgms));
+        }
+    }
+}
