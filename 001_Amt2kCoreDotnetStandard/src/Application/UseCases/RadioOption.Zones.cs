@@ -13,7 +13,7 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases
         public static List<RadioOption> ZoneGenericType => Numbered(new[] { "Immediate", "Timed", "Follower", "24 hours", "Panic", "Medical emergency", "Fire" }, 0);
         public static List<RadioOption> ZoneTypeSelreno => Numbered(new[] { "Immediate", "Timed", "24 hours" }, 0);
         public static List<RadioOption> ZoneTypeAmt8000 => Numbered(new[] { "Disabled", "Immediate", "Timed", "Follower", "24 hours", "Panic", "Medical emergency", "Fire", "Keyswitch" }, 0);
-        public static List<RadioOption> ZoneType4010 => Numbered(new[] { "Immediate", "Timed", "Follower", "24 hours", "Panic", "Medical emergency", "Fire", "Keyswitch", "Silent 24 hours" }, 0);
+        public static List<RadioOption> ZoneType4010 => Numbered(new[] { "Immediate", "Timed", "Follower", "24 hours", "Panic", "Medical emergency", "Fire", "Electric fence", "Doorbell" }, 0);
         public static List<RadioOption> ZoneTypeAnm24Net => Numbered(new[] { "Immediate", "Timed", "24 hours" }, 0);
 
         private static List<RadioOption> Numbered(IEnumerable<string> names, int first)

@@ -54,6 +54,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
                 new RemoveWirelessDeviceTab(),
                 new AddWirelessDeviceTab(),
                 new RemoteControlTab(),
+                new IpCameraTab(0), new IpCameraTab(1), new IpCameraTab(2), new IpCameraTab(3),
                 new GeneralTab(Translations.TRANSLATIONS[Translations.GENERAL]));
             CellsVMs = new ObservableCollection<CellViewModel>(menu.GetTabs())
             {

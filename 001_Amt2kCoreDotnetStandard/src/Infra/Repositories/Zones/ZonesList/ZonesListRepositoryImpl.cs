@@ -9,7 +9,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Repositories.Zones.ZonesList
 {
     /// <summary>
     /// Zones of the connected panel: fence and 4G communicator from memory, the 8000 family by
-    /// command. The EEPROM-family sources are not in the build yet, so those models read no zones.
+    /// command, the EEPROM family from its regions (4010, 2118/E3G, the 2018 source for the others).
     /// </summary>
     public class ZonesListRepositoryImpl : IZonesRepository
     {
@@ -25,6 +25,18 @@ namespace Amt2k.Core.DotnetStandard.Infra.Repositories.Zones.ZonesList
             else if (panel.IsAmt8000)
             {
                 _dataSource = new ZonesList24NetDataSource();
+            }
+            else if (panel.Model.Equals("AMT 4010 Smart"))
+            {
+                _dataSource = new ZonesList4010DataSource();
+            }
+            else if (panel.Model.Equals("AMT 2118 EG") || panel.Model.Equals("AMT 2018 E3G"))
+            {
+                _dataSource = new ZonesList2118DataSource();
+            }
+            else
+            {
+                _dataSource = new ZonesList2018DataSource();
             }
         }
 

@@ -1,0 +1,60 @@
+using System.Linq;
+using System.Threading.Tasks;
+using Amt2k.Core.DotnetStandard;
+using Amt2k.Core.DotnetStandard.Presentation.IpCamera;
+using Amt2k.Core.DotnetStandard.Presentation.ManagePanels;
+using Amt2k.Core.DotnetStandard.ViewModels;
+using Xunit;
+
+namespace Amt2k.Core.Tests
+{
+    public class CameraTests
+    {
+        private static async Task<(AppRun, CameraConfigurationViewModel)> OpenCamera(string version)
+        {
+            var run = await AppRun.Start("AMT 2018 E/Smart");
+            run.Panel.FirmwareVersion = version;
+            new byte[] { 192, 168, 0, 20 }.CopyTo(run.Panel.Memory, 0x0714);
+            await run.LoginLocal(run.Panel.Password);
+            var menu = await run.Screen<InitializingViewModel>();
+            var tab = menu.CellsVMs.OfType<IpCameraTab>().ElementAt(1);
+            tab.ItemCommand.Execute(tab);
+            var screen = await run.Screen<CameraConfigurationViewModel>();
+            for (int i = 0; i < 50 && (screen.CellsVMs == null || screen.CellsVMs.Count == 0); i++)
+                await Task.Delay(100);
+            return (run, screen);
+        }
+
+        private static CellViewModel Cell(BaseViewModel screen, ItemKeys key) => screen.CellsVMs.First(c => c.CurrentItemModel?.Key == key);
+
+        [Fact]
+        public async Task CameraScreenSavesIpAndPortInThatCameraSlot()
+        {
+            var (run, screen) = await OpenCamera("3.0.70");
+            using (run)
+            {
+                Assert.Equal("192.168.0.20", Cell(screen, ItemKeys.IPMONITORING_IP).ItemValue);
+                Cell(screen, ItemKeys.IPMONITORING_IP).ItemValue = "10.1.2.3";
+                Cell(screen, ItemKeys.HTTP_PORT).ItemValue = "8080";
+                screen.SaveChangesCommand.Execute(null);
+                await run.WaitFor("[success] ");
+                Assert.Equal(new byte[] { 10, 1, 2, 3 }, run.Panel.Memory.Skip(0x0714).Take(4));
+                Assert.Equal(new byte[] { 0x1F, 0x90 }, run.Panel.Memory.Skip(0x0722).Take(2));
+            }
+        }
+
+        [Fact]
+        public async Task ShortCameraPasswordIsRefusedBeforeAnyWrite()
+        {
+            var (run, screen) = await OpenCamera("3.0.0");
+            using (run)
+            {
+                Assert.DoesNotContain(screen.CellsVMs, c => c.CurrentItemModel?.Key == ItemKeys.ENABLED_VIDEO_RECORDER_CHANNELS);
+                Cell(screen, ItemKeys.PASSWORD).ItemValue = "1234";
+                screen.SaveChangesCommand.Execute(null);
+                await run.WaitFor("[error] " + WordsAndPhrases.InvalidPassword);
+                Assert.DoesNotContain(run.Panel.Events, e => e.StartsWith("write eeprom"));
+            }
+        }
+    }
+}
