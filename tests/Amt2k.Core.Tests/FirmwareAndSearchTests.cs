@@ -55,6 +55,7 @@ namespace Amt2k.Core.Tests
             await Until(() => run.Panel.FirmwareVersion == "2.0.0", 20);
             Assert.Contains("bootloader", run.Panel.Events);
             await run.WaitFor("[success] " + WordsAndPhrases.CentralAtualizadaSucesso);
+            await run.Screen<LoginViewModel>();
         }
 
         /// <summary>F2: a boot-mode login uploads the cloud's image to the panel in fragments.</summary>

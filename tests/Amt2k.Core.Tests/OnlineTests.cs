@@ -93,9 +93,8 @@ namespace Amt2k.Core.Tests
         {
             using var o = await Online("AMT 8000", setUp: r => r.Panel.SirenOn = true);
             var (run, main) = (o.Run, o.Main);
-            await Until(() => main.AlarmStatusText == WordsAndPhrases.SireneDisparou);
+            await Until(() => main.AlarmStatusText == WordsAndPhrases.SireneDisparou && main.BatteryStatusActive && main.WifiHighQuality);
             Assert.Equal("13.2V", main.BatteryStatusText);
-            Assert.True(main.BatteryStatusActive && main.WifiHighQuality);
             Assert.EndsWith(" 80%", main.WiFiSignalText);
             main.GoToDisableAlarm.Execute(null);
             await Until(() => main.AlarmStatusText == WordsAndPhrases.Desligada);
