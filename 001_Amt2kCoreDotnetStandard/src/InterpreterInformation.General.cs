@@ -211,7 +211,7 @@ namespace Amt2k.Core.DotnetStandard
 
         public static string ReadBitAsString(byte[] data, int index, int bit)
         {
-            return ((data[index] & (1 << bit)) != 0).ToString();
+            return ReadBit(data, index, bit).ToString();
         }
 
         /// <summary>

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Text;
 using Amt2k.Core.Models.DotnetStandard;
 
 namespace Amt2k.Core.DotnetStandard
@@ -53,17 +52,7 @@ namespace Amt2k.Core.DotnetStandard
         /// </summary>
         public static string ReadDigits(byte[] data, int at, int length)
         {
-            var digits = new StringBuilder();
-            for (int i = 0; i < length * 2; i++)
-            {
-                int nibble = i % 2 == 0 ? data[at + i / 2] >> 4 : data[at + i / 2] & 0x0F;
-                if (nibble == 0 || nibble > 0x0A)
-                {
-                    break;
-                }
-                digits.Append(nibble == 0x0A ? 0 : nibble);
-            }
-            return digits.ToString();
+            return DecodePassword(data, at, length * 2);
         }
 
         public static Item Named(ItemKeys key, string value, ItemType type)

@@ -15,11 +15,7 @@ namespace Amt2k.Core.DotnetStandard
         {
             byte[] data = new byte[3];
             password = password ?? "";
-            for (int n = 0; n < numberOfDigits && n < password.Length; n++)
-            {
-                int digit = password[n] == '0' ? 0x0A : password[n] - '0';
-                data[n / 2] |= (byte)(n % 2 == 0 ? digit << 4 : digit);
-            }
+            WriteDigits(data, 0, data.Length, password.Substring(0, Math.Min(numberOfDigits, password.Length)));
             return data;
         }
 
