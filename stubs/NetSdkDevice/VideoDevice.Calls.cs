@@ -75,6 +75,9 @@ namespace NetSdkDevice
             ["QueryDecEncoderInfo"] = a => S(a[0]) && Set(a[2]) && I(a[1]) >= 0 && I(a[1]) < Channels.Count,
             ["QueryDecChannelFlux"] = a => S(a[0]) && Set(a[2]) && I(a[1]) >= 0 && I(a[1]) < Channels.Count,
             ["QueryDecoderTour"] = a => S(a[0]) && Set(a[2]) && DecoderTours.Any(t => t.Monitor == I(a[1])),
+            ["DelRouteInfo"] = a => S(a[0]) && Set(a[1]) && DelRoutes(L(a[1])),
+            ["DelMobilePusherNotification"] = a => S(a[0]) && Set(a[1])
+                && Pushers.Remove((JavaData.Text(L(a[1]), "szAppID.[B")!, JavaData.Text(L(a[1]), "szRegisterID.[B")!)),
             ["DelTourCombin"] = a => S(a[0]) && DecoderTours.Remove((I(a[1]), I(a[2]))),
             ["PostLoginTask"] = a => Set(a[0], a[1]) ? ReportSessions() : -1,
             ["PowerControl"] = a => S(a[0]) && Set(a[1], a[2]),
@@ -150,6 +153,14 @@ namespace NetSdkDevice
             if (h != 0)
                 links[h].Data = data == null ? IntPtr.Zero : L(data);
             return h;
+        }
+
+        // The routes the request names (its first nRouteInfoCount) leave the device's routes; true when one of them was there.
+        bool DelRoutes(IntPtr input)
+        {
+            var routes = (IntPtr)Jvm.GetField(input, "stuRouteInfo.[L" + Sdk + "NET_ROUTE_INFO;");
+            return Set(routes) && ((IntPtr[])Jvm.GetArray(routes)).Take((int)Jvm.GetField(input, "nRouteInfoCount.I"))
+                .Count(r => Routes.Remove((JavaData.Text(r, "szDestination.[B")!, (int)Jvm.GetField(r, "nMaskLength.I"), JavaData.Text(r, "szNextHop.[B")!))) > 0;
         }
 
         // A running PTZ tour stops; the PTZ status subscribers of its channel are told which tour it was.

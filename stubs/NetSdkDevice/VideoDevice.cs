@@ -1,6 +1,7 @@
 // Plays the SDK's Java side and a video device behind the binding's INetSDK calls; it is not that product.
 // Choices of this stand-in (the fragment leaves them open): the QueryDevState/QueryDevInfo types below; DoFind's int is the
-// index of the match wanted; a pack is NUL-terminated JSON text {"<command>": <object as JavaData writes it>}.
+// index of the match wanted; a pack is NUL-terminated JSON text {"<command>": <object as JavaData writes it>}; a route is named
+// by its destination, mask length and next hop, a pusher registration by app id and register id; NET_POINT's coordinate is "nx,ny".
 using System.Reflection;
 using Android.Runtime;
 using Com.Company.NetSDK;
@@ -40,6 +41,7 @@ namespace NetSdkDevice
             foreach (var t in typeof(INetSDK).Assembly.GetTypes().Where(t => t.IsInterface))
                 if (t.GetCustomAttribute<RegisterAttribute>() is { } r && t.GetMethods().Select(m => m.GetCustomAttribute<RegisterAttribute>()).FirstOrDefault(a => a != null) is { } invoke)
                     invokes.TryAdd(r.Name, invoke.Name + "." + invoke.Signature);
+            Jvm.DefineMethod(Sdk + "NET_POINT", "toCoordinate.()Ljava/lang/String;", (h, _) => $"{Jvm.GetField(h, "nx.I")},{Jvm.GetField(h, "ny.I")}");
         }
 
         public VideoDevice(string serial, string address, int port, string user, string password, params string[] channels)
@@ -77,6 +79,8 @@ namespace NetSdkDevice
         public Dictionary<string, string> Config { get; } = new();
         public Dictionary<int, int> PtzTours { get; } = new();
         public HashSet<(int Monitor, int Combin)> DecoderTours { get; } = new();
+        public HashSet<(string Destination, int MaskLength, string NextHop)> Routes { get; } = new();
+        public HashSet<(string AppId, string RegisterId)> Pushers { get; } = new();
 
         // A Java-made object that implements the callback interfaces with Invokers: it passes an event on to the subscribers.
         public IntPtr Relay { get; }
@@ -148,7 +152,7 @@ namespace NetSdkDevice
 
         bool End(long handle, string kind, int? channel)
         {
-            var hit = links.FirstOrDefault(p => p.Value.Kind == kind && (p.Key == handle || p.Value.Login == handle) && (channel == null || p.Value.Channel == channel));
+            var hit = links.FirstOrDefault(p => p.Value.Kind == kind && p.Key == handle && (channel == null || p.Value.Channel == channel));
             return hit.Value != null && links.Remove(hit.Key);
         }
     }

@@ -160,6 +160,16 @@ public class DeviceJobTests
     }
 
     [Fact]
+    public void DetachByLoginHandleLeavesSubscription()
+    {
+        var (d, login) = Connect();
+        var h = d.Open(login, "Gyro");
+
+        Assert.False(INetSDK.DetachGyro(login));
+        Assert.True(INetSDK.DetachGyro(h));
+    }
+
+    [Fact]
     public void StoppingPtzTourReportsStatus()
     {
         var (d, login) = Connect();
@@ -189,10 +199,28 @@ public class DeviceJobTests
     }
 
     [Fact]
+    public void DeletesOnlyTheNamedRoutesAndPusherRegistrations()
+    {
+        var (d, login) = Connect();
+        d.Routes.Add(("10.0.0.0", 8, "192.168.1.1"));
+        d.Routes.Add(("10.1.0.0", 16, "192.168.1.1"));
+        d.Pushers.Add(("app", "reg1"));
+        var route = new NET_ROUTE_INFO { SzDestination = Bytes("10.0.0.0"), NMaskLength = 8, SzNextHop = Bytes("192.168.1.1") };
+        var routes = new NET_IN_DEL_ROUTE_INFO { NRouteInfoCount = 1, StuRouteInfo = new[] { route } };
+
+        Assert.True(INetSDK.DelRouteInfo(login, routes, new(), 1000));
+        Assert.False(INetSDK.DelRouteInfo(login, routes, new(), 1000));
+        Assert.Equal(new[] { ("10.1.0.0", 16, "192.168.1.1") }, d.Routes);
+        Assert.False(INetSDK.DelMobilePusherNotification(login, new() { SzAppID = Bytes("other"), SzRegisterID = Bytes("reg1") }, new(), 1000));
+        Assert.True(INetSDK.DelMobilePusherNotification(login, new() { SzAppID = Bytes("app"), SzRegisterID = Bytes("reg1") }, new(), 1000));
+        Assert.Empty(d.Pushers);
+    }
+
+    [Fact]
     public void RemainingCallsActOnDeviceState()
     {
         var (d, login) = Connect();
-        foreach (var key in new[] { "MobilePushNotify", "MobilePushNotifyCfg", "MobileSubscribe", "MobileSubscribeCfg", "MobilePusherNotification" })
+        foreach (var key in new[] { "MobilePushNotify", "MobilePushNotifyCfg", "MobileSubscribe", "MobileSubscribeCfg" })
             d.Config[key] = "{}";
         var post = new Post();
         d.Open(login, "PostLoginTask", post);
@@ -201,9 +229,9 @@ public class DeviceJobTests
         Assert.True(INetSDK.DelMobilePushNotifyCfg(login, new(), new(), 1000));
         Assert.True(INetSDK.DelMobileSubscribe(login, new(), new(), 1000));
         Assert.True(INetSDK.DelMobileSubscribeCfg(login, new(), new(), 1000));
-        Assert.True(INetSDK.DelMobilePusherNotification(login, new(), new(), 1000));
         Assert.Empty(d.Config);
         Assert.False(INetSDK.DelRouteInfo(login, new(), new(), 1000));
+        Assert.Equal("3,-4", new NET_POINT { Nx = 3, Ny = -4 }.ToCoordinate());
         Assert.Equal(1, INetSDK.PostLoginTask(new(), new()));
         Assert.Equal(new[] { $"post 0 {login} 127.0.0.1" }, post.Log);
         Assert.True(INetSDK.PowerControl(login, new(), new(), 1000));
@@ -217,7 +245,7 @@ public class DeviceJobTests
     }
 
     [Fact]
-    public void ErrorPathsUnknownHandleNullArgumentUnhandledCall()
+    public void ErrorPathsUnknownHandleNullArgumentWrongInterface()
     {
         var (d, login) = Connect();
 
@@ -229,7 +257,6 @@ public class DeviceJobTests
         Assert.False(INetSDK.QueryChannelName(login, new byte[4], new Java.Lang.Integer(0), 1000));
         Assert.False(INetSDK.DeleteDevConfig(login, null!, null!, 1000));
         Assert.Equal(-1, INetSDK.PostLoginTask(null!, null!));
-        Assert.Throws<Java.Lang.NoSuchMethodError>(() => new NET_POINT().ToCoordinate());
         Assert.Throws<InvalidCastException>(() => Wrap<ICB_fPostLoginTask>(new NET_POINT().Handle));
     }
 }
