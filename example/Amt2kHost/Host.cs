@@ -13,6 +13,9 @@ using System.Windows.Input;
 using Acr.UserDialogs;
 using Amt2k.Core.DotnetStandard;
 using Amt2k.Core.DotnetStandard.Infra.UrlManager;
+using Amt2k.Core.DotnetStandard.Presentation.SearchWifi.Main;
+using Amt2k.Core.DotnetStandard.ViewModels;
+using Amt2k.Core.Models.DotnetStandard;
 using MvvmCross;
 using MvvmCross.Base;
 using MvvmCross.IoC;
@@ -39,19 +42,37 @@ namespace Amt2kHost
 
         public IMvxViewModel Current => Stack.LastOrDefault();
 
+        /// <summary>Shows a screen over the current one, which disappears as a view's does.</summary>
         public Task<bool> Show(IMvxViewModel viewModel)
         {
-            lock (Stack) Stack.Add(viewModel);
+            IMvxViewModel covered;
+            lock (Stack)
+            {
+                covered = Current;
+                Stack.Add(viewModel);
+            }
+            covered?.ViewDisappearing();
             Print(viewModel);
+            viewModel.ViewAppearing();
             return Task.FromResult(true);
         }
 
+        /// <summary>Closes a screen; the one it covered appears again.</summary>
         public Task<bool> Close(IMvxViewModel viewModel)
         {
-            bool removed;
-            lock (Stack) removed = Stack.Remove(viewModel);
+            bool removed, wasShown;
+            lock (Stack)
+            {
+                wasShown = Current == viewModel;
+                removed = Stack.Remove(viewModel);
+            }
             if (removed)
+            {
                 _output.WriteLine("closed " + viewModel.GetType().Name);
+                viewModel.ViewDisappearing();
+                if (wasShown)
+                    Current?.ViewAppearing();
+            }
             return Task.FromResult(removed);
         }
 
@@ -63,10 +84,8 @@ namespace Amt2kHost
                 return;
             }
             _output.WriteLine("== " + viewModel.GetType().Name);
-            foreach (var property in viewModel.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+            foreach (var property in Host.Properties(viewModel.GetType()))
             {
-                if (property.GetIndexParameters().Length > 0)
-                    continue;
                 object value;
                 try { value = property.GetValue(viewModel); }
                 catch (Exception e) { value = "<" + (e.InnerException ?? e).Message + ">"; }
@@ -77,7 +96,13 @@ namespace Amt2kHost
                     _output.WriteLine("  " + property.Name + ":");
                     int n = 0;
                     foreach (var cell in cells)
-                        _output.WriteLine("    cell " + n++ + ": " + Describe(cell));
+                    {
+                        _output.WriteLine("    cell " + n + ": " + Describe(cell));
+                        int m = 0;
+                        foreach (var box in (cell as CellViewModel)?.OneTypeList ?? Enumerable.Empty<CellViewModel>())
+                            _output.WriteLine("      cell " + n + "." + m++ + ": " + Describe(box));
+                        n++;
+                    }
                 }
                 else if (Describe(value) != "{}")
                     _output.WriteLine("  " + property.Name + " = " + Describe(value));
@@ -91,8 +116,8 @@ namespace Amt2kHost
             var type = value.GetType();
             if (type.IsPrimitive || value is string || type.IsEnum || value is decimal)
                 return value.ToString();
-            var parts = type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
-                .Where(p => p.GetIndexParameters().Length == 0 && (p.PropertyType.IsPrimitive || p.PropertyType == typeof(string)))
+            var parts = Host.Properties(type)
+                .Where(p => p.PropertyType.IsPrimitive || p.PropertyType == typeof(string))
                 .Select(p => { object v; try { v = p.GetValue(value); } catch { v = "?"; } return v == null || v as string == "" ? null : p.Name + "=" + v; })
                 .Where(s => s != null);
             return "{" + string.Join(", ", parts) + "}";
@@ -187,7 +212,9 @@ namespace Amt2kHost
         /// </summary>
         private static void Settle(LineQueue input)
         {
-            for (int quiet = 0; quiet < 8 && input.DialogsWaiting == 0; )
+            var dialogs = (TextUserDialogs)UserDialogs.Instance;
+            // While a loading or progress dialog is up, the line is kept for the dialog that follows it.
+            for (int quiet = 0; input.DialogsWaiting == 0 && (quiet < 8 || dialogs.Busy && DateTime.Now - dialogs.LastWrite < TimeSpan.FromSeconds(15)); )
             {
                 long before = ThreadPool.PendingWorkItemCount + ThreadPool.CompletedWorkItemCount;
                 Thread.Sleep(100);
@@ -217,22 +244,56 @@ namespace Amt2kHost
                     command.Execute(words.Length > 2 ? words[2] : null);
                     break;
                 case "cell":
+                    var at = words[1].Split('.');
                     var cells = ((IEnumerable)Property(viewModel, "CellsVMs").GetValue(viewModel)).Cast<object>().ToList();
-                    var cell = cells[int.Parse(words[1])];
-                    var itemCommand = (ICommand)cell.GetType().GetProperty("ItemCommand").GetValue(cell);
-                    itemCommand?.Execute(cell);
+                    var cell = cells[int.Parse(at[0])];
+                    if (at.Length > 1)
+                    {
+                        // A check box in the cell's sub-list, ticked or cleared.
+                        var box = ((CellViewModel)cell).OneTypeList[int.Parse(at[1])];
+                        box.ItemValue = (!box.CheckboxIsChecked).ToString();
+                    }
+                    else if (words.Length > 2)
+                        Set(cell, "ItemValue", words[2]);
+                    else
+                    {
+                        // A screen with a CellCommand takes its cells' taps, as its view hands them on.
+                        var tap = Properties(viewModel.GetType()).FirstOrDefault(p => p.Name == "CellCommand") ?? Property(cell, "ItemCommand");
+                        ((ICommand)tap.GetValue(tap.DeclaringType.IsInstanceOfType(cell) ? cell : viewModel))?.Execute(cell);
+                    }
+                    break;
+                case "wifi":
+                    // The phone's own Wi-Fi scan, handed to the screen as its view does.
+                    var search = (SearchWifiViewModel)viewModel;
+                    var found = words.Skip(1).SelectMany(w => w.Split(' ', StringSplitOptions.RemoveEmptyEntries));
+                    search.CellsVMs = search.LoadCellVMs(found.Select(ssid => new WifiModel { Ssid = ssid }).ToList()).GetAwaiter().GetResult();
+                    break;
+                case "call":
+                    // A public method the phone's view calls, its arguments typed after its name.
+                    var method = viewModel.GetType().GetMethods().FirstOrDefault(m => m.Name == words[1]) ?? throw new InvalidOperationException("no " + words[1] + " on " + viewModel.GetType().Name);
+                    var typed = words.Length > 2 ? words[2].Split(' ') : new string[0];
+                    method.Invoke(viewModel, method.GetParameters().Select((p, i) => i < typed.Length ? FromText(typed[i], p.ParameterType) : p.DefaultValue).ToArray());
                     break;
                 case "back":
                     Mvx.IoCProvider.Resolve<IMvxNavigationService>().Close(viewModel);
                     break;
                 default:
-                    throw new InvalidOperationException("commands: show, set <Property> <value>, do <Command> [argument], cell <n>, back, quit");
+                    throw new InvalidOperationException("commands: show, set <Property> <value>, do <Command> [argument], cell <n> [value], cell <n>.<m>, wifi <ssid>..., call <Method> [arguments], back, quit");
             }
+        }
+
+        /// <summary>The public properties a view binds, a redeclared one in place of the one it hides.</summary>
+        public static IEnumerable<PropertyInfo> Properties(Type type)
+        {
+            return type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
+                .Where(p => p.GetIndexParameters().Length == 0)
+                .GroupBy(p => p.Name)
+                .Select(g => g.First(p => !g.Any(other => other.DeclaringType.IsSubclassOf(p.DeclaringType))));
         }
 
         private static PropertyInfo Property(object target, string name)
         {
-            return target.GetType().GetProperty(name) ?? throw new InvalidOperationException("no " + name + " on " + target.GetType().Name);
+            return Properties(target.GetType()).FirstOrDefault(p => p.Name == name) ?? throw new InvalidOperationException("no " + name + " on " + target.GetType().Name);
         }
 
         private static void Set(object target, string path, string text)
@@ -241,8 +302,13 @@ namespace Amt2kHost
             for (int i = 0; i < names.Length - 1; i++)
                 target = Property(target, names[i]).GetValue(target);
             var property = Property(target, names[names.Length - 1]);
-            var type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
-            property.SetValue(target, type == typeof(string) ? text : Convert.ChangeType(text, type));
+            property.SetValue(target, FromText(text, property.PropertyType));
+        }
+
+        private static object FromText(string text, Type type)
+        {
+            type = Nullable.GetUnderlyingType(type) ?? type;
+            return type == typeof(string) ? text : Convert.ChangeType(text, type);
         }
     }
 }

@@ -10,6 +10,10 @@ namespace Acr.UserDialogs
         private readonly TextWriter _output;
         private readonly object _lock = new object();
 
+        /// <summary>True while the last thing shown is a loading or progress dialog, and when a dialog last wrote.</summary>
+        public volatile bool Busy;
+        public DateTime LastWrite = DateTime.Now;
+
         public TextUserDialogs(TextReader input, TextWriter output)
         {
             _input = input;
@@ -69,6 +73,8 @@ namespace Acr.UserDialogs
         {
             lock (_output)
             {
+                Busy = text.StartsWith("[loading] ") || text.StartsWith("[progress] ");
+                LastWrite = DateTime.Now;
                 _output.WriteLine(text);
                 _output.Flush();
             }

@@ -15,6 +15,7 @@ using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.Online;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.Models.DotnetStandard;
+using Amt2kHost;
 using MvvmCross;
 using Xunit;
 
@@ -105,26 +106,25 @@ namespace Amt2k.Core.Tests
         public async Task ProductWifiSetupSendsTheChosenNetworkAndRestarts()
         {
             using var run = await AppRun.Start("SELRENO 6012 NET");
-            (await AtProduct(run)).ClickSearchWifiCommand.Execute(null);
-            var search = await run.Screen<SearchWifiViewModel>();
-            search.CellsVMs = await search.LoadCellVMs(new List<WifiModel> { new WifiModel { Ssid = "WiFiConnect_" + run.Panel.Mac }, new WifiModel { Ssid = "Neighbour" } });
-            search.CellsVMs[0].ItemCommand.Execute(search.CellsVMs[0]);
-            search.SaveChangesCommand.Execute(null);
+            await AtProduct(run);
+            Host.Run(run.Presenter, "do ClickSearchWifiCommand");
+            await run.Screen<SearchWifiViewModel>();
+            foreach (var line in new[] { "wifi WiFiConnect_" + run.Panel.Mac + " Neighbour", "cell 0", "do SaveChangesCommand" })
+                Host.Run(run.Presenter, line);
             var session = Mvx.IoCProvider.Resolve<ICentralService>();
             await Until(() => session.ConnectedAlarmPanel?.MacAddress == run.Panel.Mac);
             Assert.Equal("SELRENO 6012 NET", session.ConnectedAlarmPanel.Model);
             await Until(() => File.Exists(Path.Combine(run.Folder, "remember_data.json")));
 
-            await search.Skip();
+            Host.Run(run.Presenter, "call Skip");
             var list = await run.Screen<ListSelrenoWifiScanViewModel>();
             Assert.Equal(new[] { "Home", "Office" }, list.CellsVMs.Select(c => c.CellDisplayText));
             Assert.Equal("45%", list.CellsVMs[1].CellDisplaySubText);
 
-            list.CellsVMs[0].ItemCommand.Execute(list.CellsVMs[0]);
-            var manual = await run.Screen<ManualConfigurationViewModel>();
-            Assert.Equal("Home", manual.Ssid);
-            manual.Password = "secret12";
-            manual.SaveChangesCommand.Execute(null);
+            Host.Run(run.Presenter, "cell 0");
+            Assert.Equal("Home", (await run.Screen<ManualConfigurationViewModel>()).Ssid);
+            Host.Run(run.Presenter, "set Password secret12");
+            Host.Run(run.Presenter, "do SaveChangesCommand");
             await run.Screen<LoginViewModel>();
             Assert.Equal("Home", Encoding.ASCII.GetString(run.Panel.Memory, 0x02C0, 4));
             Assert.Equal("secret12", Encoding.ASCII.GetString(run.Panel.Memory, 0x02E0, 8));

@@ -142,8 +142,8 @@ namespace Amt2k.Core.Tests
             using var run = await LoggedIn(model);
             var screen = await OpenGeneral<EventCodesViewModel>(run, Translations.TRANSLATIONS[Translations.MONITORING_EVENTS_CODE]);
             Assert.Equal(codes, screen.CellsVMs.Count);
-            screen.CellsVMs[0].ItemValue = "401";
-            screen.SaveChangesCommand.Execute(null);
+            Amt2kHost.Host.Run(run.Presenter, "cell 0 401");
+            Amt2kHost.Host.Run(run.Presenter, "do SaveChangesCommand");
             await run.WaitFor("[success]");
             Assert.Equal(new byte[] { 0x04, 0x01 }, Setting(run, 0x3008, 0xFF).Take(2));
             Assert.Equal(2 * codes, Setting(run, 0x3008, 0xFF).Length);

@@ -194,7 +194,7 @@ namespace Amt2k.Core.Tests
             await Until(() => zones.CellsVMs.Count == 64 && zones.OpenedCount == 1 && zones.TriggeredCount == 1);
 
             zones.ToggleButtonCommand.Execute(null);
-            zones.CellCommand.Execute(zones.CellsVMs[3]);
+            Amt2kHost.Host.Run(run.Presenter, "cell 3");
             await zones.ExecuteNullifyCommand();
             Assert.True(run.Panel.ZonesBypassed[3]);
             await Until(() => zones.CancelledCount == 1);
@@ -206,6 +206,11 @@ namespace Amt2k.Core.Tests
             zones.CleanTriggerCommand.Execute(null);
             await run.WaitFor("[success] " + WordsAndPhrases.DisparoLimpos);
             Assert.DoesNotContain(true, run.Panel.ZonesTriggered);
+
+            Amt2kHost.Host.Run(run.Presenter, "set ListDisplay True");
+            Amt2kHost.Host.Run(run.Presenter, "back");
+            await Until(() => System.IO.File.Exists(System.IO.Path.Combine(run.Folder, "app_configuration.json")));
+            Assert.Contains("\"IsListDisplay\":true", System.IO.File.ReadAllText(System.IO.Path.Combine(run.Folder, "app_configuration.json")));
         }
 
         [Theory]
