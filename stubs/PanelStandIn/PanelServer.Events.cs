@@ -3,7 +3,9 @@
 // [4] day, [5] month, [6] hour, [7] minute. 8000 family: a ring of 512 records (128 for "ANM 24 NET..."), pointer =
 // next slot, answered at [9..10] ([9] for 24 NET); CMD_READ_BUFFER_EVENTOS {16 BE indexes} -> 16 records from [8].
 // EEPROM family: 256 records in Memory at 0x1800 (0x4000 for "AMT 2018 E/Smart"/"AMT 1000 Smart"), pointer byte at
-// 0x03FD (0x6F1E).
+// 0x03FD (0x6F1E). The actions the panel performs are logged now, by user 0 (the password the app logs in with), with
+// Contact ID codes: 3401 armed, 3441 armed stay, 1401 disarmed (partition 1-based), 1422/3422 PGM on/off and 1570 zone
+// bypassed (PGM or zone in the zone/user byte), 1406 siren silenced.
 using System;
 using System.Linq;
 using Amt2k.Core.DotnetStandard;
@@ -15,6 +17,8 @@ namespace PanelStandIn
     {
         private byte[] _eventSlots;
         private int _eventPointer;
+
+        private const int Armed = 0x3401, StayArmed = 0x3441, Disarmed = 0x1401, ZoneBypassed = 0x1570, SirenSilenced = 0x1406;
 
         private bool IsSmart => Model == "AMT 2018 E/Smart" || Model == "AMT 1000 Smart";
         private int EventRing => !IsAmt8000Family ? 256 : Model.StartsWith("ANM 24 NET") ? 128 : 512;
@@ -37,6 +41,11 @@ namespace PanelStandIn
                 record.CopyTo(Memory, area + Memory[pointerAt] * 8);
                 Memory[pointerAt]++;
             }
+        }
+
+        private void Log(int id, int partition, int zoneOrUser = 0)
+        {
+            AddEvent(id, (byte)partition, (byte)zoneOrUser, DateTime.Now);
         }
 
         private byte[] AnswerEvents(CommandTypesAmt8000 cmd, byte[] data)

@@ -45,6 +45,7 @@ namespace PanelStandIn
             ZonesOpen = new bool[64];
             ZonesBypassed = new bool[64];
             ZonesTriggered = new bool[64];
+            WiredAddresses = new byte[] { 192, 168, 1, 50, 255, 255, 255, 0, 192, 168, 1, 1, 8, 8, 8, 8, 8, 8, 4, 4 };
         }
 
         public string Model { get; }
@@ -284,6 +285,7 @@ namespace PanelStandIn
                     return AnswerEvents(cmd, data);
                 case CommandTypesAmt8000.CMD_READ_STATUS_CENTRAL_ALARME_COMPLETO_AMT8000:
                 case CommandTypesAmt8000.CMD_READ_NIVEL_DE_SINAL_GPRS:
+                case CommandTypesAmt8000.CMD_READ_STATUS_CENTRAL_ALARME_COMPLETO_AMT8000_G2:
                 case CommandTypesAmt8000.CMD_ARME_DESARME_PARTICAO:
                 case CommandTypesAmt8000.CMD_LIGA_DESLIGA_PGM:
                 case CommandTypesAmt8000.CMD_ANULA_ZONAS:
@@ -335,15 +337,14 @@ namespace PanelStandIn
                     var open = ZonesOpen.Any(z => z);
                     if (!open && p.Length > 0 && p[0] < Partitions.Length)
                     {
-                        Partitions[p[0]] = true;
-                        Events.Add("arm " + p[0]);
+                        SetPartition(p[0], true);
                     }
                     payload = new byte[] { (byte)(open ? 0x80 : 0) };
                     break;
                 case CommandTypes.CMD_LOCAL_BYPASS:
                     for (int i = 0; i < 64; i++)
                     {
-                        ZonesBypassed[i] = p.Length > i / 8 && (p[i / 8] & (1 << (i % 8))) != 0;
+                        Bypass(i, p.Length > i / 8 && (p[i / 8] & (1 << (i % 8))) != 0);
                     }
                     break;
                 case CommandTypes.CMD_LOCAL_CLEAN_TRIGGERED_ZONES:
@@ -352,7 +353,7 @@ namespace PanelStandIn
                 case CommandTypes.CMD_LOCAL_SET_PGM_4_TO_19:
                     for (int i = 3; i < Pgms.Length; i++)
                     {
-                        Pgms[i] = p.Length > (i - 3) / 8 && (p[(i - 3) / 8] & (1 << ((i - 3) % 8))) != 0;
+                        SetPgm(i, p.Length > (i - 3) / 8 && (p[(i - 3) / 8] & (1 << ((i - 3) % 8))) != 0);
                     }
                     break;
                 case CommandTypes.CMD_LOCAL_ADD_WIRELESS_DEVICE:
@@ -371,11 +372,11 @@ namespace PanelStandIn
                 case CommandTypes.CMD_LOCAL_MENU_FUNCTIONS:
                     if (p.Length > 0 && p[0] == 0x40)
                     {
-                        SirenOn = false;
+                        SilenceSiren();
                     }
                     else if (p.Length > 0 && p[0] >= 0x51 && p[0] <= 0x53)
                     {
-                        Pgms[p[0] - 0x51] = !Pgms[p[0] - 0x51];
+                        SetPgm(p[0] - 0x51, !Pgms[p[0] - 0x51]);
                     }
                     break;
             }

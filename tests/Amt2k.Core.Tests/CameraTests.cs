@@ -1,6 +1,7 @@
 using System.Linq;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.IpCamera;
 using Amt2k.Core.DotnetStandard.Presentation.IpCamera;
 using Amt2k.Core.DotnetStandard.Presentation.ManagePanels;
 using Amt2k.Core.DotnetStandard.ViewModels;
@@ -40,6 +41,19 @@ namespace Amt2k.Core.Tests
                 await run.WaitFor("[success] ");
                 Assert.Equal(new byte[] { 10, 1, 2, 3 }, run.Panel.Memory.Skip(0x0714).Take(4));
                 Assert.Equal(new byte[] { 0x1F, 0x90 }, run.Panel.Memory.Skip(0x0722).Take(2));
+            }
+        }
+
+        [Fact]
+        public async Task CameraZoneIsLinkedAndTheCameraListReadsItBack()
+        {
+            var (run, screen) = await OpenCamera("3.0.70");
+            using (run)
+            {
+                Cell(screen, ItemKeys.ZONA).ItemValue = "3";
+                screen.SaveChangesCommand.Execute(null);
+                await run.WaitFor("[success] ");
+                Assert.Equal(3, (await new IpCameraTcpRepository().ReadCameraInfos())[1].Zone);
             }
         }
 

@@ -188,7 +188,7 @@ namespace Amt2k.Core.Tests
             Assert.True(await repository.SaveData(eth));
             var s = run.Panel.Settings;
             Assert.Equal(new byte[] { 10, 0, 0, 5 }, s[(int)CommandTypesAmt8000.CMD_READ_ETH_ENDERECO_IP_LOCAL << 8]);
-            Assert.Equal(new byte[] { 0, 0, 0, 0, 1, 0, 0, 1 }, s[(int)CommandTypesAmt8000.CMD_READ_ETH_SERVIDOR_DNS_PARA_ETHERNET << 8 | 0xFF]);
+            Assert.Equal(new byte[] { 8, 8, 8, 8, 1, 0, 0, 1 }, s[(int)CommandTypesAmt8000.CMD_READ_ETH_SERVIDOR_DNS_PARA_ETHERNET << 8 | 0xFF]);
             Assert.Equal(new byte[] { 30 }, s[(int)CommandTypesAmt8000.CMD_READ_ETH_TEMPO_KEEPALIVE << 8]);
             Assert.Equal(new byte[] { 4 }, s[(int)CommandTypesAmt8000.CMD_READ_ETH_OPCOES_ETHERNET_LOCAL << 8]);
             Assert.Equal("30", (await repository.ReadData()).WifiConfiguration.First(e => e.Key == ItemKeys.ETHERNET_LINKTESTPERIOD).Value);
@@ -282,7 +282,7 @@ namespace Amt2k.Core.Tests
             Cell(wifi, ItemKeys.ETHERNET_GATEWAY).ItemValue = "192.168.1.300";
             wifi.SaveChangesCommand.Execute(null);
             await run.WaitFor("[error] " + WordsAndPhrases.GatewayInvalido);
-            Assert.Empty(run.Panel.Settings);
+            Assert.DoesNotContain(run.Panel.Events, e => e.StartsWith("write "));
 
             var dns = new Amt2k.Core.DotnetStandard.Gprs.GprsDnsServer.Data.Repositories.GprsDnsServerRepositoryImpl();
             var gprs = await dns.ReadData();

@@ -4,7 +4,10 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard;
+using Amt2k.Core.DotnetStandard.Domain.Dto.Online;
 using Amt2k.Core.DotnetStandard.EventsCode;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Online;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Online.Partitions;
 using Amt2k.Core.DotnetStandard.Presentation.Devices.Keypads;
 using Amt2k.Core.DotnetStandard.Presentation.Devices.Keypads.SetMessageReceivedFromKeypad;
 using Amt2k.Core.DotnetStandard.Presentation.ManagePanels;
@@ -186,6 +189,17 @@ namespace Amt2k.Core.Tests
             Assert.Equal(new[] { "Event pgm activation", "Perimetral alarm" }, events.Events.Select(e => e.Name.Value));
             Assert.Equal(new[] { "2", "05/03", "11:30" }, new[] { events.Events[0].Partition.Value, events.Events[0].Date.Value, events.Events[0].Time.Value });
             Assert.Equal(32, progress.Count);
+        }
+
+        [Fact]
+        public async Task G22_ArmingAndPgmSwitchingAreLogged()
+        {
+            using var run = await LoggedIn("AMT 8000");
+            Assert.True(await new OnlineRepository().ActivatePanel(new ActivatePanelDto { Partition = 2, IsActivating = true }));
+            Assert.True(await new OnlinePgmRepositoryImpl().ActivatePgm(new ActivatePgmDto { Index = 3, IsActivating = true }));
+            var events = await new EventsRepositoryImpl(p => { }).ReadData();
+            Assert.Equal(new[] { "Event pgm activation", "3401" }, events.Events.Select(e => e.Name.Value));
+            Assert.Equal(new[] { "2", "0", DateTime.Now.ToString("dd/MM") }, new[] { events.Events[1].Partition.Value, events.Events[1].User.Value, events.Events[1].Date.Value });
         }
 
         [Theory]

@@ -12,7 +12,10 @@ using Amt2k.Core.DotnetStandard.Presentation.Online.Partitions;
 using Amt2k.Core.DotnetStandard.Presentation.Online.Pgm;
 using Amt2k.Core.DotnetStandard.Presentation.Online.Resets;
 using Amt2k.Core.DotnetStandard.Presentation.Online.Zones;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Zones.ZonesNames;
 using Amt2k.Core.DotnetStandard.ViewModels;
+using Amt2k.Core.Models.DotnetStandard;
+using Amt2k.Protocol.DotnetStandard;
 using Xunit;
 
 namespace Amt2k.Core.Tests
@@ -161,7 +164,28 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
-        public async Task SmartPanelShowsBusDevicesAndCellAndSendsAReset()
+        public async Task O7_G2PanelShowsItsNetworkOperatorSimIdAndImei()
+        {
+            using var o = await Online("AMT 8000 PRO", "3.2.4");
+            var cell = await Open<OnlineStatusItemsViewModel>(o.Run, o.Main, WordsAndPhrases.MenuStatus, WordsAndPhrases.InformationCell);
+            var p = o.Run.Panel;
+            Assert.Equal(new[] { "4G", "60%", "SIM 1", p.CellOperator, p.SimId, p.Imei }, cell.CellsVMs.Select(c => c.ItemValue));
+        }
+
+        [Fact]
+        public async Task O6_NetworkCardShowsTheWiredGatewayWritten()
+        {
+            using var o = await Online("AMT 8000");
+            var repository = new EthernetIpConfigRepositoryImpl();
+            var eth = await repository.ReadData();
+            eth.WifiConfiguration.First(e => e.Key == ItemKeys.ETHERNET_GATEWAY).Value = "10.0.0.254";
+            Assert.True(await repository.SaveData(eth));
+            var card = await Open<OnlineNetworkCardViewModel>(o.Run, o.Main, WordsAndPhrases.MenuStatus, WordsAndPhrases.NetworkCard);
+            Assert.Contains(card.CellsVMs, c => c.ItemValue == "10.0.0.254");
+        }
+
+        [Fact]
+        public async Task SmartPanelShowsBusDevicesAndCell()
         {
             using var o = await Online("AMT 2018 E/Smart", "3.0.0");
             var (run, main) = (o.Run, o.Main);
@@ -169,11 +193,18 @@ namespace Amt2k.Core.Tests
             Assert.Equal(new[] { "Online status device xar1", "Online status device xat1" }, bus.CellsVMs.Select(c => c.CellDisplayText));
             var cell = await Open<OnlineStatusItemsViewModel>(run, main, WordsAndPhrases.MenuStatus, WordsAndPhrases.InformationCell);
             Assert.Equal("60%", cell.CellsVMs[1].ItemValue);
+        }
 
-            var resets = await Open<OnlineResetViewModel>(run, main, "Resets");
+        [Fact]
+        public async Task O9_ZoneNamesResetClearsTheNames()
+        {
+            using var o = await Online("AMT 2018 E/Smart", "3.0.0", r =>
+                System.Text.Encoding.ASCII.GetBytes("Porta").CopyTo(r.Panel.Memory, (int)RegionToRead.MESSAGES_ZONES_1_AMT2018_E_SMART));
+            var resets = await Open<OnlineResetViewModel>(o.Run, o.Main, "Resets");
             resets.CellsVMs[1].ItemCommand.Execute(resets.CellsVMs[1]);
-            await run.WaitFor("[alert] " + WordsAndPhrases.Success);
-            Assert.Equal(new byte[] { 0x03 }, run.Panel.Resets);
+            await o.Run.WaitFor("[alert] " + WordsAndPhrases.Success);
+            Assert.Equal(new byte[] { 0x03 }, o.Run.Panel.Resets);
+            Assert.Equal("", (await new ZonesNamesRepositoryImpl().ReadData()).Zones[0].Name);
         }
 
         [Theory]
@@ -185,7 +216,7 @@ namespace Amt2k.Core.Tests
             {
                 r.Panel.ZonesOpen[1] = true;
                 r.Panel.ZonesTriggered[2] = true;
-                r.Panel.ZonesWithSensor[3] = true;
+                r.Panel.AddSensor(4);
             });
             var (run, main) = (o.Run, o.Main);
             Tap(main.CellsVMs, WordsAndPhrases.ZonesViewTitle);
@@ -206,6 +237,30 @@ namespace Amt2k.Core.Tests
             zones.CleanTriggerCommand.Execute(null);
             await run.WaitFor("[success] " + WordsAndPhrases.DisparoLimpos);
             Assert.DoesNotContain(true, run.Panel.ZonesTriggered);
+        }
+
+        [Fact]
+        public async Task EepromZoneHasTheSensorEnrolledInItsWirelessSlot()
+        {
+            using var o = await Online("AMT 4010 Smart", setUp: r => r.Panel.AddSensor(4));
+            Tap(o.Main.CellsVMs, WordsAndPhrases.ZonesViewTitle);
+            var zones = await o.Run.Screen<OnlineZonesViewModel>();
+            o.Stop = zones.KillZonesRequest;
+            await Until(() => zones.CellsVMs.Count == 64 && zones.WithWirelessSensorCount == 1);
+            Assert.True(zones.CellsVMs[3].HasSensor);
+        }
+
+        [Fact]
+        public async Task StartOptionsGiveSirenOpenTriggeredAndSensorZones()
+        {
+            using var o = await Online("AMT 8000", setUp: r =>
+                PanelStandIn.Program.SetState(r.Panel, "--siren on --open-zones 3,7 --triggered-zones 3 --sensor-zones 2,5".Split(' ')));
+            await Until(() => o.Main.AlarmStatusText == WordsAndPhrases.SireneDisparou);
+            Tap(o.Main.CellsVMs, WordsAndPhrases.ZonesViewTitle);
+            var zones = await o.Run.Screen<OnlineZonesViewModel>();
+            o.Stop = zones.KillZonesRequest;
+            await Until(() => zones.CellsVMs.Count == 64 && zones.TriggeredCount == 1 && zones.WithWirelessSensorCount == 2);
+            Assert.True(zones.CellsVMs[6].IsOpened && zones.CellsVMs[2].IsTriggered && zones.CellsVMs[4].HasSensor);
         }
 
         [Theory]
