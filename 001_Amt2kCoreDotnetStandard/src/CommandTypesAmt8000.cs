@@ -137,6 +137,11 @@ namespace Amt2k.Core.DotnetStandard
         CMD_WRITE_GPRS_SERVIDOR_DNS = 0x3170,
         CMD_WRITE_TELEFONES = 0x3171,
 
+        // Global zone settings of the ANM 24 NET (ZC3): read {0} -> [8] 0, [9] smart-zone time, [10] bit 0 automatic
+        // cancelling by zone opening; write | 0x0100 {0, the same two bytes}.
+        CMD_READ_ZONAS_CONFIGURACOES = 0x3080,
+        CMD_WRITE_ZONAS_CONFIGURACOES = 0x3180,
+
         // Online actions (O3, O4, P1, Z2-Z4), answered ACK / NACK: partition {index, 0 off / 1 on / 2 stay}, PGM {id - 1, on},
         // bypass {FF, one byte per zone}, clear triggered {} and siren off {}.
         CMD_ARME_DESARME_PARTICAO = 0x3340,

@@ -48,6 +48,22 @@ namespace Amt2k.Core.DotnetStandard
             return zones;
         }
 
+        /// <summary>
+        /// CMD_READ_ZONAS_CONFIGURACOES answer (layout at the command); null when it is not that answer.
+        /// </summary>
+        public static ZonesWrapper ReadZonesConfig24Net(byte[] data)
+        {
+            if (!VerifyExpectedPacket(data, CommandTypesAmt8000.CMD_READ_ZONAS_CONFIGURACOES) || data.Length < 11)
+            {
+                return null;
+            }
+            return new ZonesWrapper
+            {
+                SmartZoneTime = new Item(ItemKeys.ZONES_SMARTZONETIME, data[9].ToString(), ItemType.Number) { Name = ItemKeys.ZONES_SMARTZONETIME.GiveMeTheName() },
+                AutomaticCancellingByZoneOpening = ZoneFlag(ItemKeys.ZONES_AUTOMATICCANCELLINGBYZONEOPENING, (data[10] & 1) != 0)
+            };
+        }
+
         private static Item ZoneFlag(ItemKeys key, bool on)
         {
             return new Item(key, on ? "true" : "false", ItemType.Flag) { Name = key.GiveMeTheName() };

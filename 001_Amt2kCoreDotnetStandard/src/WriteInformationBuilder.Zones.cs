@@ -36,6 +36,13 @@ namespace Amt2k.Core.DotnetStandard
             return data;
         }
 
+        /// <summary>CMD_WRITE_ZONAS_CONFIGURACOES payload: 0, then the layout ReadZonesConfig24Net reads.</summary>
+        public static byte[] WriteZonesConfig24Net(ZonesWrapper zonesWrapper)
+        {
+            return new byte[] { 0, ConvertStringHex(zonesWrapper.SmartZoneTime),
+                InsertBitIntoByte(0, 0, Convert.ToBoolean(zonesWrapper.AutomaticCancellingByZoneOpening.Value)) };
+        }
+
         /// <summary>A number item's text as the byte stored.</summary>
         public static byte ConvertStringHex(Item item)
         {

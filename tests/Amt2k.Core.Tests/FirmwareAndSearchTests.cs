@@ -37,7 +37,10 @@ namespace Amt2k.Core.Tests
             return await run.Screen<LoginViewModel>();
         }
 
-        /// <summary>F1: the online screen's update takes the version from the HTTP server and runs it through the update server.</summary>
+        /// <summary>
+        /// F1: the online screen's update takes the version from the HTTP server and runs it through the update server, then
+        /// leaves the session as Logout does.
+        /// </summary>
         [Fact]
         public async Task FirmwareUpdateOnlineInstallsTheOfferedVersion()
         {
@@ -56,6 +59,9 @@ namespace Amt2k.Core.Tests
             Assert.Contains("bootloader", run.Panel.Events);
             await run.WaitFor("[success] " + WordsAndPhrases.CentralAtualizadaSucesso);
             await run.Screen<LoginViewModel>();
+            await Task.Delay(11000);
+            Assert.DoesNotContain("[error] " + Translations.TRANSLATIONS[Translations.DISCONNECTED], run.Output.ToString());
+            Assert.Single(run.Presenter.Stack.OfType<LoginViewModel>());
         }
 
         /// <summary>F2: a boot-mode login uploads the cloud's image to the panel in fragments.</summary>
@@ -130,7 +136,10 @@ namespace Amt2k.Core.Tests
             Assert.Equal("secret12", Encoding.ASCII.GetString(run.Panel.Memory, 0x02E0, 8));
         }
 
-        /// <summary>The latest version is not offered again; a panel the update server does not know ends the update.</summary>
+        /// <summary>
+        /// The latest version is not offered again; a panel the update server does not know ends the update in its error
+        /// (F1: the update's false is not reported as a success).
+        /// </summary>
         [Fact]
         public async Task UpToDatePanelIsNotUpdatedAndAnUnknownPanelEndsTheUpdate()
         {
@@ -143,8 +152,12 @@ namespace Amt2k.Core.Tests
                 run.Panel.FirmwareVersion = upToDate ? "2.0.0" : "1.0.0";
                 await run.LoginLocal(run.Panel.Password);
                 (await run.Screen<InitializingViewModel>()).CellsVMs.OfType<OnlineTab>().Single().ItemCommand.Execute(null);
-                (await run.Screen<OnlineMainViewModel>()).UpdateFirmwareCommand.Execute(null);
-                await run.WaitFor(upToDate ? WordsAndPhrases.CentralAtualizadaUltimaVersao : "[success] " + WordsAndPhrases.OcorreuProblemaDuranteAtualizacao);
+                var online = await run.Screen<OnlineMainViewModel>();
+                await Until(() => Mvx.IoCProvider.Resolve<ICentralService>().ConnectedAlarmPanel.MacAddress == run.Panel.Mac);
+                run.Panel.Mac = "0A0B0C0D0E0F";
+                online.UpdateFirmwareCommand.Execute(null);
+                await run.WaitFor(upToDate ? WordsAndPhrases.CentralAtualizadaUltimaVersao : "[error] " + WordsAndPhrases.OcorreuProblemaDuranteAtualizacao);
+                Assert.DoesNotContain(WordsAndPhrases.CentralAtualizadaSucesso, run.Output.ToString());
                 Assert.Equal(!upToDate, run.Panel.Events.Contains("bootloader"));
                 Assert.Equal(upToDate ? "2.0.0" : "1.0.0", run.Panel.FirmwareVersion);
             }

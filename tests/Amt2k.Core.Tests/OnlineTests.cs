@@ -12,7 +12,9 @@ using Amt2k.Core.DotnetStandard.Presentation.Online.Partitions;
 using Amt2k.Core.DotnetStandard.Presentation.Online.Pgm;
 using Amt2k.Core.DotnetStandard.Presentation.Online.Resets;
 using Amt2k.Core.DotnetStandard.Presentation.Online.Zones;
+using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.ViewModels;
+using MvvmCross;
 using Xunit;
 
 namespace Amt2k.Core.Tests
@@ -99,6 +101,14 @@ namespace Amt2k.Core.Tests
             main.GoToDisableAlarm.Execute(null);
             await Until(() => main.AlarmStatusText == WordsAndPhrases.Desligada);
             Assert.False(run.Panel.SirenOn);
+        }
+
+        /// <summary>F1 after a local-IP login: the MAC the status poll reads from the panel is the one the update sends.</summary>
+        [Fact]
+        public async Task StatusPollKeepsThePanelsMacForTheUpdate()
+        {
+            using var o = await Online("ANM 24 NET - G2");
+            await Until(() => Mvx.IoCProvider.Resolve<ICentralService>().ConnectedAlarmPanel.MacAddress == o.Run.Panel.Mac);
         }
 
         [Theory]

@@ -18,6 +18,7 @@ using Amt2k.Core.DotnetStandard.Passwords;
 using Amt2k.Core.DotnetStandard.Presentation.ManagePanels;
 using Amt2k.Core.DotnetStandard.Presentation.Passwords.UserPasswords;
 using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.Gprs;
+using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.Models.DotnetStandard;
 using Amt2k.Protocol.DotnetStandard;
 using Xunit;
@@ -34,6 +35,16 @@ namespace Amt2k.Core.Tests
             await run.LoginLocal(run.Panel.Password);
             await run.Screen<InitializingViewModel>();
             return run;
+        }
+
+        /// <summary>Opens a main-menu entry and waits for its screen's cells.</summary>
+        private static async Task<T> Open<TTab, T>(AppRun run) where TTab : CellViewModel where T : BaseViewModel
+        {
+            (await run.Screen<InitializingViewModel>()).CellsVMs.OfType<TTab>().Single().ItemCommand.Execute(null);
+            var screen = await run.Screen<T>();
+            for (int i = 0; i < 50 && screen.CellsVMs == null; i++)
+                await Task.Delay(100);
+            return screen;
         }
 
         private static Item At(Day day, ItemKeys key, int id) => day.Items.Single(e => e.Key == key && e.Id == id.ToString());
@@ -138,15 +149,24 @@ namespace Amt2k.Core.Tests
         public async Task UserPasswordsOfAn24NetAreEditedFromTheMainMenu()
         {
             using var run = await LoggedIn("ANM 24 NET");
-            (await run.Screen<InitializingViewModel>()).CellsVMs.OfType<PasswordsUsersTab>().Single().ItemCommand.Execute(null);
-            var users = await run.Screen<PasswordUsersViewModel>();
-            for (int i = 0; i < 50 && users.CellsVMs == null; i++)
-                await Task.Delay(100);
+            var users = await Open<PasswordsUsersTab, PasswordUsersViewModel>(run);
             Assert.Equal(30, users.CellsVMs.Count);
             users.CellsVMs[1].ItemValue = "4320";
             users.SaveChangesCommand.Execute(null);
             await run.WaitFor("[success] " + WordsAndPhrases.SalvoComSucesso);
             Assert.Equal(new byte[] { 0x43, 0x2A, 0x00 }, run.Panel.Settings[Key(CommandTypesAmt8000.CMD_READ_USUARIO_SENHA, 0)].Skip(3).Take(3));
+        }
+
+        /// <summary>PW3 on the 4G communicator: an edited password reaches the memory map the screen reads again.</summary>
+        [Fact]
+        public async Task UserPasswordsOfThe4gCommunicatorAreWrittenToItsMemory()
+        {
+            using var run = await LoggedIn("Comunicador WiFi 4G");
+            var users = await Open<PasswordsUsersTab, PasswordUsersViewModel>(run);
+            users.CellsVMs[1].ItemValue = "4321";
+            users.SaveChangesCommand.Execute(null);
+            await run.WaitFor("[success] " + WordsAndPhrases.SalvoComSucesso);
+            Assert.Equal("4321", System.Text.Encoding.ASCII.GetString(run.Panel.Memory, 0x200 + 6, 4));
         }
 
         [Fact]
@@ -174,20 +194,28 @@ namespace Amt2k.Core.Tests
             Assert.Equal(new byte[] { 1, 0, 6, 45 }, run.Panel.Memory.Skip((int)RegionToRead.PROGRAMMED_ATV_DTV).Take(4));
         }
 
+        /// <summary>PW2 on an 8000: the screen offers the master password alone, user 0.</summary>
         [Fact]
         public async Task MasterPasswordOfAn8000IsChangedFromThePasswordsMenu()
         {
             using var run = await LoggedIn();
             run.Panel.Settings[Key(CommandTypesAmt8000.CMD_READ_USUARIO_SENHA, 0)] = new byte[] { 0x12, 0x34 };
-            (await run.Screen<InitializingViewModel>()).CellsVMs.OfType<PasswordTab>().Single().ItemCommand.Execute(null);
-            var screen = await run.Screen<PasswordViewModel>();
-            for (int i = 0; i < 50 && screen.MasterPassword == null; i++)
-                await Task.Delay(100);
-            Assert.Equal("1234", screen.MasterPassword);
-            screen.MasterPassword = "5678";
+            var screen = await Open<PasswordTab, PasswordViewModel>(run);
+            var master = Assert.Single(screen.CellsVMs);
+            Assert.Equal("1234", master.ItemValue);
+            master.ItemValue = "5678";
             screen.SaveChangesCommand.Execute(null);
             await run.WaitFor("[success] " + WordsAndPhrases.SalvoComSucesso);
             Assert.Equal(new byte[] { 0x56, 0x78, 0 }, run.Panel.Settings[Key(CommandTypesAmt8000.CMD_READ_USUARIO_SENHA, 0)].Take(3));
+        }
+
+        /// <summary>PW2 on the ANM 24 NET: its source reads users only, so the master password is the one field.</summary>
+        [Fact]
+        public async Task The24NetPasswordsScreenOffersTheMasterPasswordAlone()
+        {
+            using var run = await LoggedIn("ANM 24 NET");
+            var screen = await Open<PasswordTab, PasswordViewModel>(run);
+            Assert.Equal(new[] { ItemKeys.PASSWORD_MASTERPASSWORD }, screen.CellsVMs.Select(c => c.CurrentItemModel.Key));
         }
 
         [Fact]

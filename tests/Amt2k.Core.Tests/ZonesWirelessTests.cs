@@ -113,6 +113,19 @@ namespace Amt2k.Core.Tests
             Assert.False(cells.First(c => c.CellDisplayText == "6").IsEnabled);
         }
 
+        /// <summary>W2: the 2018 E/Smart's sensors are its zones 1..24, and the enrolled one is greyed out.</summary>
+        [Fact]
+        public async Task TheSensorSlotsOfA2018AreItsZones()
+        {
+            using var run = await Menu("AMT 2018 E/Smart", WordsAndPhrases.NovoDispositivoSemFio, panel => new byte[] { 0xA0, 1, 1, 5 }.CopyTo(panel.Memory, panel.WirelessTable + 5 * 4));
+            var kinds = await run.Screen<WirelessDevicesAdd24NetViewModel>();
+            Tap(await Cells(() => kinds.CellsVMs), WordsAndPhrases.Sensor);
+            var screen = await run.Screen<WirelessDevicesAddGenericViewModel>();
+            var slots = (await Cells(() => screen.CellsVMs)).Where(c => c.CurrentItemModel != null).ToList();
+            Assert.Equal(("1", "24"), (slots.First().ItemId, slots.Last().ItemId));
+            Assert.Equal(new[] { "5" }, slots.Where(c => !c.IsEnabled).Select(c => c.ItemId));
+        }
+
         [Fact]
         public async Task ARemoteControlButtonIsEnrolledIntoItsControl()
         {
@@ -163,6 +176,20 @@ namespace Amt2k.Core.Tests
             settings.SaveChangesCommand.Execute(null);
             await run.WaitFor("[success] " + WordsAndPhrases.SalvoComSucesso);
             Assert.Equal(new byte[] { 30, 7 }, new[] { run.Panel.Memory[(int)RegionToRead.SMART_ZONE_TIME], run.Panel.Memory[(int)RegionToRead.ZONE_LEAGUE_ENTRY] });
+        }
+
+        /// <summary>ZC3 on the ANM 24 NET: its smart-zone time and automatic cancelling are read and saved by command.</summary>
+        [Fact]
+        public async Task GlobalZoneSettingsOfA24NetAreSaved()
+        {
+            using var run = await Menu("ANM 24 NET", WordsAndPhrases.Zona + " - " + WordsAndPhrases.Configuracoes);
+            var settings = await run.Screen<ZonesConfigViewModel>();
+            var cells = await Cells(() => settings.CellsVMs);
+            cells.First(c => c.CurrentItemModel?.Key == ItemKeys.ZONES_SMARTZONETIME).ItemValue = "45";
+            Tap(cells, ItemKeys.ZONES_AUTOMATICCANCELLINGBYZONEOPENING.GiveMeTheName());
+            settings.SaveChangesCommand.Execute(null);
+            await run.WaitFor("[success] " + WordsAndPhrases.SalvoComSucesso);
+            Assert.Equal(new byte[] { 45, 1 }, run.Panel.Settings[(int)CommandTypesAmt8000.CMD_READ_ZONAS_CONFIGURACOES << 8]);
         }
 
         [Fact]

@@ -1,13 +1,17 @@
+using System.Collections.ObjectModel;
+using System.Linq;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Passwords.DefaultPasswords;
 using Amt2k.Core.DotnetStandard.ViewModels;
+using Amt2k.Core.Models.DotnetStandard;
 using MvvmCross.Commands;
 
 namespace Amt2k.Core.DotnetStandard.Passwords
 {
     /// <summary>
-    /// The system passwords (master, installer, duress, remote) read from the panel and saved back
-    /// together.
+    /// The system passwords the model's source reads, one cell each, saved back together: master,
+    /// installer, duress and remote on the EEPROM family, the master password (user 0) alone on the
+    /// 8000 family.
     /// </summary>
     public class PasswordViewModel : BaseViewModel
     {
@@ -20,10 +24,6 @@ namespace Amt2k.Core.DotnetStandard.Passwords
             SaveChangesCommand = new MvxCommand(async () => await Save());
         }
 
-        public string MasterPassword { get; set; }
-        public string Installer { get; set; }
-        public string Coercion { get; set; }
-        public string RemoteConfiguration { get; set; }
         public IMvxCommand SaveChangesCommand { get; }
 
         public override async Task Initialize()
@@ -34,10 +34,17 @@ namespace Amt2k.Core.DotnetStandard.Passwords
                 CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
                 return;
             }
-            MasterPassword = _passwords.MasterPassword;
-            Installer = _passwords.Installer;
-            Coercion = _passwords.Coercion;
-            RemoteConfiguration = _passwords.RemoteConfiguration;
+            CellsVMs = new ObservableCollection<CellViewModel>(new[]
+            {
+                (ItemKeys.PASSWORD_MASTERPASSWORD, _passwords.MasterPassword), (ItemKeys.PASSWORD_INSTALLER, _passwords.Installer),
+                (ItemKeys.PASSWORD_COERCION, _passwords.Coercion), (ItemKeys.PASSWORD_REMOTECONFIGURATION, _passwords.RemoteConfiguration)
+            }.Where(field => field.Item2 != null).Select(field =>
+                new CellViewModel(new Item(field.Item1, field.Item2, ItemType.Password)) { CellDisplayText = field.Item1.GiveMeTheName() }));
+        }
+
+        private string Field(ItemKeys key)
+        {
+            return CellsVMs?.FirstOrDefault(cell => cell.CurrentItemModel.Key == key)?.ItemValue;
         }
 
         private async Task Save()
@@ -45,11 +52,11 @@ namespace Amt2k.Core.DotnetStandard.Passwords
             _passwords = _passwords ?? new PasswordWrapper { NumberOfDigits = 4 };
             // In the 8000 family user 0 is the master password.
             if (_passwords.UsersPasswords.Count > 0 && _passwords.UsersPasswords[0].Password == _passwords.MasterPassword)
-                _passwords.UsersPasswords[0].Password = MasterPassword;
-            _passwords.MasterPassword = MasterPassword;
-            _passwords.Installer = Installer;
-            _passwords.Coercion = Coercion;
-            _passwords.RemoteConfiguration = RemoteConfiguration;
+                _passwords.UsersPasswords[0].Password = Field(ItemKeys.PASSWORD_MASTERPASSWORD);
+            _passwords.MasterPassword = Field(ItemKeys.PASSWORD_MASTERPASSWORD);
+            _passwords.Installer = Field(ItemKeys.PASSWORD_INSTALLER);
+            _passwords.Coercion = Field(ItemKeys.PASSWORD_COERCION);
+            _passwords.RemoteConfiguration = Field(ItemKeys.PASSWORD_REMOTECONFIGURATION);
             if (await _repository.SaveData(_passwords))
                 CrossDialogsService.ShowSuccess(WordsAndPhrases.SalvoComSucesso, 3000);
             else

@@ -7,12 +7,14 @@ using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Online;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Online.Firmware;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Online.Main;
+using Amt2k.Core.DotnetStandard.Application.UseCases.Online.Partitions;
 using Amt2k.Core.DotnetStandard.Core.Utils;
 using Amt2k.Core.DotnetStandard.Dialogs.Acr;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.DotnetStandard.Helpers;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Online;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Online.Firmware;
+using Amt2k.Core.DotnetStandard.Infra.Repositories.Settings;
 using Amt2k.Core.DotnetStandard.Navigation;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.Utils;
@@ -657,6 +659,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online
                             {
                                 await _updateFirmwareUseCase.Execute();    
                             }
+                            // The update leaves the session: it ends as Logout ends it, keep-alive first.
+                            await new DisconnectUseCase(new DisconnectRepository()).Execute();
                             
                             CrossDialogsService.HideLoading();
                             await Task.Delay(200);
@@ -755,6 +759,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online
 
             var macResponse = await _getAlarmPanelMac.Execute();
             status = (Status)macResponse;
+            // The MAC read from the panel is the one the update's status request sends.
+            _centralService.ConnectedAlarmPanel.UpdateMac(status.PanelMac);
             SetWiFiSignalIconBasedOnStatus(status.SignalLevel);
             WiFiSignalText = Translations.TRANSLATIONS[Translations.WIFI_SIGNAL] + " " + status.SignalLevel + "%";
             

@@ -44,6 +44,9 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Passwords.UserPasswords
             for (int i = 0; i < CellsVMs.Count; i++)
             {
                 _passwords.UsersPasswords[i].Password = CellsVMs[i].ItemValue;
+                // The 4G communicator's writer takes the password from the user's USER_PASSWORD item.
+                foreach (var item in _passwords.UsersPasswords[i].UserInfo.Where(e => e.Key == ItemKeys.USER_PASSWORD))
+                    item.Value = CellsVMs[i].ItemValue;
             }
             if (await _repository.SaveData(_passwords))
                 CrossDialogsService.ShowSuccess(WordsAndPhrases.SalvoComSucesso, 3000);

@@ -1,8 +1,10 @@
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
 using Amt2k.Core.DotnetStandard.Presentation.WirelessDevices.WirelessDevicesAdd;
+using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.Models.DotnetStandard;
+using MvvmCross;
 using MvvmCross.Commands;
 using MvvmCross.ViewModels;
 using System.Collections.Generic;
@@ -63,13 +65,13 @@ namespace Amt2k.Core.DotnetStandard.Presentation.WirelessDevices.WirelessDevices
                         {
                             // In the generic screen, Index 1 selects ItemKeys.ADD_SENSOR. The
                             // serialized [5, 24] becomes its inclusive slot range, giving 20 radio
-                            // items with Ids "5" to "24".
+                            // items with Ids "5" to "24"; the other models' sensors are zones 1 to 24.
                             NavigationService.Navigate<WirelessDevicesAddGenericViewModel, DetailParameters>(
                                 new DetailParameters
                                 {
                                     Index = 1,
                                     Name = WordsAndPhrases.NovoSensor,
-                                    SerializedObject = _jsonSerializer.SerializeObject(new List<int> { 5, 24 }),
+                                    SerializedObject = _jsonSerializer.SerializeObject(new List<int> { Mvx.IoCProvider.Resolve<ICentralService>().ConnectedAlarmPanel.Model.StartsWith("ANM 24 NET") ? 5 : 1, 24 }),
                                 });
                         }
                     ),

@@ -20,7 +20,9 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases.Online.Firmware
 
         public async Task<object> Execute(object args = null)
         {
-            return await _onlineFirmwareRepository.UpdateFirmware();
+            if (!await _onlineFirmwareRepository.UpdateFirmware())
+                throw new CustomMessageException(WordsAndPhrases.OcorreuProblemaDuranteAtualizacao);
+            return true;
         }
     }
 }

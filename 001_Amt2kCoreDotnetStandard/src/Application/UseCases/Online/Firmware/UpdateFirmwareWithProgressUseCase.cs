@@ -20,7 +20,9 @@ namespace Amt2k.Core.DotnetStandard.Application.UseCases.Online.Firmware
 
         public async Task<object> Execute(object args = null)
         {
-            return await _onlineFirmwareRepository.UpdateFirmwareWithProgress(args as bool? ?? true);
+            if (!await _onlineFirmwareRepository.UpdateFirmwareWithProgress(args as bool? ?? true))
+                throw new CustomMessageException(WordsAndPhrases.OcorreuProblemaDuranteAtualizacao);
+            return true;
         }
     }
 }

@@ -8,8 +8,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Repositories.Zones.ZonesConfig
 {
     /// <summary>
     /// Global zone settings of the EEPROM-family panels: the 2118 source for the 2118 EG and 2018 E3G,
-    /// the 2018 one for the others. The 8000-family source is not in the build: those panels read an
-    /// empty wrapper and save nothing.
+    /// the 2018 one for the others; the ANM 24 NET by command. The other 8000-family panels have no
+    /// source: they read an empty wrapper and save nothing.
     /// </summary>
     public class ZonesRepositoryImpl : IZonesRepository
     {
@@ -21,6 +21,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Repositories.Zones.ZonesConfig
             if (panel.Model.Equals("AMT 2118 EG") || panel.Model.Equals("AMT 2018 E3G"))
             {
                 _dataSource = new Zones2118DataSource();
+            }
+            else if (panel.Model.StartsWith("ANM 24 NET"))
+            {
+                _dataSource = new Zones24NetDataSource();
             }
             else if (!panel.IsAmt8000 && !panel.IsFence)
             {
