@@ -91,6 +91,14 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
+        public async Task TheTwoGCellIsLabelledByItsKey()
+        {
+            using var run = await AppRun.Start("AMT 4010 Smart");
+            var screen = await Open<GprsNetworkConnectionViewModel, GprsNetworkConnectionTab>(run);
+            Assert.Equal(ItemKeys.ONLY_2G.GiveMeTheName(), Cell(screen, ItemKeys.ONLY_2G).CellDisplayText);
+        }
+
+        [Fact]
         public async Task GprsDnsServersAreShownAndSavedInTheEeprom()
         {
             using var run = await AppRun.Start("AMT 4010 Smart");

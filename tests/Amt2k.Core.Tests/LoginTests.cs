@@ -8,6 +8,8 @@ using Amt2k.Core.DotnetStandard.Presentation.Login;
 using Amt2k.Core.DotnetStandard.Presentation.ManagePanels;
 using Amt2k.Core.DotnetStandard.Presentation.Progress;
 using Amt2k.Core.DotnetStandard.Services;
+using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.Gprs;
+using Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.Online;
 using MvvmCross;
 using Xunit;
 
@@ -24,6 +26,16 @@ namespace Amt2k.Core.Tests
             await run.LoginLocal(run.Panel.Password);
             var menu = await run.Screen<InitializingViewModel>();
             Assert.Equal(model, menu.PanelModel);
+        }
+
+        [Fact]
+        public async Task AnAmt8000MenuOffersOnlyTheScreensThatReadIt()
+        {
+            using var run = await AppRun.Start();
+            await run.LoginLocal(run.Panel.Password);
+            var menu = await run.Screen<InitializingViewModel>();
+            Assert.Equal(new[] { typeof(OnlineTab), typeof(SelrenoWifiTab), typeof(GprsDnsServerTab), typeof(PasswordTab), typeof(SelrenoZonesTab), typeof(RemoteControlTab), typeof(GeneralTab) },
+                menu.CellsVMs.OfType<TabOption>().Select(c => c.GetType()));
         }
 
         [Fact]

@@ -72,8 +72,9 @@ namespace Amt2k.Core.Tests
 
             var slots = await run.Screen<WirelessDevicesDeleteGenericViewModel>();
             var cells = await Cells(() => slots.CellsVMs);
-            Assert.Equal(new[] { "3" }, cells.Where(c => c.CurrentItemModel?.IsEnabled == true).Select(c => c.CellDisplayText));
-            Tap(cells, "3");
+            var three = ItemKeys.ADD_SENSOR.GiveMeTheName() + "3";
+            Assert.Equal(new[] { three }, cells.Where(c => c.CurrentItemModel?.IsEnabled == true).Select(c => c.CellDisplayText));
+            Tap(cells, three);
             slots.RegisterWirelessDeviceCommand.Execute(null);
             await run.WaitFor("[success] " + WordsAndPhrases.DispositivoRemovidoComSucesso);
             Assert.Equal(0u, run.Panel.WirelessDevice(3));
@@ -104,13 +105,14 @@ namespace Amt2k.Core.Tests
             Tap(await Cells(() => kinds.CellsVMs), WordsAndPhrases.Sensor);
             var slots = await run.Screen<WirelessDevicesAddGenericViewModel>();
             var cells = await Cells(() => slots.CellsVMs);
-            Tap(cells, "6");
+            var six = ItemKeys.ADD_SENSOR.GiveMeTheName() + "6";
+            Tap(cells, six);
             slots.RegisterWirelessDeviceCommand.Execute(null);
             await run.WaitFor("[success] " + WordsAndPhrases.DispositivoCadastradoSucesso);
             Assert.Equal(0xA0010106u, run.Panel.WirelessDevice(6));
-            for (int i = 0; i < 50 && cells.First(c => c.CellDisplayText == "6").IsEnabled; i++)
+            for (int i = 0; i < 50 && cells.First(c => c.CellDisplayText == six).IsEnabled; i++)
                 await Task.Delay(100);
-            Assert.False(cells.First(c => c.CellDisplayText == "6").IsEnabled);
+            Assert.False(cells.First(c => c.CellDisplayText == six).IsEnabled);
         }
 
         [Fact]
@@ -122,7 +124,7 @@ namespace Amt2k.Core.Tests
                 Tap(await Cells(() => kinds.CellsVMs), WordsAndPhrases.Controle);
                 Tap((await run.Screen<WirelessDevicesAddRemoteControl24NetViewModel>()).CellsVMs, WordsAndPhrases.Controle);
                 var controls = await run.Screen<WirelessDevicesAddGenericViewModel>();
-                Tap(await Cells(() => controls.CellsVMs), "2");
+                Tap(await Cells(() => controls.CellsVMs), ItemKeys.ADD_CONTROL.GiveMeTheName() + "2");
                 var buttons = await run.Screen<WirelessDevicesAddControlViewModel>();
                 Tap(await Cells(() => buttons.CellsVMs), ItemKeys.BUTTON.GiveMeTheName() + " 2");
                 buttons.RegisterWirelessDeviceCommand.Execute(null);
@@ -147,6 +149,51 @@ namespace Amt2k.Core.Tests
             Assert.Equal(4, run.Panel.Settings[(int)CommandTypesAmt8000.CMD_READ_SF_C_REMOTO_FUNCAO_BOTAO_2 << 8 | 0xFF][1]);
         }
 
+        /// <summary>Closes the screen on top and lets the list under it reappear, as its view does, until it has read again.</summary>
+        private static async Task Back(AppRun run, BaseViewModel top, BaseViewModel list, Func<object> cells)
+        {
+            var shown = cells();
+            await run.Presenter.Close(top);
+            list.ViewAppearing();
+            for (int i = 0; i < 50 && cells() == shown; i++)
+                await Task.Delay(100);
+        }
+
+        [Fact]
+        public async Task TwoEditsInARowBothReadBack()
+        {
+            using var run = await Menu("AMT 8000", WordsAndPhrases.ZonesViewTitle);
+            var list = await run.Screen<ZonesListViewModel>();
+            foreach (var zone in new[] { " 2", " 3" })
+            {
+                Tap(await Cells(() => list.CellsVMs), WordsAndPhrases.Zona + zone);
+                var screen = await run.Screen<ZonesGenericZoneViewModel>();
+                Tap(await Cells(() => screen.CellsVMs), "Timed");
+                run.Output.GetStringBuilder().Clear();
+                screen.SaveChangesCommand.Execute(null);
+                await run.WaitFor("[success] " + WordsAndPhrases.SalvoComSucesso);
+                await Back(run, screen, list, () => list.CellsVMs);
+            }
+            Assert.Equal(new byte[] { 2, 2 }, run.Panel.Settings[(int)CommandTypesAmt8000.CMD_READ_ZONAS_TIPO << 8 | 0xFF].Skip(1).Take(2));
+
+            await run.Presenter.Close(list);
+            Tap((await run.Screen<InitializingViewModel>()).CellsVMs, WordsAndPhrases.Controle);
+            Tap((await run.Screen<RemoteControlsViewModel>()).CellsVMs, WordsAndPhrases.Controle + " 2");
+            var buttons = await run.Screen<ControlButtonsViewModel>();
+            foreach (var button in new[] { ItemKeys.CONTROL_BUTTON_1_FUNCTION, ItemKeys.CONTROL_BUTTON_2_FUNCTION })
+            {
+                Tap(await Cells(() => buttons.CellsVMs), button.GiveMeTheName());
+                var function = await run.Screen<RemoteControlInformationViewModel>();
+                Tap(function.CellsVMs, ItemKeys.PANICO.GiveMeTheName());
+                run.Output.GetStringBuilder().Clear();
+                function.SaveChangesCommand.Execute(null);
+                await run.WaitFor("[success] " + WordsAndPhrases.SalvoComSucesso);
+                await Back(run, function, buttons, () => buttons.CellsVMs);
+            }
+            Assert.Equal(new[] { 4, 4 }, new[] { CommandTypesAmt8000.CMD_READ_SF_C_REMOTO_FUNCAO_BOTAO_1, CommandTypesAmt8000.CMD_READ_SF_C_REMOTO_FUNCAO_BOTAO_2 }
+                .Select(c => (int)run.Panel.Settings[(int)c << 8 | 0xFF][1]));
+        }
+
         [Fact]
         public async Task GlobalZoneSettingsAreSavedAndOutOfRangeValuesRefused()
         {
@@ -156,7 +203,7 @@ namespace Amt2k.Core.Tests
             var smartZoneTime = cells.First(c => c.CurrentItemModel?.Key == ItemKeys.ZONES_SMARTZONETIME);
             smartZoneTime.ItemValue = "0";
             settings.SaveChangesCommand.Execute(null);
-            await run.WaitFor("[error] " + Translations.TRANSLATIONS[Translations.THE_FIELD_X_MUST_BE_BIGGER_THAN_Y_AND_LOWER_THAN_Z].Replace("X", null).Replace("Y", "0").Replace("Z", "256"));
+            await run.WaitFor("[error] " + Translations.TRANSLATIONS[Translations.THE_FIELD_X_MUST_BE_BIGGER_THAN_Y_AND_LOWER_THAN_Z].Replace("X", ItemKeys.ZONES_SMARTZONETIME.GiveMeTheName()).Replace("Y", "0").Replace("Z", "256"));
 
             smartZoneTime.ItemValue = "30";
             cells.First(c => c.CurrentItemModel?.Key == ItemKeys.ZONES_ZONELEAGUEENTRY_2018).ItemValue = "7";

@@ -1,4 +1,6 @@
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Application.UseCases;
 using Amt2k.Core.DotnetStandard.Application.UseCases.Online.Partitions;
@@ -38,25 +40,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
 
         public override Task Initialize()
         {
-            TabsDecorator menu = new ConfigPanelTab8k(
-                new OnlineTab(WordsAndPhrases.MainViewTittle),
-                new SelrenoWifiTab(WordsAndPhrases.ConfiguracaoWifi),
-                new GprsDnsServerTab(),
-                new GprsNetworkConnectionTab(),
-                new GprsLigacaoTelephoneTab(),
-                new CommunicationGeneralTab(),
-                new FourGCommunicatorGprsTab(),
-                new PasswordTab(),
-                new PasswordsUsersTab(),
-                new SelrenoZonesTab(WordsAndPhrases.ZonesViewTitle),
-                new ZonesConfigTab(),
-                new MessagesZonesTab(),
-                new RemoveWirelessDeviceTab(),
-                new AddWirelessDeviceTab(),
-                new RemoteControlTab(),
-                new IpCameraTab(0), new IpCameraTab(1), new IpCameraTab(2), new IpCameraTab(3),
-                new GeneralTab(Translations.TRANSLATIONS[Translations.GENERAL]));
-            CellsVMs = new ObservableCollection<CellViewModel>(menu.GetTabs())
+            CellsVMs = new ObservableCollection<CellViewModel>(LoadTabs().GetTabs())
             {
                 new CellViewModel
                 {
@@ -75,6 +59,50 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
                 await GoToLogin();
             };
             return Task.CompletedTask;
+        }
+
+        /// <summary>
+        /// By model, as the online screen picks its tabs: each entry goes to the models its screen's
+        /// repositories have a source for.
+        /// </summary>
+        private TabsDecorator LoadTabs()
+        {
+            var panel = _centralService.ConnectedAlarmPanel;
+            var online = new OnlineTab(WordsAndPhrases.MainViewTittle);
+            var wifi = new SelrenoWifiTab(WordsAndPhrases.ConfiguracaoWifi);
+            var zones = new SelrenoZonesTab(WordsAndPhrases.ZonesViewTitle);
+            var general = new GeneralTab(Translations.TRANSLATIONS[Translations.GENERAL]);
+            if (panel.IsFence)
+            {
+                return new ConfigPanelTab8k(online, wifi, zones, general);
+            }
+            if (panel.Model.Equals("Comunicador WiFi 4G"))
+            {
+                return new ConfigPanelTab8k(online, wifi, new CommunicationGeneralTab(), new FourGCommunicatorGprsTab(), new PasswordsUsersTab(),
+                    zones, general);
+            }
+            if (panel.Model.Equals("ANM 24 NET") || panel.Model.Equals("ANM 24 NET - G2"))
+            {
+                return new ConfigPanelTab8k(online, new PasswordTab(), new PasswordsUsersTab(), zones, new ZonesConfigTab(), new RemoteControlTab(),
+                    general);
+            }
+            if (panel.IsAmt8000)
+            {
+                return new ConfigPanelTab8k(online, wifi, new GprsDnsServerTab(), new PasswordTab(), zones, new RemoteControlTab(), general);
+            }
+            // The EEPROM family; the camera slots are the Smart models'.
+            var tabs = new List<TabOption>
+            {
+                online, new GprsDnsServerTab(), new GprsNetworkConnectionTab(), new GprsLigacaoTelephoneTab(), new PasswordTab(),
+                zones, new ZonesConfigTab(), new MessagesZonesTab(), new RemoveWirelessDeviceTab(), new AddWirelessDeviceTab(),
+                new RemoteControlTab()
+            };
+            if (panel.Model.EndsWith("Smart"))
+            {
+                tabs.AddRange(Enumerable.Range(0, 4).Select(i => new IpCameraTab(i)));
+            }
+            tabs.Add(general);
+            return new ConfigPanelTab8k(tabs.ToArray());
         }
 
         private async Task GoToLogin()

@@ -53,6 +53,16 @@ namespace Amt2k.Core.DotnetStandard.Presentation.RemoteControl
             FirstTime = false;
         }
 
+        /// <summary>
+        /// Back from a button, the controls are read again, so the next button saves on what was saved.
+        /// </summary>
+        public override async void ViewAppearing()
+        {
+            base.ViewAppearing();
+            if (!FirstTime)
+                await LoadData();
+        }
+
         public async Task<ObservableCollection<CellViewModel>> LoadCells()
         {
             List<CellViewModel> cells = new List<CellViewModel>();

@@ -106,6 +106,16 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Zones.ZonesList
         }
 
         /// <summary>
+        /// Back from a zone, the panel is read again, so the next zone opens on what was saved.
+        /// </summary>
+        public override async void ViewAppearing()
+        {
+            base.ViewAppearing();
+            if (!FirstTime)
+                CellsVMs = await LoadCellVMs();
+        }
+
+        /// <summary>
         /// Tapping a cell without an ItemCommand does nothing.
         /// </summary>
         public void ExecuteCellCommand(ZoneCellViewModel cell)

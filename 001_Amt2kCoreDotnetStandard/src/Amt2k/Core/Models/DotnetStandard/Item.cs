@@ -21,7 +21,12 @@ namespace Amt2k.Core.Models.DotnetStandard
 
         public string Id { get; set; }
 
-        public string Name { get; set; }
+        private string _name;
+
+        /// <summary>
+        /// The name given, or else the key's own.
+        /// </summary>
+        public string Name { get => _name ?? Key.GiveMeTheName(); set => _name = value; }
 
         public ItemKeys Key { get; set; }
 
