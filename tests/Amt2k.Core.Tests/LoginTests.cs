@@ -28,14 +28,17 @@ namespace Amt2k.Core.Tests
             Assert.Equal(model, menu.PanelModel);
         }
 
-        [Fact]
-        public async Task AnAmt8000MenuOffersOnlyTheScreensThatReadIt()
+        [Theory]
+        [InlineData("AMT 8000", 0)]
+        [InlineData("AMT 8000 PRO", 4)]
+        public async Task AnAmt8000MenuOffersOnlyTheScreensThatReadIt(string model, int cameras)
         {
-            using var run = await AppRun.Start();
+            using var run = await AppRun.Start(model);
             await run.LoginLocal(run.Panel.Password);
             var menu = await run.Screen<InitializingViewModel>();
             Assert.Equal(new[] { typeof(OnlineTab), typeof(SelrenoWifiTab), typeof(GprsDnsServerTab), typeof(PasswordTab), typeof(SelrenoZonesTab), typeof(RemoteControlTab), typeof(GeneralTab) },
-                menu.CellsVMs.OfType<TabOption>().Select(c => c.GetType()));
+                menu.CellsVMs.OfType<TabOption>().Select(c => c.GetType()).Where(t => t != typeof(IpCameraTab)));
+            Assert.Equal(cameras, menu.CellsVMs.OfType<IpCameraTab>().Count());
         }
 
         [Fact]

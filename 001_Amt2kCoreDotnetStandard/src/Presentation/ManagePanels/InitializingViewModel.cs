@@ -72,6 +72,9 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
             var wifi = new SelrenoWifiTab(WordsAndPhrases.ConfiguracaoWifi);
             var zones = new SelrenoZonesTab(WordsAndPhrases.ZonesViewTitle);
             var general = new GeneralTab(Translations.TRANSLATIONS[Translations.GENERAL]);
+            // The camera slots are the Smart models' and the AMT 8000 PRO's and LITE's, the ones the camera screen names.
+            var cameras = panel.Model.EndsWith("Smart") || panel.Model.Equals("AMT 8000 PRO") || panel.Model.Equals("AMT 8000 LITE")
+                ? Enumerable.Range(0, 4).Select(i => (TabOption)new IpCameraTab(i)) : Enumerable.Empty<TabOption>();
             if (panel.IsFence)
             {
                 return new ConfigPanelTab8k(online, wifi, zones, general);
@@ -88,21 +91,16 @@ namespace Amt2k.Core.DotnetStandard.Presentation.ManagePanels
             }
             if (panel.IsAmt8000)
             {
-                return new ConfigPanelTab8k(online, wifi, new GprsDnsServerTab(), new PasswordTab(), zones, new RemoteControlTab(), general);
+                return new ConfigPanelTab8k(new TabOption[] { online, wifi, new GprsDnsServerTab(), new PasswordTab(), zones, new RemoteControlTab() }
+                    .Concat(cameras).Append(general).ToArray());
             }
-            // The EEPROM family; the camera slots are the Smart models'.
-            var tabs = new List<TabOption>
+            // The EEPROM family.
+            return new ConfigPanelTab8k(new TabOption[]
             {
                 online, new GprsDnsServerTab(), new GprsNetworkConnectionTab(), new GprsLigacaoTelephoneTab(), new PasswordTab(),
                 zones, new ZonesConfigTab(), new MessagesZonesTab(), new RemoveWirelessDeviceTab(), new AddWirelessDeviceTab(),
                 new RemoteControlTab()
-            };
-            if (panel.Model.EndsWith("Smart"))
-            {
-                tabs.AddRange(Enumerable.Range(0, 4).Select(i => new IpCameraTab(i)));
-            }
-            tabs.Add(general);
-            return new ConfigPanelTab8k(tabs.ToArray());
+            }.Concat(cameras).Append(general).ToArray());
         }
 
         private async Task GoToLogin()
