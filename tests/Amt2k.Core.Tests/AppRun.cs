@@ -1,8 +1,10 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Presentation.Login;
+using Amt2k.Core.DotnetStandard.Presentation.Online;
 using Amt2k.Core.DotnetStandard.Services;
 using Amt2kHost;
 using MvvmCross;
@@ -69,9 +71,11 @@ namespace Amt2k.Core.Tests
             return login;
         }
 
-        /// <summary>Ends the app's session before the panel goes, so its keep-alive can't reach the next test.</summary>
+        /// <summary>Ends the app's session before the panel goes, so its keep-alive and status poll can't reach the next test.</summary>
         public void Dispose()
         {
+            foreach (var main in Presenter.Stack.OfType<OnlineMainViewModel>().ToList())
+                main.KillRequestStatus();
             if (Mvx.IoCProvider.CanResolve<IKeepAliveService>())
                 Mvx.IoCProvider.Resolve<IKeepAliveService>().StopKeepAlive(false).Wait();
             Mvx.IoCProvider.Resolve<ISocketCommunicationService>().Close().Wait();

@@ -720,8 +720,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online
 
         /// <summary>
         /// The queries run one after another in a fixed order: status without zones, battery,
-        /// alarm, then MAC and signal. A null battery or alarm result ends the cycle early, and the
-        /// busy flag is cleared on those paths so the next tick retries.
+        /// alarm, then MAC and signal. A null battery, alarm or MAC result ends the cycle early, and
+        /// the busy flag is cleared on those paths so the next tick retries.
         /// </summary>
         public async void RequestStatus()
         {
@@ -759,6 +759,11 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online
 
             var macResponse = await _getAlarmPanelMac.Execute();
             status = (Status)macResponse;
+            if (status == null)
+            {
+                _isRunningStatusRequest = false;
+                return;
+            }
             // The MAC read from the panel is the one the update's status request sends.
             _centralService.ConnectedAlarmPanel.UpdateMac(status.PanelMac);
             SetWiFiSignalIconBasedOnStatus(status.SignalLevel);
