@@ -23,7 +23,8 @@ namespace Amt2k.Core.Tests
     {
         public PanelServer Panel { get; }
         public TextPresenter Presenter { get; private set; }
-        public StringWriter Output { get; } = new StringWriter();
+        private StringWriter Output { get; } = new StringWriter();
+        private TextWriter _writer;
         public string Folder { get; }
 
         private AppRun(string model, string folder)
@@ -36,7 +37,8 @@ namespace Amt2k.Core.Tests
         public static async Task<AppRun> Start(string model = "AMT 8000", string answers = "", string folder = null)
         {
             var run = new AppRun(model, folder);
-            run.Presenter = await Host.Start(run.Folder, new StringReader(answers), TextWriter.Synchronized(run.Output));
+            run._writer = TextWriter.Synchronized(run.Output);
+            run.Presenter = await Host.Start(run.Folder, new StringReader(answers), run._writer);
             return run;
         }
 
@@ -48,15 +50,26 @@ namespace Amt2k.Core.Tests
                     return screen;
                 await Task.Delay(100);
             }
-            throw new Exception(typeof(T).Name + " not shown; on " + Presenter.Current?.GetType().Name + "\n" + Output);
+            throw new Exception(typeof(T).Name + " not shown; on " + Presenter.Current?.GetType().Name + "\n" + Text);
+        }
+
+        /// <summary>What the app has written so far, read under the lock its writes take.</summary>
+        public string Text
+        {
+            get { lock (_writer) return Output.ToString(); }
+        }
+
+        public void ClearText()
+        {
+            lock (_writer) Output.GetStringBuilder().Clear();
         }
 
         public async Task<string> WaitFor(string text)
         {
-            for (int i = 0; i < 100 && !Output.ToString().Contains(text); i++)
+            for (int i = 0; i < 100 && !Text.Contains(text); i++)
                 await Task.Delay(100);
-            Assert.Contains(text, Output.ToString());
-            return Output.ToString();
+            Assert.Contains(text, Text);
+            return Text;
         }
 
         /// <summary>Logs in by local IP from the login screen with the given password.</summary>

@@ -61,7 +61,7 @@ namespace Amt2k.Core.Tests
             await run.WaitFor("[success] " + WordsAndPhrases.CentralAtualizadaSucesso);
             await run.Screen<LoginViewModel>();
             await Task.Delay(11000);
-            Assert.DoesNotContain("[error] " + Translations.TRANSLATIONS[Translations.DISCONNECTED], run.Output.ToString());
+            Assert.DoesNotContain("[error] " + Translations.TRANSLATIONS[Translations.DISCONNECTED], run.Text);
             Assert.Single(run.Presenter.Stack.OfType<LoginViewModel>());
         }
 
@@ -157,7 +157,7 @@ namespace Amt2k.Core.Tests
                 run.Panel.Mac = "0A0B0C0D0E0F";
                 online.UpdateFirmwareCommand.Execute(null);
                 await run.WaitFor(upToDate ? WordsAndPhrases.CentralAtualizadaUltimaVersao : "[error] " + WordsAndPhrases.OcorreuProblemaDuranteAtualizacao);
-                Assert.DoesNotContain(WordsAndPhrases.CentralAtualizadaSucesso, run.Output.ToString());
+                Assert.DoesNotContain(WordsAndPhrases.CentralAtualizadaSucesso, run.Text);
                 Assert.Equal(!upToDate, run.Panel.Events.Contains("bootloader"));
                 Assert.Equal(upToDate ? "2.0.0" : "1.0.0", run.Panel.FirmwareVersion);
             }

@@ -181,7 +181,7 @@ namespace Amt2k.Core.Tests
                 Tap(await Cells(() => list.CellsVMs), WordsAndPhrases.Zona + zone);
                 var screen = await run.Screen<ZonesGenericZoneViewModel>();
                 Tap(await Cells(() => screen.CellsVMs), "Timed");
-                run.Output.GetStringBuilder().Clear();
+                run.ClearText();
                 screen.SaveChangesCommand.Execute(null);
                 await run.WaitFor("[success] " + WordsAndPhrases.SalvoComSucesso);
                 await Back(run, screen, list, () => list.CellsVMs);
@@ -197,7 +197,7 @@ namespace Amt2k.Core.Tests
                 Tap(await Cells(() => buttons.CellsVMs), button.GiveMeTheName());
                 var function = await run.Screen<RemoteControlInformationViewModel>();
                 Tap(function.CellsVMs, ItemKeys.PANICO.GiveMeTheName());
-                run.Output.GetStringBuilder().Clear();
+                run.ClearText();
                 function.SaveChangesCommand.Execute(null);
                 await run.WaitFor("[success] " + WordsAndPhrases.SalvoComSucesso);
                 await Back(run, function, buttons, () => buttons.CellsVMs);
