@@ -258,14 +258,15 @@ namespace Amt2kHost
                     else
                     {
                         // A screen with a CellCommand takes its cells' taps, as its view hands them on.
-                        var tap = Properties(viewModel.GetType()).FirstOrDefault(p => p.Name == "CellCommand") ?? Property(cell, "ItemCommand");
-                        ((ICommand)tap.GetValue(tap.DeclaringType.IsInstanceOfType(cell) ? cell : viewModel))?.Execute(cell);
+                        var cellCommand = Properties(viewModel.GetType()).FirstOrDefault(p => p.Name == "CellCommand");
+                        var tap = cellCommand != null ? cellCommand.GetValue(viewModel) : Property(cell, "ItemCommand").GetValue(cell);
+                        ((ICommand)tap)?.Execute(cell);
                     }
                     break;
                 case "wifi":
                     // The phone's own Wi-Fi scan, handed to the screen as its view does.
                     var search = (SearchWifiViewModel)viewModel;
-                    var found = words.Skip(1).SelectMany(w => w.Split(' ', StringSplitOptions.RemoveEmptyEntries));
+                    var found = line.Split(' ', StringSplitOptions.RemoveEmptyEntries).Skip(1);
                     search.CellsVMs = search.LoadCellVMs(found.Select(ssid => new WifiModel { Ssid = ssid }).ToList()).GetAwaiter().GetResult();
                     break;
                 case "call":

@@ -74,7 +74,7 @@ namespace PanelStandIn
         public byte[] WiredAddresses
         {
             get => IsAmt8000Family
-                ? Wired.SelectMany(w => (Settings.TryGetValue((int)w.Read << 8 | w.Selector, out var v) ? v : new byte[0]).Concat(new byte[w.Length]).Take(w.Length)).ToArray()
+                ? Wired.SelectMany(w => Padded(Settings.TryGetValue((int)w.Read << 8 | w.Selector, out var v) ? v : new byte[0], w.Length)).ToArray()
                 : Memory.Skip((int)RegionToRead.ETHERNET_CONFIG).Take(20).ToArray();
             set
             {
@@ -94,7 +94,13 @@ namespace PanelStandIn
 
         private static IEnumerable<byte> Text(string text, int length)
         {
-            return Encoding.ASCII.GetBytes(text).Concat(new byte[length]).Take(length);
+            return Padded(Encoding.ASCII.GetBytes(text), length);
+        }
+
+        /// <summary>The bytes cut or filled with zeros to the length given.</summary>
+        private static IEnumerable<byte> Padded(IEnumerable<byte> bytes, int length)
+        {
+            return bytes.Concat(new byte[length]).Take(length);
         }
 
         private static void Bits(byte[] s, int at, bool[] flags)

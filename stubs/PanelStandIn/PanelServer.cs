@@ -451,7 +451,7 @@ namespace PanelStandIn
 
         private static byte[] Version(string version)
         {
-            return version.Split('.').Select(byte.Parse).Concat(new byte[3]).Take(3).ToArray();
+            return Padded(version.Split('.').Select(byte.Parse), 3).ToArray();
         }
 
         private static int Word(byte[] data, int at)
