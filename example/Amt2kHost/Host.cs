@@ -13,6 +13,10 @@ using System.Windows.Input;
 using Acr.UserDialogs;
 using Amt2k.Core.DotnetStandard;
 using Amt2k.Core.DotnetStandard.Infra.UrlManager;
+using Amt2k.Core.DotnetStandard.Presentation.Online;
+using Amt2k.Core.DotnetStandard.Presentation.Online.Partitions;
+using Amt2k.Core.DotnetStandard.Presentation.Online.Pgm;
+using Amt2k.Core.DotnetStandard.Presentation.Online.Zones;
 using Amt2k.Core.DotnetStandard.Presentation.SearchWifi.Main;
 using Amt2k.Core.DotnetStandard.ViewModels;
 using Amt2k.Core.Models.DotnetStandard;
@@ -70,10 +74,20 @@ namespace Amt2kHost
             {
                 _output.WriteLine("closed " + viewModel.GetType().Name);
                 viewModel.ViewDisappearing();
+                StopPoll(viewModel);
                 if (wasShown)
                     Current?.ViewAppearing();
             }
             return Task.FromResult(removed);
+        }
+
+        /// <summary>The phone's online views stop their status polls as they go.</summary>
+        private static void StopPoll(IMvxViewModel viewModel)
+        {
+            (viewModel as OnlineMainViewModel)?.KillRequestStatus();
+            (viewModel as OnlinePartitionsViewModel)?.KillPartitionsRequest();
+            (viewModel as OnlinePgmViewModel)?.KillPgmRequest();
+            (viewModel as OnlineZonesViewModel)?.KillZonesRequest();
         }
 
         public void Print(IMvxViewModel viewModel)

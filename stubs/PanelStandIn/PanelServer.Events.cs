@@ -6,7 +6,12 @@
 // 0x03FD (0x6F1E). The actions the panel performs are logged now, by user 0 (the password the app logs in with), with
 // Contact ID codes: 3401 armed, 3441 armed stay, 1401 disarmed (partition 1-based), 1422/3422 PGM on/off and 1570 zone
 // bypassed (PGM or zone in the zone/user byte), 1406 siren silenced.
+// Fence and 4G communicator (SelrenoInterpreterInformation.ReadEventsData/ReadPanelEventsData): CMD_READ_BUFFER_EVENTOS
+// {block} -> 8 records of 15 bytes from [8], newest first, from the first block their source asks for (8 on the 4G
+// communicator, 0 on the fence); a record is [0..3] the id's hex digits, [5] partition, [7..8] zone or user's decimal
+// digits, [9..11] day, month, year, [12..14] hour, minute, second; 255 marks an empty one.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Amt2k.Core.DotnetStandard;
 using Amt2k.Protocol.DotnetStandard;
@@ -17,6 +22,7 @@ namespace PanelStandIn
     {
         private byte[] _eventSlots;
         private int _eventPointer;
+        private readonly List<byte[]> _fenceEvents = new List<byte[]>();
 
         private const int Armed = 0x3401, StayArmed = 0x3441, Disarmed = 0x1401, ZoneBypassed = 0x1570, SirenSilenced = 0x1406;
 
@@ -29,6 +35,12 @@ namespace PanelStandIn
             var record = new byte[] { (byte)(id >> 8), (byte)id, partition, zoneOrUser, (byte)at.Day, (byte)at.Month, (byte)at.Hour, (byte)at.Minute };
             lock (_lock)
             {
+                if (ProductAp)
+                {
+                    _fenceEvents.Insert(0, new byte[] { (byte)(id >> 12 & 15), (byte)(id >> 8 & 15), (byte)(id >> 4 & 15), (byte)(id & 15), 0, partition, 0,
+                        (byte)(zoneOrUser / 10), (byte)(zoneOrUser % 10), (byte)at.Day, (byte)at.Month, (byte)(at.Year % 100), (byte)at.Hour, (byte)at.Minute, (byte)at.Second });
+                    return;
+                }
                 if (IsAmt8000Family)
                 {
                     _eventSlots = _eventSlots ?? new byte[EventRing * 8];
@@ -53,6 +65,11 @@ namespace PanelStandIn
             if (cmd == CommandTypesAmt8000.CMD_READ_BUFFER_EVENTOS_PONTEIRO_ESCRITA)
             {
                 return EventRing == 128 ? Reply(cmd, 0, (byte)_eventPointer) : Reply(cmd, 0, (byte)(_eventPointer >> 8), (byte)_eventPointer);
+            }
+            if (ProductAp)
+            {
+                int first = (data[0] - (Model == "Comunicador WiFi 4G" ? 8 : 0)) * 8;
+                return Reply(cmd, Enumerable.Range(first, 8).SelectMany(i => i >= 0 && i < _fenceEvents.Count ? _fenceEvents[i] : Enumerable.Repeat((byte)255, 15)).ToArray());
             }
             _eventSlots = _eventSlots ?? new byte[EventRing * 8];
             var records = Enumerable.Range(0, 16).SelectMany(i => _eventSlots.Skip((Word(data, 2 * i) % EventRing) * 8).Take(8));

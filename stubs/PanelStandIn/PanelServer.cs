@@ -281,7 +281,7 @@ namespace PanelStandIn
                 case CommandTypesAmt8000.CMD_READ_ENDERECO_MAC:
                     return Reply(cmd, new byte[] { data.FirstOrDefault() }.Concat(MacBytes()).ToArray());
                 case CommandTypesAmt8000.CMD_READ_BUFFER_EVENTOS_PONTEIRO_ESCRITA:
-                case CommandTypesAmt8000.CMD_READ_BUFFER_EVENTOS when data.Length == 32:
+                case CommandTypesAmt8000.CMD_READ_BUFFER_EVENTOS when data.Length == 32 || ProductAp:
                     return AnswerEvents(cmd, data);
                 case CommandTypesAmt8000.CMD_READ_STATUS_CENTRAL_ALARME_COMPLETO_AMT8000:
                 case CommandTypesAmt8000.CMD_READ_NIVEL_DE_SINAL_GPRS:

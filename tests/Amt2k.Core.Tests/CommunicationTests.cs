@@ -151,6 +151,29 @@ namespace Amt2k.Core.Tests
             Assert.Equal(1, run.Panel.Memory[0x0175] & 3);
         }
 
+        /// <summary>C1: a flag the communicator reads as "True" is switched off by a tap, saved and read back off.</summary>
+        [Fact]
+        public async Task AFlagReadAsTrueIsSwitchedOff()
+        {
+            using var run = await AppRun.Start("Comunicador WiFi 4G");
+            var screen = await Open<CommunicationGeneralViewModel, CommunicationGeneralTab>(run);
+            foreach (var expected in new[] { "True", "False" })
+            {
+                var flag = Cell(screen, ItemKeys.USE_ALARM_PANEL_ACCOUNT);
+                flag.ItemCommand.Execute(flag);
+                screen.SaveChangesCommand.Execute(null);
+                await run.WaitFor("[success] ");
+                run.ClearText();
+                await run.Presenter.Close(screen);
+                var tab = (await run.Screen<InitializingViewModel>()).CellsVMs.First(c => c is CommunicationGeneralTab);
+                tab.ItemCommand.Execute(tab);
+                screen = await run.Screen<CommunicationGeneralViewModel>();
+                for (int i = 0; i < 50 && screen.CellsVMs == null; i++)
+                    await Task.Delay(100);
+                Assert.Equal(expected, Cell(screen, ItemKeys.USE_ALARM_PANEL_ACCOUNT).ItemValue);
+            }
+        }
+
         [Fact]
         public async Task SimCardSettingsAreSavedForTheEnabledCard()
         {

@@ -163,6 +163,24 @@ namespace Amt2k.Core.Tests
             }
         }
 
+        /// <summary>F1 on the ANM 24 NET - G2: an update server that can't be reached ends the update in its own error.</summary>
+        [Fact]
+        public async Task AnUnreachableUpdateServerIsReported()
+        {
+            using var run = await AppRun.Start("ANM 24 NET - G2", "ok\ny\n");
+            run.Panel.StartFirmwareServers(0, 0);
+            Environment.SetEnvironmentVariable("AMT2K_FIRMWARE_URL", "http://127.0.0.1:" + run.Panel.HttpPort);
+            var closed = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            closed.Start();
+            Environment.SetEnvironmentVariable("AMT2K_UPDATE_PORT", ((System.Net.IPEndPoint)closed.LocalEndpoint).Port.ToString());
+            closed.Stop();
+            await run.LoginLocal(run.Panel.Password);
+            (await run.Screen<InitializingViewModel>()).CellsVMs.OfType<OnlineTab>().Single().ItemCommand.Execute(null);
+            (await run.Screen<OnlineMainViewModel>()).UpdateFirmwareCommand.Execute(null);
+            await run.WaitFor("[error] " + WordsAndPhrases.VerifiqueCentralConectadaEthernet);
+            Assert.Equal("1.0.0", run.Panel.FirmwareVersion);
+        }
+
         /// <summary>No panel at the address searched, and no product access point, are reported.</summary>
         [Fact]
         public async Task NothingFoundOnTheLanAndNoProductApAreReported()

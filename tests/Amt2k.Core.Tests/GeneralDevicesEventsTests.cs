@@ -85,6 +85,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal(run.Panel.IsAmt8000Family ? 12 : 8, (await repository.ReadData()).Fails.Items.Count);
         }
 
+        /// <summary>G15: keypad partitions and message are saved; a partition typed as text fails the save with the screen's error.</summary>
         [Fact]
         public async Task G15_KeypadMessageAndPartitionsAreSavedFromTheKeypadsMenu()
         {
@@ -93,6 +94,10 @@ namespace Amt2k.Core.Tests
             keypads.CellsVMs.First(c => c is Amt2k.Core.DotnetStandard.Utils.Decorators.Tabs.TabOptions.Device.KeyPadsListTab).ItemCommand.Execute(null);
             var list = await run.Screen<KeypadsListViewModel>();
             Assert.Equal(16, list.CellsVMs.Count);
+            list.CellsVMs[1].ItemValue = "abc";
+            await list.ExecuteSaveChangesCommand();
+            await run.WaitFor("[error] " + WordsAndPhrases.ErroAoGuardarConfiguracoes);
+            Assert.False(run.Panel.Settings.ContainsKey(0x3062 << 8));
             list.CellsVMs[1].ItemValue = "3";
             await list.ExecuteSaveChangesCommand();
             Assert.Equal(3, Setting(run, 0x3062)[1]);
@@ -200,6 +205,19 @@ namespace Amt2k.Core.Tests
             var events = await new EventsRepositoryImpl(p => { }).ReadData();
             Assert.Equal(new[] { "Event pgm activation", "3401" }, events.Events.Select(e => e.Name.Value));
             Assert.Equal(new[] { "2", "0", DateTime.Now.ToString("dd/MM") }, new[] { events.Events[1].Partition.Value, events.Events[1].User.Value, events.Events[1].Date.Value });
+        }
+
+        /// <summary>G22 on the 4G communicator and the fence: an arming they send is read back from their own event blocks.</summary>
+        [Theory]
+        [InlineData("Comunicador WiFi 4G")]
+        [InlineData("SELRENO 6012 NET")]
+        public async Task G22_TheCommunicatorAndTheFenceLogTheArming(string model)
+        {
+            using var run = await LoggedIn(model);
+            Assert.True(await new OnlineRepository().ActivatePanel(new ActivatePanelDto { Partition = 1, IsActivating = true }));
+            var events = await (model == "SELRENO 6012 NET" ? new EventsRepositoryImpl(p => { }) : (IEventsRepository)new PanelEventsRepositoryImpl(p => { })).ReadData();
+            var armed = Assert.Single(events.Events);
+            Assert.Equal(new[] { "Arming / disarming by user", "00", DateTime.Now.ToString("dd/MM/yy") }, new[] { armed.Name.Value, armed.User.Value, armed.Date.Value });
         }
 
         [Theory]

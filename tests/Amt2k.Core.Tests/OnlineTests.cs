@@ -131,6 +131,19 @@ namespace Amt2k.Core.Tests
             await Until(() => !run.Panel.Partitions[1]);
         }
 
+        /// <summary>A status read that finds the panel gone ends the poll's cycle and keeps the cells shown.</summary>
+        [Fact]
+        public async Task APanelGoneKeepsThePartitionsShown()
+        {
+            using var o = await Online("AMT 8000");
+            var screen = await Open<OnlinePartitionsViewModel>(o.Run, o.Main, WordsAndPhrases.AtivarDesativar);
+            screen.KillPartitionsRequest();
+            var cells = screen.CellsVMs;
+            o.Run.Panel.Stop();
+            await screen.ReloadData();
+            Assert.Same(cells, screen.CellsVMs);
+        }
+
         [Fact]
         public async Task ArmingWithAnOpenZoneIsRefused()
         {

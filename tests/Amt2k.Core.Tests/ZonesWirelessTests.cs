@@ -115,17 +115,25 @@ namespace Amt2k.Core.Tests
             Assert.False(cells.First(c => c.CellDisplayText == six).IsEnabled);
         }
 
-        /// <summary>W2: the 2018 E/Smart's sensors are its zones 1..24, and the enrolled one is greyed out.</summary>
-        [Fact]
-        public async Task TheSensorSlotsOfA2018AreItsZones()
+        /// <summary>W2, W4: the sensor slots to enrol and to remove are the model's zones, and the 2018 E/Smart and 1000 Smart grey out the enrolled one.</summary>
+        [Theory]
+        [InlineData("AMT 2018 E/Smart", "24", 1)]
+        [InlineData("AMT 1000 Smart", "12", 1)]
+        [InlineData("AMT 4010 Smart", "64", 0)]
+        public async Task TheSensorSlotsAreTheModelsZones(string model, string last, int greyed)
         {
-            using var run = await Menu("AMT 2018 E/Smart", WordsAndPhrases.NovoDispositivoSemFio, panel => new byte[] { 0xA0, 1, 1, 5 }.CopyTo(panel.Memory, panel.WirelessTable + 5 * 4));
+            using var run = await Menu(model, WordsAndPhrases.NovoDispositivoSemFio, panel => new byte[] { 0xA0, 1, 1, 5 }.CopyTo(panel.Memory, panel.WirelessTable + 5 * 4));
             var kinds = await run.Screen<WirelessDevicesAdd24NetViewModel>();
             Tap(await Cells(() => kinds.CellsVMs), WordsAndPhrases.Sensor);
             var screen = await run.Screen<WirelessDevicesAddGenericViewModel>();
             var slots = (await Cells(() => screen.CellsVMs)).Where(c => c.CurrentItemModel != null).ToList();
-            Assert.Equal(("1", "24"), (slots.First().ItemId, slots.Last().ItemId));
-            Assert.Equal(new[] { "5" }, slots.Where(c => !c.IsEnabled).Select(c => c.ItemId));
+            Assert.Equal(("1", last), (slots.First().ItemId, slots.Last().ItemId));
+            Assert.Equal(Enumerable.Repeat("5", greyed), slots.Where(c => !c.IsEnabled).Select(c => c.ItemId));
+
+            Tap(run.Presenter.Stack.OfType<InitializingViewModel>().Single().CellsVMs, WordsAndPhrases.ControlsViewTitle);
+            Tap((await run.Screen<WirelessDevicesDeleteViewModel>()).CellsVMs, WordsAndPhrases.Sensor);
+            var removable = await run.Screen<WirelessDevicesDeleteGenericViewModel>();
+            Assert.Equal(last, (await Cells(() => removable.CellsVMs)).Last(c => c.CurrentItemModel != null).ItemId);
         }
 
         [Fact]
@@ -215,7 +223,7 @@ namespace Amt2k.Core.Tests
             var smartZoneTime = cells.First(c => c.CurrentItemModel?.Key == ItemKeys.ZONES_SMARTZONETIME);
             smartZoneTime.ItemValue = "0";
             settings.SaveChangesCommand.Execute(null);
-            await run.WaitFor("[error] " + Translations.TRANSLATIONS[Translations.THE_FIELD_X_MUST_BE_BIGGER_THAN_Y_AND_LOWER_THAN_Z].Replace("X", ItemKeys.ZONES_SMARTZONETIME.GiveMeTheName()).Replace("Y", "0").Replace("Z", "256"));
+            await run.WaitFor("[error] " + Translations.TRANSLATIONS[Translations.THE_FIELD_X_MUST_BE_BIGGER_THAN_Y_AND_LOWER_THAN_Z].Replace("Y", "0").Replace("Z", "256").Replace("X", ItemKeys.ZONES_SMARTZONETIME.GiveMeTheName()));
 
             smartZoneTime.ItemValue = "30";
             cells.First(c => c.CurrentItemModel?.Key == ItemKeys.ZONES_ZONELEAGUEENTRY_2018).ItemValue = "7";

@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 
 namespace Amt2k.Core.DotnetStandard.Infra.Datasources
@@ -17,9 +18,16 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources
 
         public async Task<bool> SaveData(object data)
         {
-            var keypads = (KeypadsWrapper)data;
-            return await PanelSettings.Write(CommandTypesAmt8000.CMD_WRITE_TECLADOS, 0, WriteInformationBuilder.WriteKeypadPartitions(keypads))
-                && await PanelSettings.Write(CommandTypesAmt8000.CMD_WRITE_TECLADOS, 1, WriteInformationBuilder.WriteKeypadMessage(keypads, 32));
+            try
+            {
+                var keypads = (KeypadsWrapper)data;
+                return await PanelSettings.Write(CommandTypesAmt8000.CMD_WRITE_TECLADOS, 0, WriteInformationBuilder.WriteKeypadPartitions(keypads))
+                    && await PanelSettings.Write(CommandTypesAmt8000.CMD_WRITE_TECLADOS, 1, WriteInformationBuilder.WriteKeypadMessage(keypads, 32));
+            }
+            catch (Exception)
+            {
+                return false;
+            }
         }
     }
 }

@@ -22,7 +22,14 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources
 
         public async Task<bool> SaveData(object data)
         {
-            return await PanelSettings.Write(CommandTypesAmt8000.CMD_WRITE_CANAL_RF, 0, new[] { Convert.ToByte(((GeneralWrapper)data).RfChannel.Value) });
+            try
+            {
+                return await PanelSettings.Write(CommandTypesAmt8000.CMD_WRITE_CANAL_RF, 0, new[] { Convert.ToByte(((GeneralWrapper)data).RfChannel.Value) });
+            }
+            catch (Exception)
+            {
+                return false;
+            }
         }
     }
 }

@@ -23,7 +23,14 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources
 
         public async Task<bool> SaveData(object data)
         {
-            return await PanelSettings.Write(CommandTypesAmt8000.CMD_WRITE_SIRENES, 0, ((SirensWrapper)data).Items.Select(e => Convert.ToByte(e.Value)).ToArray());
+            try
+            {
+                return await PanelSettings.Write(CommandTypesAmt8000.CMD_WRITE_SIRENES, 0, ((SirensWrapper)data).Items.Select(e => Convert.ToByte(e.Value)).ToArray());
+            }
+            catch (Exception)
+            {
+                return false;
+            }
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using Amt2k.Core.Models.DotnetStandard;
 using Amt2k.Protocol.DotnetStandard;
@@ -23,7 +24,14 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources
 
         public async Task<bool> SaveData(object data)
         {
-            return await PanelSettings.Write(RegionToRead.BITS_CONFIG_BYTE_5, WriteInformationBuilder.WriteFlags(((GeneralWrapper)data).Fails.Items, InterpreterInformation.KeysFrom(ItemKeys.FALTA_REDE_ELETRICA, ItemKeys.CORTE_FIO_SIRENE)));
+            try
+            {
+                return await PanelSettings.Write(RegionToRead.BITS_CONFIG_BYTE_5, WriteInformationBuilder.WriteFlags(((GeneralWrapper)data).Fails.Items, InterpreterInformation.KeysFrom(ItemKeys.FALTA_REDE_ELETRICA, ItemKeys.CORTE_FIO_SIRENE)));
+            }
+            catch (Exception)
+            {
+                return false;
+            }
         }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using System.Threading.Tasks;
 using Amt2k.Core.Models.DotnetStandard;
 
@@ -21,7 +22,14 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources
 
         public async Task<bool> SaveData(object data)
         {
-            return await PanelSettings.Write(CommandTypesAmt8000.CMD_WRITE_MODO_SENSORES, 0, WriteInformationBuilder.WriteSensorsMode(((GeneralWrapper)data).SensorsConnection));
+            try
+            {
+                return await PanelSettings.Write(CommandTypesAmt8000.CMD_WRITE_MODO_SENSORES, 0, WriteInformationBuilder.WriteSensorsMode(((GeneralWrapper)data).SensorsConnection));
+            }
+            catch (Exception)
+            {
+                return false;
+            }
         }
     }
 }

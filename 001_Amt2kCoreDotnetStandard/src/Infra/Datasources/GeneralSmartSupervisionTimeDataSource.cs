@@ -23,8 +23,15 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources
 
         public async Task<bool> SaveData(object data)
         {
-            Item time = ((GeneralWrapper)data).Timing.Items.Find(e => e.Key == ItemKeys.SMART_SUPERVISION_TIME);
-            return await PanelSettings.Write(RegionToRead.SMART_SUPERVISION_TIME, new[] { Convert.ToByte(time.Value) });
+            try
+            {
+                Item time = ((GeneralWrapper)data).Timing.Items.Find(e => e.Key == ItemKeys.SMART_SUPERVISION_TIME);
+                return await PanelSettings.Write(RegionToRead.SMART_SUPERVISION_TIME, new[] { Convert.ToByte(time.Value) });
+            }
+            catch (Exception)
+            {
+                return false;
+            }
         }
     }
 }

@@ -194,9 +194,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Communication
                             CellDisplaySubText2 = (item.Key == ItemKeys.ENABLE_T1_R1_REPORT) ? ItemKeysExtensions.GiveMeTheName(ItemKeys.T1_R1_WARNING_MESSAGE) : "",
                             ItemCommand = new MvxCommand<CellViewModel>(cell =>
                             {
-                                // Compares against lowercase "true" exactly, so any other text,
-                                // including "True", flips to "true".
-                                cell.ItemValue = cell.ItemValue == "true" ? "false" : "true";
+                                cell.ItemValue = string.Equals(cell.ItemValue, "true", StringComparison.OrdinalIgnoreCase) ? "false" : "true";
                             })
                         });
                         continue;

@@ -109,6 +109,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Partitions
         {
             var cells = new List<CellViewModel>();
             var data = await LoadData();
+            if (data == null)
+                return CellsVMs;
 
             foreach (var partition in data.Partitions)
             {

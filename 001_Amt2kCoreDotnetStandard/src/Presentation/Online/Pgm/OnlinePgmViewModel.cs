@@ -104,6 +104,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Pgm
         {
             var cells = new List<CellViewModel>();
             var data = await LoadData();
+            if (data == null)
+                return CellsVMs;
             foreach (var pgm in data)
             {
                 // Value carries IsActivated as "True" or "False", so the toggle and UpdateStatus
@@ -141,7 +143,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Pgm
             _isRunningStatusRequest = true;
             var status = (Status)await _getPgmStatusUseCase.Execute(null);
             _isRunningStatusRequest = false;
-            return status.GetPgms();
+            return status?.GetPgms();
         }
 
         async Task ReloadData()

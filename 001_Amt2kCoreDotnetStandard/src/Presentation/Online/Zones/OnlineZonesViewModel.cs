@@ -633,6 +633,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Zones
             var cells = new List<OnlineZoneCellViewModel>();
 
             var zones = await LoadData();
+            if (zones == null)
+                return CellsVMs;
 
             // The title stays at the initializing text until the first status arrives.
             Title = WordsAndPhrases.ZonesViewTitle;
@@ -697,6 +699,11 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Zones
             // this to avoid running against the panel at the same time.
             _isRunningStatusRequest = true;
             var result = await _onlineGetZoneStatusUseCase.Execute(null);
+            if (result == null)
+            {
+                _isRunningStatusRequest = false;
+                return null;
+            }
             _status = (Status)result;
 
             // CentralActivated ends true if any partition is activated, because the loop stops at

@@ -65,13 +65,14 @@ namespace Amt2k.Core.DotnetStandard.Presentation.WirelessDevices.WirelessDevices
                         {
                             // In the generic screen, Index 1 selects ItemKeys.ADD_SENSOR. The
                             // serialized [5, 24] becomes its inclusive slot range, giving 20 radio
-                            // items with Ids "5" to "24"; the other models' sensors are zones 1 to 24.
+                            // items with Ids "5" to "24"; the other models' sensors are their zones from 1.
+                            var panel = Mvx.IoCProvider.Resolve<ICentralService>().ConnectedAlarmPanel;
                             NavigationService.Navigate<WirelessDevicesAddGenericViewModel, DetailParameters>(
                                 new DetailParameters
                                 {
                                     Index = 1,
                                     Name = WordsAndPhrases.NovoSensor,
-                                    SerializedObject = _jsonSerializer.SerializeObject(new List<int> { Mvx.IoCProvider.Resolve<ICentralService>().ConnectedAlarmPanel.Model.StartsWith("ANM 24 NET") ? 5 : 1, 24 }),
+                                    SerializedObject = _jsonSerializer.SerializeObject(new List<int> { panel.Model.StartsWith("ANM 24 NET") ? 5 : 1, panel.NumberOfZones }),
                                 });
                         }
                     ),

@@ -1,14 +1,16 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using Amt2k.Core.DotnetStandard.Infra.JsonSerializer;
+using Amt2k.Core.DotnetStandard.Services;
 using Amt2k.Core.DotnetStandard.ViewModels;
+using MvvmCross;
 using MvvmCross.Commands;
 
 namespace Amt2k.Core.DotnetStandard.Presentation.WirelessDevices.WirelessDevicesRemove
 {
     /// <summary>
     /// Kinds of wireless device to remove. Each cell opens the slot list of its kind: controls are
-    /// slots 1..61 sent as 100 + slot, sensors slots 1..24 (one per wireless zone).
+    /// slots 1..61 sent as 100 + slot, sensors the slots of the connected model's zones (one per wireless zone).
     /// </summary>
     public class WirelessDevicesDeleteViewModel : BaseViewModel
     {
@@ -20,7 +22,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.WirelessDevices.WirelessDevices
             CellsVMs = new ObservableCollection<CellViewModel>
             {
                 Kind(WordsAndPhrases.Controle, 0, 100, 1, 61),
-                Kind(WordsAndPhrases.Sensor, 1, 0, 1, 24),
+                Kind(WordsAndPhrases.Sensor, 1, 0, 1, Mvx.IoCProvider.Resolve<ICentralService>().ConnectedAlarmPanel.NumberOfZones),
             };
         }
 

@@ -133,7 +133,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Zones.ZonesConfig
                     {
                         // "Bigger than 0 and lower than 256" describes the 1–255 range checked
                         // above.
-                        sbError.AppendLine(Translations.TRANSLATIONS[Translations.THE_FIELD_X_MUST_BE_BIGGER_THAN_Y_AND_LOWER_THAN_Z].Replace("X", smartZoneTime.Name).Replace("Y", "0").Replace("Z", "256"));
+                        sbError.AppendLine(Translations.TRANSLATIONS[Translations.THE_FIELD_X_MUST_BE_BIGGER_THAN_Y_AND_LOWER_THAN_Z].Replace("Y", "0").Replace("Z", "256").Replace("X", smartZoneTime.Name));
                     }
                 }
                 if (numberSmartZoneTime < 10 || numberSmartZoneTime > 255)

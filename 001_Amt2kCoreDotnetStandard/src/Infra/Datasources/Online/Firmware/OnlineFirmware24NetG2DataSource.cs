@@ -175,7 +175,13 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
             // timeout. Later requests through it go there until it is opened elsewhere.
             await _tcpSocketClient.Close();
             RoutesStrategy routesStrategy = new OficialRoutesStrategy(_centralService.ApplicationLanguage);
-            await _tcpSocketClient.Open(routesStrategy.AMT_UPDATE, routesStrategy.AMT_UPDATE_PORT, 10000);
+            try
+            {
+                await _tcpSocketClient.Open(routesStrategy.AMT_UPDATE, routesStrategy.AMT_UPDATE_PORT, 10000);
+            }
+            catch (Exception)
+            {
+            }
 
             if (!_tcpSocketClient.IsConnected)
             {
