@@ -47,6 +47,13 @@ namespace Amt2k.Core.Tests
             return screen;
         }
 
+        /// <summary>Taps a screen's save and waits for its success message.</summary>
+        private static async Task Save(AppRun run, MvvmCross.Commands.IMvxCommand save)
+        {
+            save.Execute(null);
+            await run.WaitFor("[success] " + WordsAndPhrases.SalvoComSucesso);
+        }
+
         private static Item At(Day day, ItemKeys key, int id) => day.Items.Single(e => e.Key == key && e.Id == id.ToString());
 
         [Fact]
@@ -163,10 +170,26 @@ namespace Amt2k.Core.Tests
         {
             using var run = await LoggedIn("Comunicador WiFi 4G");
             var users = await Open<PasswordsUsersTab, PasswordUsersViewModel>(run);
-            users.CellsVMs[1].ItemValue = "4321";
+            users.CellsVMs[3].ItemValue = "4321";
             users.SaveChangesCommand.Execute(null);
             await run.WaitFor("[success] " + WordsAndPhrases.SalvoComSucesso);
             Assert.Equal("4321", System.Text.Encoding.ASCII.GetString(run.Panel.Memory, 0x200 + 6, 4));
+        }
+
+        /// <summary>PW3 on the 4G communicator: a user's name and permission flags have cells, user 0's flags disabled.</summary>
+        [Fact]
+        public async Task NamesAndPermissionsOfThe4gCommunicatorUsersAreEditedFromTheUsersMenu()
+        {
+            using var run = await LoggedIn("Comunicador WiFi 4G");
+            var users = await Open<PasswordsUsersTab, PasswordUsersViewModel>(run);
+            Assert.Equal("User 0", users.CellsVMs[1].CellDisplayText);
+            Assert.False(users.CellsVMs[1].OneTypeList[0].IsEnabled);
+            users.CellsVMs[2].ItemValue = "Kitchen";
+            var pgm1 = users.CellsVMs[3].OneTypeList.Single(box => box.CurrentItemModel.Key == ItemKeys.USER_PGM_1);
+            pgm1.ItemValue = "True";
+            await Save(run, users.SaveChangesCommand);
+            Assert.Equal("Kitchen", System.Text.Encoding.ASCII.GetString(run.Panel.Memory, 0x240 + 16 + 1, 7));
+            Assert.Equal(0b10000, run.Panel.Memory[0x240 + 16] & 0b10000);
         }
 
         [Fact]
@@ -201,12 +224,37 @@ namespace Amt2k.Core.Tests
             using var run = await LoggedIn();
             run.Panel.Settings[Key(CommandTypesAmt8000.CMD_READ_USUARIO_SENHA, 0)] = new byte[] { 0x12, 0x34 };
             var screen = await Open<PasswordTab, PasswordViewModel>(run);
-            var master = Assert.Single(screen.CellsVMs);
+            var master = screen.CellsVMs[0];
             Assert.Equal("1234", master.ItemValue);
             master.ItemValue = "5678";
             screen.SaveChangesCommand.Execute(null);
             await run.WaitFor("[success] " + WordsAndPhrases.SalvoComSucesso);
             Assert.Equal(new byte[] { 0x56, 0x78, 0 }, run.Panel.Settings[Key(CommandTypesAmt8000.CMD_READ_USUARIO_SENHA, 0)].Take(3));
+        }
+
+        /// <summary>PW2 on an 8000: users 1-99 have cells after the master password, saved through the same source.</summary>
+        [Fact]
+        public async Task UserPasswordsOfAn8000AreChangedFromThePasswordsMenu()
+        {
+            using var run = await LoggedIn();
+            var screen = await Open<PasswordTab, PasswordViewModel>(run);
+            Assert.Equal(100, screen.CellsVMs.Count);
+            screen.CellsVMs.Single(c => c.CellDisplayText == "User 5").ItemValue = "5555";
+            await Save(run, screen.SaveChangesCommand);
+            Assert.Equal(new byte[] { 0x55, 0x55, 0 }, run.Panel.Settings[Key(CommandTypesAmt8000.CMD_READ_USUARIO_SENHA, 0)].Skip(15).Take(3));
+        }
+
+        /// <summary>PW2 on a 4010 Smart: users' and temporary passwords have cells, saved through the same source.</summary>
+        [Fact]
+        public async Task UserAndTemporaryPasswordsOfA4010AreChangedFromThePasswordsMenu()
+        {
+            using var run = await LoggedIn("AMT 4010 Smart");
+            var screen = await Open<PasswordTab, PasswordViewModel>(run);
+            screen.CellsVMs.Single(c => c.CellDisplayText == "User 5").ItemValue = "5555";
+            screen.CellsVMs.Single(c => c.CellDisplayText == ItemKeys.USER_TEMPORARYPASSWORD.GiveMeTheName() + " 60").ItemValue = "6060";
+            await Save(run, screen.SaveChangesCommand);
+            Assert.Equal(new byte[] { 0x55, 0x55, 0 }, run.Panel.Memory.Skip((int)RegionToRead.MASTER_PASSWORD + 15).Take(3));
+            Assert.Equal(new byte[] { 0x6A, 0x6A, 0 }, run.Panel.Memory.Skip((int)RegionToRead.TEMPORARY_PASSWORDS + 177).Take(3));
         }
 
         /// <summary>PW2 on the ANM 24 NET: its source reads users only, so the master password is the one field.</summary>

@@ -9,7 +9,8 @@ using MvvmCross.Commands;
 namespace Amt2k.Core.DotnetStandard.Presentation.Passwords.UserPasswords
 {
     /// <summary>
-    /// One cell a user: the name as text, the password as the value to edit.
+    /// Per user: the name as text where the source reads one, then a cell with the password as the
+    /// value to edit and the permission flags as its check boxes.
     /// </summary>
     public class PasswordUsersViewModel : BaseViewModel
     {
@@ -32,21 +33,26 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Passwords.UserPasswords
                 CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
                 return;
             }
-            CellsVMs = new ObservableCollection<CellViewModel>(_passwords.UsersPasswords.Select(u =>
-                new CellViewModel(new Item(ItemKeys.USER_PASSWORD, u.Password, ItemType.Password) { Name = u.Name })
+            CellsVMs = new ObservableCollection<CellViewModel>(_passwords.UsersPasswords.SelectMany((u, i) =>
+                u.UserInfo.Where(e => e.Key == ItemKeys.USER_NAME).Select(name => new CellViewModel(name) { CellDisplayText = name.Name })
+                .Append(new CellViewModel(new Item(ItemKeys.USER_PASSWORD, u.Password, ItemType.Password) { Name = u.Name, Id = i.ToString() })
                 {
-                    CellDisplayText = u.Name
-                }));
+                    // A user with an empty name is labelled by its number, as the sources name users.
+                    CellDisplayText = string.IsNullOrEmpty(u.Name) ? "User " + i : u.Name,
+                    OneTypeList = new ObservableCollection<CellForOneTypeListViewModel>(u.UserInfo.Where(e => e.TargetType == ItemType.Flag)
+                        .Select(flag => new CellForOneTypeListViewModel(flag, null) { CellDisplayText = flag.Name }))
+                })));
         }
 
         private async Task Save()
         {
-            for (int i = 0; i < CellsVMs.Count; i++)
+            foreach (var cell in CellsVMs.Where(c => c.CurrentItemModel.Key == ItemKeys.USER_PASSWORD))
             {
-                _passwords.UsersPasswords[i].Password = CellsVMs[i].ItemValue;
+                var user = _passwords.UsersPasswords[int.Parse(cell.ItemId)];
+                user.Password = cell.ItemValue;
                 // The 4G communicator's writer takes the password from the user's USER_PASSWORD item.
-                foreach (var item in _passwords.UsersPasswords[i].UserInfo.Where(e => e.Key == ItemKeys.USER_PASSWORD))
-                    item.Value = CellsVMs[i].ItemValue;
+                foreach (var item in user.UserInfo.Where(e => e.Key == ItemKeys.USER_PASSWORD))
+                    item.Value = cell.ItemValue;
             }
             if (await _repository.SaveData(_passwords))
                 CrossDialogsService.ShowSuccess(WordsAndPhrases.SalvoComSucesso, 3000);

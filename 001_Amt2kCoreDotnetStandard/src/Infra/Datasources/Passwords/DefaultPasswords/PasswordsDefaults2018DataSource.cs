@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Infra.Tcp;
 using Amt2k.Core.DotnetStandard.Infra.Communication;
@@ -121,7 +122,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Passwords.DefaultPasswords
         }
 
         /// <summary>
-        /// Writes the master, duress, installer and remote passwords in that order and stops at the
+        /// Writes the master (and users), duress, installer and remote passwords in that order and stops at the
         /// first rejected write. Blocks already written stay on the panel.
         /// </summary>
         public async Task<Boolean> SaveData(Object passwords)
@@ -133,8 +134,9 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Passwords.DefaultPasswords
 
             try
             {
-                //MASTER PASSWORD
-                byte[] data = WriteInformationBuilder.WriteOnePassword(passwordInfo.MasterPassword, passwordInfo.NumberOfDigits);
+                //MASTER PASSWORD, then the users' passwords that follow it
+                byte[] data = WriteInformationBuilder.WriteOnePassword(passwordInfo.MasterPassword, passwordInfo.NumberOfDigits)
+                    .Concat(passwordInfo.UsersPasswords.SelectMany(u => WriteInformationBuilder.WriteOnePassword(u.Password, passwordInfo.NumberOfDigits))).ToArray();
                 Packet packet = mem.WriteEEPROM(RegionToRead.MASTER_PASSWORD, data.Length, data);
                 byte[] answer = await _socketCommunicationService.SendAndReceive(packet.FullPacket, 1024);
 
