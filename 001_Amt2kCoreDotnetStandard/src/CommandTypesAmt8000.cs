@@ -142,6 +142,25 @@ namespace Amt2k.Core.DotnetStandard
         CMD_READ_ZONAS_CONFIGURACOES = 0x3080,
         CMD_WRITE_ZONAS_CONFIGURACOES = 0x3180,
 
+        // IP cameras of the AMT 8000 PRO/LITE (IC1, IC2): read {FF} -> [8] FF, from [9] the four cameras' records (IP 4, port 3 {hi, lo, 0},
+        // mode 2 {mode, 0}, user 40, password 40, channels 8 {4 flag bytes, 4 zero}, zone 2 {zone, 0}, inactivity 1); write | 0x0100 {camera, its record}.
+        CMD_READ_CAMERA_IP = 0x3090,
+        CMD_READ_CAMERA_PORTA = 0x3091,
+        CMD_READ_CAMERA_MODO_OPERACAO = 0x3092,
+        CMD_READ_CAMERA_USUARIO = 0x3093,
+        CMD_READ_CAMERA_SENHA = 0x3094,
+        CMD_READ_CAMERA_CANAIS_VIDEO = 0x3095,
+        CMD_READ_CAMERA_ZONA = 0x3096,
+        CMD_READ_CAMERA_TEMPO_SEM_MOVIMENTO = 0x3097,
+        CMD_WRITE_CAMERA_IP = 0x3190,
+        CMD_WRITE_CAMERA_PORTA = 0x3191,
+        CMD_WRITE_CAMERA_MODO_OPERACAO = 0x3192,
+        CMD_WRITE_CAMERA_USUARIO = 0x3193,
+        CMD_WRITE_CAMERA_SENHA = 0x3194,
+        CMD_WRITE_CAMERA_CANAIS_VIDEO = 0x3195,
+        CMD_WRITE_CAMERA_ZONA = 0x3196,
+        CMD_WRITE_CAMERA_TEMPO_SEM_MOVIMENTO = 0x3197,
+
         // Online actions (O3, O4, P1, Z2-Z4), answered ACK / NACK: partition {index, 0 off / 1 on / 2 stay}, PGM {id - 1, on},
         // bypass {FF, one byte per zone}, clear triggered {} and siren off {}.
         CMD_ARME_DESARME_PARTICAO = 0x3340,

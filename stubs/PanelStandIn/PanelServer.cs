@@ -4,6 +4,7 @@
 // Login: CMD_CONNECT 0xF0F0 {mode, password digits ('0' as 0x0A)} -> echo, [8] model byte, [9..11] version; wrong password -> NACK, [8]=1.
 // Relays: first frame CMD_CONNECT_RELAY_ACCOUNT {account ASCII} (receiver) or CMD_CONNECT_RELAY_MAC {6 bytes} (cloud) -> ACK, then relayed.
 // Settings: a write (read code | 0x0100, payload {selector, value...}) is kept and read back as echo, [8] selector, value from [9].
+// AMT 8000 PRO/LITE cameras: CMD_READ_CAMERA_* 0x3090-0x3097 {FF} -> the four cameras' records from [9], writes | 0x0100 (PanelServer.Cameras.cs).
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -234,7 +235,7 @@ namespace PanelStandIn
             {
                 return Short(0xC2, Encoding.ASCII.GetBytes(Model.ToUpper()));
             }
-            return session.Authorised ? AnswerEeprom(frame) : Reply(CommandTypesAmt8000.CMD_NACK, 2);
+            return session.Authorised && !CameraEeprom(frame) ? AnswerEeprom(frame) : Reply(CommandTypesAmt8000.CMD_NACK, 2);
         }
 
         private byte[] Answer8000(byte[] frame, Session session)
@@ -299,6 +300,10 @@ namespace PanelStandIn
                 case CommandTypesAmt8000.CMD_WRITE_MEMORY_:
                     Array.Copy(data, 4, Memory, Word(data, 0), Math.Min(Word(data, 2), data.Length - 4));
                     return Reply(CommandTypesAmt8000.CMD_ACK);
+            }
+            if (CamerasByCommand(cmd))
+            {
+                return AnswerCameras(cmd, data);
             }
             var name = cmd.ToString();
             if (name.StartsWith("CMD_WRITE_"))

@@ -35,12 +35,21 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources
 
         public static async Task<byte[]> Read(CommandTypesAmt8000 cmd, byte selector, int length)
         {
-            byte[] answer = await Send(new Packet(cmd, new[] { selector }, IsRemote));
-            if (!InterpreterInformationAmt8000.VerifyExpectedPacket(answer, cmd) || answer.Length < 9 + length)
+            byte[] answer = await Answer(cmd, selector);
+            if (answer == null || answer.Length < 9 + length)
             {
                 return null;
             }
             return answer.Skip(9).Take(length).ToArray();
+        }
+
+        /// <summary>
+        /// The whole answer to a read, null when it is not that read's echo.
+        /// </summary>
+        public static async Task<byte[]> Answer(CommandTypesAmt8000 cmd, byte selector)
+        {
+            byte[] answer = await Send(new Packet(cmd, new[] { selector }, IsRemote));
+            return InterpreterInformationAmt8000.VerifyExpectedPacket(answer, cmd) ? answer : null;
         }
 
         public static async Task<bool> Write(CommandTypesAmt8000 cmd, byte selector, byte[] value)

@@ -2,15 +2,18 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.DotnetStandard.Infra.Datasources.IpCamera;
+using Amt2k.Core.DotnetStandard.Services;
+using MvvmCross;
 
 namespace Amt2k.Core.DotnetStandard.Infra.Repositories.IpCamera
 {
     /// <summary>
-    /// IP cameras and recorders of the panel, over its TCP session; the Smart source is the only one.
+    /// IP cameras and recorders of the panel, over its TCP session: the AMT 8000 PRO's and LITE's by command, the others' by EEPROM (Smart).
     /// </summary>
     public class IpCameraTcpRepository
     {
-        private IIpCameraDataSource _dataSource = new IpCameraSmartDataSource();
+        private IIpCameraDataSource _dataSource = Mvx.IoCProvider.Resolve<ICentralService>().ConnectedAlarmPanel?.Model is "AMT 8000 PRO" or "AMT 8000 LITE"
+            ? new IpCamera8000DataSource() : new IpCameraSmartDataSource();
 
         public Task<List<IpCameraEntity>> ReadCameraInfos() => _dataSource.ReadCameraInfos();
 
