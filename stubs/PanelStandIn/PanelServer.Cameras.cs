@@ -1,7 +1,8 @@
 // Stand-in for the AMT 8000 PRO's and LITE's IP cameras (part of the panel stand-in; not the product). Layout is the
 // core's choice, at CMD_READ_CAMERA_IP in CommandTypesAmt8000: a write {camera, record} is kept in the settings store
 // by the generic write; a read {FF} answers [8] FF, then the four cameras' records from it (zeros where none was written).
-// An 8000-family panel does not answer the EEPROM frames of the camera area (IP_CAMERA_IP_ADDRESS up to IP_CAMERA_ZONE).
+// An 8000-family panel does not answer the EEPROM frames of the camera screen's area (IP_CAMERA_IP_ADDRESS up to
+// IP_CAMERA_ZONE), the keep-alive interval aside.
 using System.Collections.Generic;
 using System.Linq;
 using Amt2k.Core.DotnetStandard;
@@ -34,7 +35,7 @@ namespace PanelStandIn
             var cmd = (CommandTypes)frame[3];
             int at = Word(frame.Skip(4).ToArray(), 0);
             return IsAmt8000Family && (cmd == CommandTypes.CMD_LOCAL_READ_EEPROM || cmd == CommandTypes.CMD_LOCAL_WRITE_EEPROM)
-                && at >= (int)RegionToRead.IP_CAMERA_IP_ADDRESS && at < (int)RegionToRead.IP_CAMERA_ZONE + 4;
+                && at >= (int)RegionToRead.IP_CAMERA_IP_ADDRESS && at < (int)RegionToRead.IP_CAMERA_ZONE + 4 && at != (int)RegionToRead.IP_CAMERA_KEEP_ALIVE_INTERVAL;
         }
     }
 }

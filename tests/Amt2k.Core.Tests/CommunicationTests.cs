@@ -225,9 +225,9 @@ namespace Amt2k.Core.Tests
             Assert.Equal("30", (await repository.ReadData()).WifiConfiguration.First(e => e.Key == ItemKeys.ETHERNET_LINKTESTPERIOD).Value);
         }
 
-        private static async Task<AppRun> SmartPanelWithCameras()
+        private static async Task<AppRun> SmartPanelWithCameras(string model = "AMT 4010 Smart")
         {
-            var run = await AppRun.Start("AMT 4010 Smart");
+            var run = await AppRun.Start(model);
             run.Panel.FirmwareVersion = "3.0.40";
             var m = run.Panel.Memory;
             new byte[] { 192, 168, 0, 20 }.CopyTo(m, 0x0714);
@@ -262,10 +262,13 @@ namespace Amt2k.Core.Tests
             Assert.Equal(0, run.Panel.Memory[0x0710]);
         }
 
-        [Fact]
-        public async Task CameraKeepAliveIntervalIsReadAndSaved()
+        /// <summary>IC3: the keep-alive interval, which the AMT 8000 PRO's camera commands don't cover, stays in the EEPROM.</summary>
+        [Theory]
+        [InlineData("AMT 4010 Smart")]
+        [InlineData("AMT 8000 PRO")]
+        public async Task CameraKeepAliveIntervalIsReadAndSaved(string model)
         {
-            using var run = await SmartPanelWithCameras();
+            using var run = await SmartPanelWithCameras(model);
             var repository = new IpCameraTcpRepository();
             Assert.Equal(15, (await repository.ReadIpCameraConfigurations()).KeepAliveTimeout);
             Assert.True(await repository.SaveIpCameraConfigurations(IpCameraConfigurationEntity.Create(30)));

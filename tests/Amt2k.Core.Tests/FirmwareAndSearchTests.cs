@@ -176,7 +176,9 @@ namespace Amt2k.Core.Tests
             closed.Stop();
             await run.LoginLocal(run.Panel.Password);
             (await run.Screen<InitializingViewModel>()).CellsVMs.OfType<OnlineTab>().Single().ItemCommand.Execute(null);
-            (await run.Screen<OnlineMainViewModel>()).UpdateFirmwareCommand.Execute(null);
+            var online = await run.Screen<OnlineMainViewModel>();
+            await Until(() => Mvx.IoCProvider.Resolve<ICentralService>().ConnectedAlarmPanel.MacAddress == run.Panel.Mac);
+            online.UpdateFirmwareCommand.Execute(null);
             await run.WaitFor("[error] " + WordsAndPhrases.VerifiqueCentralConectadaEthernet);
             Assert.Equal("1.0.0", run.Panel.FirmwareVersion);
         }

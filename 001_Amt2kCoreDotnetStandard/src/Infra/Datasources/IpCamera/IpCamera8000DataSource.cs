@@ -13,6 +13,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.IpCamera
     /// </summary>
     public class IpCamera8000DataSource : IIpCameraDataSource
     {
+        private readonly IpCameraSmartDataSource _smart = new IpCameraSmartDataSource();
+
         /// <summary>
         /// Builds four cameras with ids 0 to 3; a read the panel refuses returns the list empty.
         /// </summary>
@@ -42,16 +44,16 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.IpCamera
         }
 
         /// <summary>
-        /// No reader of this family covers the keep-alive interval: it reads as 0 and is not saved.
+        /// No reader of this family covers the keep-alive interval, so it stays with the Smart source.
         /// </summary>
         public Task<IpCameraConfigurationEntity> ReadIpCameraConfigurations()
         {
-            return Task.FromResult(IpCameraConfigurationEntity.Create());
+            return _smart.ReadIpCameraConfigurations();
         }
 
         public Task<bool> SaveIpCameraConfigurations(IpCameraConfigurationEntity ipCameraConfigurationEntity)
         {
-            return Task.FromResult(false);
+            return _smart.SaveIpCameraConfigurations(ipCameraConfigurationEntity);
         }
 
         public Task<bool> WriteCameraInfos(IpCameraEntity ipCamera)
