@@ -36,10 +36,10 @@ namespace Amt2k.Core.DotnetStandard
             return data;
         }
 
-        /// <summary>CMD_WRITE_ZONAS_CONFIGURACOES payload: 0, then the layout ReadZonesConfig24Net reads.</summary>
+        /// <summary>CMD_WRITE_ZONAS_CONFIGURACOES value after its selector 0: the layout ReadZonesConfig24Net reads.</summary>
         public static byte[] WriteZonesConfig24Net(ZonesWrapper zonesWrapper)
         {
-            return new byte[] { 0, ConvertStringHex(zonesWrapper.SmartZoneTime),
+            return new byte[] { ConvertStringHex(zonesWrapper.SmartZoneTime),
                 InsertBitIntoByte(0, 0, Convert.ToBoolean(zonesWrapper.AutomaticCancellingByZoneOpening.Value)) };
         }
 

@@ -1,9 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using Amt2k.Core.DotnetStandard.Infra.Tcp;
-using Amt2k.Core.DotnetStandard.Services;
-using Amt2k.Protocol.DotnetStandard;
-using MvvmCross;
 
 namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
 {
@@ -13,34 +9,16 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
     /// </summary>
     public class Zones24NetDataSource : IDataSource
     {
-        private ISocketCommunicationService _socketCommunicationService;
-        private ICentralService _centralService;
-
-        public Zones24NetDataSource()
-        {
-            _centralService = Mvx.IoCProvider.Resolve<ICentralService>();
-            _socketCommunicationService = Mvx.IoCProvider.Resolve<ISocketCommunicationService>();
-        }
-
         public async Task<object> ReadData()
         {
-            try
-            {
-                Packet packet = new Packet(CommandTypesAmt8000.CMD_READ_ZONAS_CONFIGURACOES, new byte[1], _centralService.IsRemoteConnection);
-                return InterpreterInformationAmt8000.ReadZonesConfig24Net(await _socketCommunicationService.SendAndReceive(packet.FullPacket)) ?? new ZonesWrapper();
-            }
-            catch (Exception)
-            {
-                return new ZonesWrapper();
-            }
+            return InterpreterInformationAmt8000.ReadZonesConfig24Net(await PanelSettings.Answer(CommandTypesAmt8000.CMD_READ_ZONAS_CONFIGURACOES, 0)) ?? new ZonesWrapper();
         }
 
         public async Task<bool> SaveData(object zones)
         {
             try
             {
-                Packet packet = new Packet(CommandTypesAmt8000.CMD_WRITE_ZONAS_CONFIGURACOES, WriteInformationBuilder.WriteZonesConfig24Net((ZonesWrapper)zones), _centralService.IsRemoteConnection);
-                return InterpreterInformationAmt8000.VerifyExpectedPacket(await _socketCommunicationService.SendAndReceive(packet.FullPacket), CommandTypesAmt8000.CMD_ACK);
+                return await PanelSettings.Write(CommandTypesAmt8000.CMD_WRITE_ZONAS_CONFIGURACOES, 0, WriteInformationBuilder.WriteZonesConfig24Net((ZonesWrapper)zones));
             }
             catch (Exception)
             {
