@@ -216,11 +216,11 @@ namespace Amt2k.Protocol.DotnetStandard
                     onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.ONLINE_PROBLEM, Value = ((data[28] & 0b1) != 0).ToString() });
                     onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.PROBLEMA_SIRENE, Value = ((data[28] & 0b10) != 0).ToString() });
                     onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.ALL_ZONES_CLOSED, Value = ((data[28] & 0b100) != 0).ToString() });
-                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.ZONES_IN_ALARM, Value = ((data[28] & (0b00001000 * powerValue)) != 0).ToString() });
-                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.BYPASSED_ZONES, Value = ((data[28] & (0b00010000 * powerValue)) != 0).ToString() });
-                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.ALL_PARTITIONS_DISARMED, Value = ((data[28] & 0b100000) == 0 && (data[28] & (0b01000000 * powerValue)) == 0).ToString() });
-                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.AT_LEAST_ONE_PARTITION_ARMED, Value = ((data[28] & 0b100000) != 0 && (data[28] & (0b01000000 * powerValue)) == 0).ToString() });
-                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.ALL_PARTITIONS_ARMED, Value = ((data[28] & 0b01000000) != 0 && (data[28] & (0b01000000 * powerValue)) != 0).ToString() });
+                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.ZONES_IN_ALARM, Value = ((data[28] & 0b00001000) != 0).ToString() });
+                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.BYPASSED_ZONES, Value = ((data[28] & 0b00010000) != 0).ToString() });
+                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.ALL_PARTITIONS_DISARMED, Value = ((data[28] & 0b100000) == 0 && (data[28] & 0b01000000) == 0).ToString() });
+                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.AT_LEAST_ONE_PARTITION_ARMED, Value = ((data[28] & 0b100000) != 0 && (data[28] & 0b01000000) == 0).ToString() });
+                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.ALL_PARTITIONS_ARMED, Value = ((data[28] & 0b01000000) != 0).ToString() });
                     onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.ARME_STAY, Value = ((data[28] & 0b10000000) != 0).ToString() });
 
                     onlineWrapper.Partitions = new Partitions();
@@ -356,7 +356,7 @@ namespace Amt2k.Protocol.DotnetStandard
 
                     onlineWrapper.PGMs.ForEach(pgm =>
                     {
-                        pgm.OperationMode = new Item() { Key = ItemKeys.PGM_OPERATIONMODE, Value = ((data[156] & pgmOffset++) != 0).ToString() };
+                        pgm.OperationMode = new Item() { Key = ItemKeys.PGM_OPERATIONMODE, Value = ((data[156] & (1 << pgmOffset++)) != 0).ToString() };
                     });
 
 
@@ -471,11 +471,11 @@ namespace Amt2k.Protocol.DotnetStandard
                     onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.ONLINE_PROBLEM, Value = ((data[28] & 0b1) != 0).ToString() });
                     onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.PROBLEMA_SIRENE, Value = ((data[28] & 0b10) != 0).ToString() });
                     onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.ALL_ZONES_CLOSED, Value = ((data[28] & 0b100) != 0).ToString() });
-                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.ZONES_IN_ALARM, Value = ((data[28] & (0b00001000 * powerValue)) != 0).ToString() });
-                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.BYPASSED_ZONES, Value = ((data[28] & (0b00010000 * powerValue)) != 0).ToString() });
-                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.ALL_PARTITIONS_DISARMED, Value = ((data[28] & 0b100000) == 0 && (data[28] & (0b01000000 * powerValue)) == 0).ToString() });
-                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.AT_LEAST_ONE_PARTITION_ARMED, Value = ((data[28] & 0b100000) != 0 && (data[28] & (0b01000000 * powerValue)) == 0).ToString() });
-                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.ALL_PARTITIONS_ARMED, Value = ((data[28] & 0b01000000) != 0 && (data[28] & (0b01000000 * powerValue)) != 0).ToString() });
+                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.ZONES_IN_ALARM, Value = ((data[28] & 0b00001000) != 0).ToString() });
+                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.BYPASSED_ZONES, Value = ((data[28] & 0b00010000) != 0).ToString() });
+                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.ALL_PARTITIONS_DISARMED, Value = ((data[28] & 0b100000) == 0 && (data[28] & 0b01000000) == 0).ToString() });
+                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.AT_LEAST_ONE_PARTITION_ARMED, Value = ((data[28] & 0b100000) != 0 && (data[28] & 0b01000000) == 0).ToString() });
+                    onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.ALL_PARTITIONS_ARMED, Value = ((data[28] & 0b01000000) != 0).ToString() });
                     onlineWrapper.Problems.CurrentProblems.Add(new Item() { Key = ItemKeys.ARME_STAY, Value = ((data[28] & 0b10000000) != 0).ToString() });
 
                     onlineWrapper.Partitions = new Partitions();
@@ -597,7 +597,7 @@ namespace Amt2k.Protocol.DotnetStandard
 
                     onlineWrapper.PGMs.ForEach(pgm =>
                     {
-                        pgm.OperationMode = new Item() { Key = ItemKeys.PGM_OPERATIONMODE, Value = ((data[156] & pgmOffset++) != 0).ToString() };
+                        pgm.OperationMode = new Item() { Key = ItemKeys.PGM_OPERATIONMODE, Value = ((data[156] & (1 << pgmOffset++)) != 0).ToString() };
                     });
 
 
