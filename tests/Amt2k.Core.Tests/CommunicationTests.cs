@@ -8,6 +8,7 @@ using Amt2k.Core.DotnetStandard.Gprs.GprsDnsServer.Presentation;
 using Amt2k.Core.DotnetStandard.Application.UseCases.IpCamera;
 using Amt2k.Core.DotnetStandard.Domain.Entities;
 using Amt2k.Core.DotnetStandard.Gprs.GprsSms.Domain.UseCases;
+using Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralConfig;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.IpCamera;
 using Amt2k.Core.DotnetStandard.Monitoring_Ip.Monitoring_IpServer1.Data.Repository;
 using Amt2k.Core.DotnetStandard.Infra.Repositories.Gprs.GprsSms;
@@ -172,6 +173,21 @@ namespace Amt2k.Core.Tests
                     await Task.Delay(100);
                 Assert.Equal(expected, Cell(screen, ItemKeys.USE_ALARM_PANEL_ACCOUNT).ItemValue);
             }
+        }
+
+        /// <summary>C1: a two-digit account is padded to four digits, so the flag saved after it stays in its place.</summary>
+        [Fact]
+        public async Task ATwoDigitAccountKeepsTheFlagAfterIt()
+        {
+            using var run = await AppRun.Start("Comunicador WiFi 4G");
+            var screen = await Open<CommunicationGeneralViewModel, CommunicationGeneralTab>(run);
+            Cell(screen, ItemKeys.ACCOUNT).ItemValue = "12";
+            var flag = Cell(screen, ItemKeys.USE_ALARM_PANEL_ACCOUNT);
+            flag.ItemCommand.Execute(flag);
+            screen.SaveChangesCommand.Execute(null);
+            await run.WaitFor("[success] ");
+            var general = ((CommunicationWrapper)await new Communication4gCommunicatorDataSource().ReadData()).General;
+            Assert.Equal(("12", "True"), (general.FindLast(e => e.Key == ItemKeys.ACCOUNT).Value, general.Find(e => e.Key == ItemKeys.USE_ALARM_PANEL_ACCOUNT).Value));
         }
 
         [Fact]

@@ -139,8 +139,8 @@ namespace Amt2k.Protocol.DotnetStandard
             data[1] = 32;
             data[2] = 0;
             data[3] = 0x20;
-            // Byte 4 stays 0. When the first name is shorter than 15 bytes, the second starts at
-            // offset 21. For example, "Gate" ends at 9, and 9 + 12 = 21.
+            // Byte 4 stays 0. The second name starts at offset 21, whatever the first name's length
+            // up to 15 bytes. For example, "Gate" ends at 9, and 9 + 12 = 21.
             int index = 5;
             try
             {
@@ -158,7 +158,7 @@ namespace Amt2k.Protocol.DotnetStandard
                     data[index] = bytes[i];
                     index++;
                 }
-                if (bytes.Length < 15)
+                if (bytes.Length <= 15)
                 {
                     index += 16 - bytes.Length;
                 }
@@ -298,7 +298,7 @@ namespace Amt2k.Protocol.DotnetStandard
             account = account.Replace("0", "A");
             if (account != "")
             {
-                for (int i = 0; i < 4 - account.Length; i++)
+                for (int i = account.Length; i < 4; i++)
                 {
                     int PONTO = account.Length;
                     account = account.Insert(PONTO, "0");
