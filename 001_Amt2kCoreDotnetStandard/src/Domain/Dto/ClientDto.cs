@@ -132,7 +132,8 @@ namespace Amt2k.Core.DotnetStandard.Domain.Dto
                 BootMode = _bootMode,
                 Name = _name,
                 PacketResponseTimeout = _packetResponseTimeout,
-                TimeBetweenPackets = _timeBetweenPackets
+                TimeBetweenPackets = _timeBetweenPackets,
+                WillBeSavedInHistory = _willBeSavedInHistory
             };
         }
     }
