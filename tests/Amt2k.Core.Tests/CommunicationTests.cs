@@ -250,7 +250,7 @@ namespace Amt2k.Core.Tests
             new byte[] { 0x02, 0x2A }.CopyTo(m, 0x0722);
             Encoding.ASCII.GetBytes("admin").CopyTo(m, 0x0728 + 40);
             m[0x088D + 1] = 5;
-            m[0x086C] = 15;
+            m[0x086C] = 5;
             await LogIn(run);
             return run;
         }
@@ -286,9 +286,9 @@ namespace Amt2k.Core.Tests
         {
             using var run = await SmartPanelWithCameras(model);
             var repository = new IpCameraTcpRepository();
-            Assert.Equal(15, (await repository.ReadIpCameraConfigurations()).KeepAliveTimeout);
-            Assert.True(await repository.SaveIpCameraConfigurations(IpCameraConfigurationEntity.Create(30)));
-            Assert.Equal(30, run.Panel.Memory[0x086C]);
+            Assert.Equal(5, (await repository.ReadIpCameraConfigurations()).KeepAliveTimeout);
+            Assert.True(await repository.SaveIpCameraConfigurations(IpCameraConfigurationEntity.Create(7)));
+            Assert.Equal(7, run.Panel.Memory[0x086C]);
         }
 
         [Fact]
@@ -351,7 +351,7 @@ namespace Amt2k.Core.Tests
             var gprs = (GprsWrapper)await sms.ReadData();
             Assert.Empty(gprs.SmsPhoneNumbers);
             Assert.False((bool)await sms.SaveData(gprs));
-            Assert.False(await new IpCameraTcpRepository().SaveIpCameraConfigurations(IpCameraConfigurationEntity.Create(30)));
+            Assert.False(await new IpCameraTcpRepository().SaveIpCameraConfigurations(IpCameraConfigurationEntity.Create(7)));
             Assert.DoesNotContain(run.Panel.Events, e => e.StartsWith("write eeprom"));
         }
     }

@@ -9,7 +9,7 @@ namespace Amt2k.Core.DotnetStandard.Domain.Entities
 
         public IpCameraConfigurationEntity(int keepAliveTimeout)
         {
-            if(keepAliveTimeout > 9 && keepAliveTimeout < 0)
+            if(keepAliveTimeout > 9 || keepAliveTimeout < 0)
             {
                 throw new CustomMessageException(WordsAndPhrases.Error);
             }
@@ -46,9 +46,10 @@ namespace Amt2k.Core.DotnetStandard.Domain.Entities
 
             try
             {
-                if (int.TryParse(keepAlive, out _keepAliveTimeout))
+                int parsed;
+                if (int.TryParse(keepAlive, out parsed))
                 {
-                    if (_keepAliveTimeout <= 0 || _keepAliveTimeout > 9)
+                    if (parsed <= 0 || parsed > 9)
                     {
                         throw new CustomMessageException(Translations.TRANSLATIONS[Translations.THE_FIELD_X_MUST_BE_BIGGER_THAN_Y_AND_LOWER_THAN_Z]
                             .Replace("X", ItemKeys.KEEP_ALIVE_MINUTES.GiveMeTheName())
@@ -56,6 +57,14 @@ namespace Amt2k.Core.DotnetStandard.Domain.Entities
                             .Replace("Z", "10"));
 
                     }
+                    _keepAliveTimeout = parsed;
+                }
+                else
+                {
+                    throw new CustomMessageException(Translations.TRANSLATIONS[Translations.THE_FIELD_X_MUST_BE_BIGGER_THAN_Y_AND_LOWER_THAN_Z]
+                        .Replace("X", ItemKeys.KEEP_ALIVE_MINUTES.GiveMeTheName())
+                        .Replace("Y", "0")
+                        .Replace("Z", "10"));
                 }
             }
             catch (Exception ex)
