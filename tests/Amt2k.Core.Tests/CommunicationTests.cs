@@ -78,6 +78,24 @@ namespace Amt2k.Core.Tests
             Assert.Equal("true", Cell(wifi, ItemKeys.WIFI_SECURITY_TYPE, "3").ItemValue);
         }
 
+        /// <summary>E1: a QR code with the security type first and a colon in the key fills the SSID and key cells and keeps the others.</summary>
+        [Fact]
+        public async Task AQrCodeFillsTheSsidAndKeyAndKeepsTheOtherCells()
+        {
+            using var run = await AppRun.Start();
+            run.Panel.FirmwareVersion = "2.0.0";
+            var wifi = await Open<WifiConfigViewModel, SelrenoWifiTab>(run);
+            int count = wifi.CellsVMs.Count;
+            wifi.Interaction.Requested += (sender, e) => e.Value.Action("WIFI:T:WPA;S:home;P:se:cret;;");
+            wifi.ScanQrCode();
+            Assert.Equal(count, wifi.CellsVMs.Count);
+            wifi.SaveChangesCommand.Execute(null);
+            await run.WaitFor("[success] " + WordsAndPhrases.SalvoComSucesso);
+            var s = run.Panel.Settings;
+            Assert.Equal("home", Text(s[(int)CommandTypesAmt8000.CMD_READ_WIFI_SSID_REDE << 8]));
+            Assert.Equal("se:cret", Text(s[(int)CommandTypesAmt8000.CMD_READ_WIFI_SENHA_REDE << 8]));
+        }
+
         [Fact]
         public async Task TwoGOnlyFlagSetsBit6OfTheGprsFlags()
         {

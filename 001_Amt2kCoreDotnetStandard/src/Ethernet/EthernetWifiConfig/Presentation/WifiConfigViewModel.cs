@@ -230,7 +230,8 @@ namespace Amt2k.Core.DotnetStandard.Ethernet.EthernetWifiConfig.Presentation
         /// <summary>
         /// Puts a loading cell under the search button and appends found networks to the end of the
         /// list, so the loading cell stays at buttonIndex + 1 until it is removed. After the first
-        /// run only the loading cell is shown and removed, so networks are never added twice.
+        /// run since the cells were loaded only the loading cell is shown and removed, so networks
+        /// are never added twice.
         /// </summary>
         public async Task ShowScanedWiFi()
         {
@@ -273,7 +274,7 @@ namespace Amt2k.Core.DotnetStandard.Ethernet.EthernetWifiConfig.Presentation
                     {
                         if (qrcode == null) return;
                         if (qrcode == string.Empty) return;
-                        // Expects fields split by ';' and takes the text after the last ':'.
+                        // Expects fields split by ';' and reads the S: and P: fields in any order.
                         // "WIFI:S:home;T:WPA;P:abc;;" gives SSID "home" from field 0 and key "abc"
                         // from field 2.
                         var match = qrcode.Split(';');
@@ -283,17 +284,21 @@ namespace Amt2k.Core.DotnetStandard.Ethernet.EthernetWifiConfig.Presentation
                             CrossDialogsService.ShowError(Translations.TRANSLATIONS[Translations.INVALID_QR_CODE], 3000);
                             return;
                         }
-                        string ssid = match[0].Split(':').Last();
-                        string psw = match[2].Split(':').Last();
+                        string ssid = QrField(match, "S:") ?? match[0].Split(':').Last();
+                        string psw = QrField(match, "P:") ?? match[2].Split(':').Last();
                         Item ssidItem = new Item() { Key = ItemKeys.WIFI_SSID, Value = ssid };
-                        cellViewModels.Add(new CellViewModel(ssidItem, null, null) { CellDisplayText = ssidItem.Name });
                         Item pswItem = new Item() { Key = ItemKeys.WIFI_PASSWORD, TargetType = ItemType.Password, Value = psw };
-                        cellViewModels.Add(new CellViewModel(pswItem, null, null) { CellDisplayText = pswItem.Name });
-                        // The new list holds only the new SSID and key cells plus the current
-                        // cells at positions 2 and 3. All other cells leave the view and are not
-                        // part of a later save.
-                        cellViewModels.Add(CellsVMs[2]);
-                        cellViewModels.Add(CellsVMs[3]);
+                        // The new list keeps every current cell in its place, with the SSID and
+                        // key cells set to the scanned values.
+                        cellViewModels.Clear();
+                        foreach (CellViewModel cell in CellsVMs)
+                        {
+                            if (cell.CurrentItemModel != null && cell.CurrentItemModel.Key == ItemKeys.WIFI_SSID)
+                                cell.ItemValue = ssidItem.Value;
+                            else if (cell.CurrentItemModel != null && cell.CurrentItemModel.Key == ItemKeys.WIFI_PASSWORD)
+                                cell.ItemValue = pswItem.Value;
+                            cellViewModels.Add(cell);
+                        }
                         CellsVMs = new ObservableCollection<CellViewModel>(cellViewModels);
                     },
                 Message = ""
@@ -301,6 +306,17 @@ namespace Amt2k.Core.DotnetStandard.Ethernet.EthernetWifiConfig.Presentation
 
             _interaction.Raise(vm);
 
+        }
+
+        private static string QrField(string[] fields, string prefix)
+        {
+            foreach (string f in fields)
+            {
+                string field = f.StartsWith("WIFI:", StringComparison.Ordinal) ? f.Substring(5) : f;
+                if (field.StartsWith(prefix, StringComparison.Ordinal))
+                    return field.Substring(prefix.Length);
+            }
+            return null;
         }
 
         private async Task<List<Item>> LoadData()
@@ -317,6 +333,7 @@ namespace Amt2k.Core.DotnetStandard.Ethernet.EthernetWifiConfig.Presentation
         private async Task ReloadData()
         {
             CellsVMs = await LoadCellVMs();
+            _searched = false;
         }
 
         /// <summary>
@@ -363,6 +380,8 @@ namespace Amt2k.Core.DotnetStandard.Ethernet.EthernetWifiConfig.Presentation
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
 
