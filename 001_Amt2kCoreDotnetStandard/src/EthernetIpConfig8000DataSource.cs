@@ -117,9 +117,8 @@ namespace Amt2k.Core.DotnetStandard
             }
             catch (Exception ex)
             {
-                // An exception after some steps have succeeded returns the wrapper with only the
-                // fields read so far.
-                return wrapper;
+                // An exception at any step returns null, the same as a reader that fails.
+                return null;
             }
         }
 
