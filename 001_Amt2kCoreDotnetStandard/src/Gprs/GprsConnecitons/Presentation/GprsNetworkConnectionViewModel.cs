@@ -100,7 +100,14 @@ namespace Amt2k.Core.DotnetStandard.Gprs.GprsConnecitons.Presentation
             readData();
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
+            try
+            {
+                await ReloadData();
+            }
+            catch (Exception)
+            {
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+            }
             CrossDialogsService.HideLoading();
          }
 

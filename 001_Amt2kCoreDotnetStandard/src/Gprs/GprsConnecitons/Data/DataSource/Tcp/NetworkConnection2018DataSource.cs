@@ -36,8 +36,8 @@ namespace Amt2k.Core.DotnetStandard.Gprs.GprsConnecitons.Data.DataSource.Tcp
         {
             EEPROM readMem = new EEPROM();
 
-            // This default entity has Only2g false. It is returned when the panel gives no reply
-            // or any step throws, so the screen shows the flag cleared.
+            // This default entity has Only2g false. It is returned when the panel gives no reply,
+            // so the screen shows the flag cleared. An error while reading returns null.
             NetworkConnectionEntity networkConnectionEntity = new NetworkConnectionModel();
             try
             {
@@ -50,9 +50,9 @@ namespace Amt2k.Core.DotnetStandard.Gprs.GprsConnecitons.Data.DataSource.Tcp
 
                 return networkConnectionEntity;
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                return networkConnectionEntity;
+                return null;
             }
         }
 
