@@ -118,6 +118,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralAutoActivat
                 Packet frame = mem.WriteEEPROM(RegionToRead.BITS_CONFIG_BYTE_1, byteSend.Length, byteSend);
                 byteReceive =
             await _socketCommunicationService.SendAndReceive(frame.FullPacket, 1024, 0);
+                if (!mem.CheckWriteAnswer(byteReceive, RegionToRead.BITS_CONFIG_BYTE_1))
+                    return false;
                 // This mirrors ReadData, so the activation time is written only for models other
                 // than these two.
                 if (!_centralService.ConnectedAlarmPanel.Model.Equals("AMT 1000 Smart") && !_centralService.ConnectedAlarmPanel.Model.Equals("AMT 2018 E/Smart"))
@@ -170,7 +172,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralAutoActivat
                     frame = mem.WriteEEPROM(RegionToRead.BITS_02AC, 1, new byte[] {config4});
                     var answer = await
          _socketCommunicationService.SendAndReceive(frame.FullPacket, 1024, 0);
-                    if (answer == null)
+                    if (answer == null || !mem.CheckWriteAnswer(answer, RegionToRead.BITS_02AC))
                         return false;
                 }
 
