@@ -100,12 +100,16 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralAutoActivat
                 Packet frame = mem.WriteEEPROM(RegionToRead.BITS_CONFIG_BYTE_1, byteSend.Length, byteSend);
                 byte[] byteReceive =
             await _socketCommunicationService.SendAndReceive(frame.FullPacket, 1024, 0);
+                if (!mem.CheckWriteAnswer(byteReceive, RegionToRead.BITS_CONFIG_BYTE_1))
+                    return false;
 
                 // Byte 4 is written after byte 1, in the same order ReadData reads them.
                 byteSend = WriteInformationBuilder.WriteGeneralAutoActivation4010(generalWrapper, new byte[1], _centralService.ConnectedAlarmPanel);
                 frame = mem.WriteEEPROM(RegionToRead.BITS_CONFIG_BYTE_4, byteSend.Length, byteSend);
                 byteReceive =
             await _socketCommunicationService.SendAndReceive(frame.FullPacket, 1024, 0);
+                if (!mem.CheckWriteAnswer(byteReceive, RegionToRead.BITS_CONFIG_BYTE_4))
+                    return false;
                 // This is the same version bound as in ReadData.
                 if (_centralService.ConnectedAlarmPanel.Version <= 23)
                 {
