@@ -117,6 +117,19 @@ namespace Amt2k.Core.Tests
             Assert.Equal(2, run.Panel.Memory[(int)RegionToRead.PANEL_LANGUAGE]);
         }
 
+        /// <summary>G2 on the ANM 24 NET: a save keeps bits 5 and 6 of the options byte, which it reads but doesn't show.</summary>
+        [Fact]
+        public async Task Anm24NetOptionsKeepTheBlockadeWeekBits()
+        {
+            using var run = await AppRun.Start("ANM 24 NET");
+            run.Panel.Settings[(int)CommandTypesAmt8000.CMD_READ_OPCOES_GERAIS << 8] = new byte[] { 0x60 };
+            await run.LoginLocal(run.Panel.Password);
+            await run.Screen<InitializingViewModel>();
+            var repository = new GeneralConfigRepository();
+            Assert.True(await repository.SaveData(await repository.ReadData()));
+            Assert.Equal(0x60, run.Panel.Settings[(int)CommandTypesAmt8000.CMD_READ_OPCOES_GERAIS << 8][0] & 0x60);
+        }
+
         [Fact]
         public async Task FenceGeneralSettingsAreSavedToItsMemory()
         {

@@ -89,14 +89,16 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.GeneralConfig
                 bool offToOnBlockadeDayWeek;
                 bool.TryParse(offToOnBlockadeDayWeekresult, out offToOnBlockadeDayWeek);
 
-                // Byte 0 is sent as zero. Byte 1 carries only bit 1, one-key activation, and bit
-                // 2, the arm/disarm beep, and every other bit is zero. A missing key or a Value
+                // Byte 0 is sent as zero. Byte 1 carries bit 1, one-key activation, bit 2, the
+                // arm/disarm beep, and bits 5 and 6 as currently read from the panel. A missing key or a Value
                 // that Convert.ToBoolean rejects throws, which ends as false.
                 memory = new byte[2];
                 memory[0] = (byte)0x00;
                 memory[1] = (byte)0x00;                
                 memory[1] = WriteInformationBuilder.InsertBitIntoByte(memory[1], 1, Convert.ToBoolean(generalWrapper.GeneralConfig.Items.Find(x => x.Key == ItemKeys.GENERALCONFIG_ONEKEYACTIVATION).Value));
                 memory[1] = WriteInformationBuilder.InsertBitIntoByte(memory[1], 2, Convert.ToBoolean(generalWrapper.GeneralConfig.Items.Find(x => x.Key == ItemKeys.GENERALCONFIG_ARMDISARMBEEP).Value));
+                memory[1] = WriteInformationBuilder.InsertBitIntoByte(memory[1], 5, onToOffBlockadeWeek);
+                memory[1] = WriteInformationBuilder.InsertBitIntoByte(memory[1], 6, offToOnBlockadeDayWeek);
 
                 Packet writeGeneralConfig = new Packet(CommandTypesAmt8000.CMD_WRITE_OPCOES_GERAIS, memory, _centralService.IsRemoteConnection);
 
