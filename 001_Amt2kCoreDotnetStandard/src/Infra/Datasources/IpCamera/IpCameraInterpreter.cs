@@ -228,7 +228,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.IpCamera
         public static List<string> ReadCameraPortsSmart(byte[] data)
         {
             List<string> ports = new List<string>();
-            for (int i = 4; i < 15; i++)
+            for (int i = 4; i < 12; i++)
             {
                 string port;
                 port = (
@@ -267,7 +267,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.IpCamera
         public static List<int> ReadCameraOperationModeSmarts(byte[] data)
         {
             List<int> operMode = new List<int>();
-            for (int i = 4; i < 11;i++)
+            for (int i = 4; i < 8;i++)
             {
                 operMode.Add(data[i]);
             }

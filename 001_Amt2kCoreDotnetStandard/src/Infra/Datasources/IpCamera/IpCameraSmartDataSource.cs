@@ -124,8 +124,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.IpCamera
 
                 List<int> zones = IpCameraInterpreter.ReadCameraZonesSmart(result);
 
-                // Every list needs indexes 0 to 3. The parsers return at least four entries each
-                // (ports six, modes seven), so any extras are ignored.
+                // Every list needs indexes 0 to 3. The parsers return four entries each, one a
+                // camera.
                 for (int id = 0; id < 4; id++)
                 {
                     ipCameraEntities.Add(
