@@ -142,21 +142,23 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
 
             int percentageDownload = 0;
 
-            // No poll limit here. A failed status request throws from
-            // StatusDownloadFirmwareAmt8000 and ends the update. Each poll takes at least 5 s.
-            while (percentageDownload < 20)
+            using (var progress = UserDialogs.Instance.Progress(WordsAndPhrases.AtualizandoCentral))
             {
-                percentageDownload = await StatusDownloadFirmwareAmt8000();
-
-                var progress = UserDialogs.Instance.Progress(WordsAndPhrases.AtualizandoCentral);
-                if (percentageDownload >= 20)
+                // No poll limit here. A failed status request throws from
+                // StatusDownloadFirmwareAmt8000 and ends the update. Each poll takes at least 5 s.
+                while (percentageDownload < 20)
                 {
-                    progress.PercentComplete = 100;
-                    break;
-                }
+                    percentageDownload = await StatusDownloadFirmwareAmt8000();
 
-                // Steps 0 to 19 map to 0 to 95 %, e.g. step 12 shows 60 %.
-                progress.PercentComplete = percentageDownload * 5;
+                    if (percentageDownload >= 20)
+                    {
+                        progress.PercentComplete = 100;
+                        break;
+                    }
+
+                    // Steps 0 to 19 map to 0 to 95 %, e.g. step 12 shows 60 %.
+                    progress.PercentComplete = percentageDownload * 5;
+                }
             }
 
             // Only 60 counts as a finished download. A listed code gets its own message, and
