@@ -186,11 +186,11 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
 
             // At most 20 polls, each taking at least 5 s, so about 100 s in all. Stopping at the
             // cap with a step below 20 leads to the generic error.
+            var progress = Acr.UserDialogs.UserDialogs.Instance.Progress(WordsAndPhrases.AtualizandoCentral);
+
             while (percentageDownload < 20 && count < 20)
             {
                 percentageDownload = await StatusDownloadFirmwareAmt8000();
-
-                var progress = Acr.UserDialogs.UserDialogs.Instance.Progress(WordsAndPhrases.AtualizandoCentral);
 
                 // Once a nonzero step has been shown, a 0 is treated as lost connection.
                 // StatusDownloadFirmwareAmt8000 returns 0 when its request fails.
@@ -211,6 +211,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
                 progress.PercentComplete = percentage;
                 count++;
             }
+
+            progress.Dispose();
 
             // Only 60 counts as a finished download. A listed code gets its own message, and
             // anything else gets the generic one.
@@ -359,32 +361,33 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
             int count = 0;
             int percentage = 0;
 
-            // The status loop and its dialog run only when willShow is true.
-            if (willShow)
+            // The dialog is shown only when willShow is true.
+            var progress = willShow ? Acr.UserDialogs.UserDialogs.Instance.Progress(WordsAndPhrases.AtualizandoCentral) : null;
+
+            while (percentageDownload < 20 && count < 20)
             {
-                while (percentageDownload < 20 && count < 20)
+                percentageDownload = await StatusDownloadFirmwareAmt8000();
+
+                if (percentage > 0 && percentageDownload <= 0)
                 {
-                    percentageDownload = await StatusDownloadFirmwareAmt8000();
-
-                    var progress = Acr.UserDialogs.UserDialogs.Instance.Progress(WordsAndPhrases.AtualizandoCentral);
-
-                    if (percentage > 0 && percentageDownload <= 0)
-                    {
-                        percentageDownload = ERRO_ERRO_SEM_CONEXAO_AMT8000;
-                        break;
-                    }
-
-                    if (percentageDownload >= 20)
-                    {
-                        progress.PercentComplete = 100;
-                        break;
-                    }
-
-                    percentage = percentageDownload * 5;
-                    progress.PercentComplete = percentage;
-                    count++;
+                    percentageDownload = ERRO_ERRO_SEM_CONEXAO_AMT8000;
+                    break;
                 }
+
+                if (percentageDownload >= 20)
+                {
+                    if (progress != null)
+                        progress.PercentComplete = 100;
+                    break;
+                }
+
+                percentage = percentageDownload * 5;
+                if (progress != null)
+                    progress.PercentComplete = percentage;
+                count++;
             }
+
+            progress?.Dispose();
 
             if (percentageDownload != 60)
             {
