@@ -120,7 +120,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.PgmScheduledOnOff
             }
             catch (Exception ex)
             {
-                return pgmWrapper;
+                return null;
             }
         }
 
