@@ -41,7 +41,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.PgmTime
             }
             catch (Exception ex)
             {
-                return pgmWrapper;
+                return null;
             }
         }
 
