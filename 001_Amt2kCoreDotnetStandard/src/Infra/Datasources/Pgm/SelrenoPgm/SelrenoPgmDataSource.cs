@@ -34,9 +34,10 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.SelrenoPgm
             try
             {
                 // The block is read first so that the write sends every other general field back
-                // as read. If the read fails, a fresh GeneralWrapper comes back and that is what
-                // gets written.
+                // as read. If the read fails, null comes back and nothing is written.
                 generalWrapper = await ReadGeneralWrapper();
+                if (generalWrapper == null)
+                    return false;
 
                 // The first four operations are the config and the last one is the mode. With 5
                 // items, indices 0-3 are config and index 4 is the mode. Fewer than four items
@@ -59,6 +60,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.SelrenoPgm
             try
             {
                 generalWrapper = await ReadGeneralWrapper();
+                if (generalWrapper == null)
+                    return false;
 
                 // This uses the same layout as SaveTrigMode, taken from PGMs[1].
                 generalWrapper.PgmGeneralConfigArmMode = pgm.PGMs[1].Operations.GetRange(0, 4);
@@ -76,8 +79,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.SelrenoPgm
         #region PrivateMethods
 
         /// <summary>
-        /// Never throws and never returns null: a failed or unparsable read yields a new, empty
-        /// GeneralWrapper.
+        /// Never throws: a failed or unparsable read yields null.
         /// </summary>
         private async Task<GeneralWrapper> ReadGeneralWrapper()
         {
@@ -98,13 +100,13 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.SelrenoPgm
                     SelrenoInterpreterInformation.ReadGeneral(generalData, _centralService.ConnectedAlarmPanel);
 
                 if (readWrapper == null)
-                    return generalWrapper;
+                    return null;
 
                 return readWrapper;
             }
             catch (Exception ex)
             {
-                return generalWrapper;
+                return null;
             }
         }
 
