@@ -102,9 +102,9 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.SearchWifi
             byte[] bufferTosend = { 0x72, 0x65, 0x73, 0x74, 0x61, 0x72, 0x74 };
 
             var answer = await _socketCommunicationService.SendAndReceive(bufferTosend);
-            // This method has no try block, so a null answer throws here. Success needs "OK"
+            // A null answer counts as failure. Success needs "OK"
             // somewhere in the ASCII reply.
-            if (System.Text.Encoding.ASCII.GetString(answer).Contains("OK"))
+            if (answer != null && System.Text.Encoding.ASCII.GetString(answer).Contains("OK"))
             {
                 return true;
             }
