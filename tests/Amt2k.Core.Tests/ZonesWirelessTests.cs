@@ -232,6 +232,25 @@ namespace Amt2k.Core.Tests
             Assert.Equal(new byte[] { 30, 7 }, new[] { run.Panel.Memory[(int)RegionToRead.SMART_ZONE_TIME], run.Panel.Memory[(int)RegionToRead.ZONE_LEAGUE_ENTRY] });
         }
 
+        /// <summary>ZC3: a save keeps the bits of configuration bytes 7 and 9 that the zone settings don't hold.</summary>
+        [Theory]
+        [InlineData("AMT 2018 E/Smart")]
+        [InlineData("AMT 2018 E3G")]
+        public async Task GlobalZoneSettingsKeepTheOtherBitsOfTheirBytes(string model)
+        {
+            using var run = await Menu(model, WordsAndPhrases.Zona + " - " + WordsAndPhrases.Configuracoes, panel =>
+            {
+                panel.Memory[(int)RegionToRead.BITS_CONFIG_BYTE_7] = 0xC0;
+                panel.Memory[(int)RegionToRead.BITS_CONFIG_BYTE_9] = 0xC8;
+                panel.Memory[(int)RegionToRead.SMART_ZONE_TIME] = 30;
+            });
+            var settings = await run.Screen<ZonesConfigViewModel>();
+            await Cells(() => settings.CellsVMs);
+            settings.SaveChangesCommand.Execute(null);
+            await run.WaitFor("[success] " + WordsAndPhrases.SalvoComSucesso);
+            Assert.Equal((0xC0, 0xC8), (run.Panel.Memory[(int)RegionToRead.BITS_CONFIG_BYTE_7] & 0xC0, run.Panel.Memory[(int)RegionToRead.BITS_CONFIG_BYTE_9] & 0xC8));
+        }
+
         /// <summary>ZC3 on the ANM 24 NET: its smart-zone time and automatic cancelling are read and saved by command.</summary>
         [Fact]
         public async Task GlobalZoneSettingsOfA24NetAreSaved()

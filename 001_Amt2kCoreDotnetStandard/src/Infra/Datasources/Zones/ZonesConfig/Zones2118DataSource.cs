@@ -83,7 +83,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
 
                     packet = readMem.ReadEEPROM(RegionToRead.BITS_CONFIG_BYTE_7);
                     answer = await _socketCommunicationService.SendAndReceive(packet.FullPacket);
-                    // Bits 0 and 1 of this byte are not read here, and SaveData writes them as 0.
+                    // Bits 0 and 1 of this byte are not read here; SaveData keeps them as stored on the panel.
                     zonesWrapper.Configurations.Add(new Item { Key = ItemKeys.GENERALCONFIG_BIP_IN_ACTV_DCTV_BY_XAC, Value = InterpreterInformation.ReadBitAsString(answer, 4, 2) });
                     zonesWrapper.Configurations.Add(new Item { Key = ItemKeys.GENERALCONFIG_BIP_IN_ACTV_DCTV_BY_XAT, Value = InterpreterInformation.ReadBitAsString(answer, 4, 3) });
 
@@ -96,7 +96,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
                     //Bits
                     packet = readMem.ReadEEPROM(RegionToRead.BITS_CONFIG_BYTE_9);
                     answer = await _socketCommunicationService.SendAndReceive(packet.FullPacket);
-                    // Bit 3 of this byte is not read here, and SaveData writes it as 0.
+                    // Bit 3 of this byte is not read here; SaveData keeps it as stored on the panel.
                     zonesWrapper.Configurations.Add(new Item { Key = ItemKeys.BLOCKADE_BLOCK_EASY_ADD_WIRELLES_DEVICE, Value = InterpreterInformation.ReadBitAsString(answer, 4, 0) });
                     zonesWrapper.AtvLeagueEntry = new Item(ItemKeys.ZONES_ATVLEAGUEENTRY, InterpreterInformation.ReadBitAsString(answer, 4, 1), ItemType.Flag);
                     zonesWrapper.DtvLeagueEntry = new Item(ItemKeys.ZONES_DTVLEAGUEENTRY, InterpreterInformation.ReadBitAsString(answer, 4, 2), ItemType.Flag);
@@ -180,8 +180,15 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
                     }
 
                     await Task.Delay(150);
-                    // The byte starts from zero, so bits 0, 1, 6 and 7 are written as 0.
-                    byte bTemp = 0x00;
+                    // The byte starts from the panel value, so bits 0, 1, 6 and 7 are kept.
+                    packet = memory.ReadEEPROM(RegionToRead.BITS_CONFIG_BYTE_7);
+                    answer = await _socketCommunicationService.SendAndReceive(packet.FullPacket);
+                    if (!InterpreterInformation.VerifyExpectedPacket(answer, CommandTypes.CMD_LOCAL_READ_EEPROM_ANSWER))
+                    {
+                        return false;
+                    }
+                    await Task.Delay(150);
+                    byte bTemp = answer[4];
                     bTemp = WriteInformationBuilder.InsertBitIntoByte(bTemp, 2, Convert.ToBoolean(zonesInfo.Configurations.Find(x => x.Key == ItemKeys.GENERALCONFIG_BIP_IN_ACTV_DCTV_BY_XAC).Value));
                     bTemp = WriteInformationBuilder.InsertBitIntoByte(bTemp, 3, Convert.ToBoolean(zonesInfo.Configurations.Find(x => x.Key == ItemKeys.GENERALCONFIG_BIP_IN_ACTV_DCTV_BY_XAT).Value));
                     bTemp = WriteInformationBuilder.InsertBitIntoByte(bTemp, 4, Convert.ToBoolean(zonesInfo.PartitionALeagueEntry.Value));
@@ -195,8 +202,15 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
 
                     //Bits
                     await Task.Delay(150);
-                    // The byte starts from zero, so bits 3, 6 and 7 are written as 0.
-                    byte bTemp2 = 0x00;
+                    // The byte starts from the panel value, so bits 3, 6 and 7 are kept.
+                    packet = memory.ReadEEPROM(RegionToRead.BITS_CONFIG_BYTE_9);
+                    answer = await _socketCommunicationService.SendAndReceive(packet.FullPacket);
+                    if (!InterpreterInformation.VerifyExpectedPacket(answer, CommandTypes.CMD_LOCAL_READ_EEPROM_ANSWER))
+                    {
+                        return false;
+                    }
+                    await Task.Delay(150);
+                    byte bTemp2 = answer[4];
                     bTemp2 = WriteInformationBuilder.InsertBitIntoByte(bTemp2, 0, Convert.ToBoolean(zonesInfo.Configurations.Find(x => x.Key == ItemKeys.BLOCKADE_BLOCK_EASY_ADD_WIRELLES_DEVICE).Value));
                     bTemp2 = WriteInformationBuilder.InsertBitIntoByte(bTemp2, 1, Convert.ToBoolean(zonesInfo.AtvLeagueEntry.Value));
                     bTemp2 = WriteInformationBuilder.InsertBitIntoByte(bTemp2, 2, Convert.ToBoolean(zonesInfo.DtvLeagueEntry.Value));
