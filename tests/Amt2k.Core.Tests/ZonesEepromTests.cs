@@ -49,16 +49,18 @@ namespace Amt2k.Core.Tests
                 new[] { Zones(run, RegionToRead.ZONES_PARTITION_A), Zones(run, RegionToRead.ZONES_PARTITION_B), Zones(run, RegionToRead.TEMPORIZED_ZONES), Zones(run, RegionToRead.ZONE_DOORBELL) });
         }
 
-        [Fact]
-        public async Task A2018ESmartZoneMovesFromDoorbellToFenceAndKeepsItsOpenedDoorFlag()
+        [Theory]
+        [InlineData("AMT 2018 E/Smart", 24)]
+        [InlineData("AMT 1000 Smart", 12)]
+        public async Task ASmartZoneMovesFromDoorbellToFenceAndKeepsItsOpenedDoorFlag(string model, int count)
         {
-            using var run = await AppRun.Start("AMT 2018 E/Smart");
+            using var run = await AppRun.Start(model);
             run.Panel.FirmwareVersion = "3.0.0";
             run.Panel.Memory[(int)RegionToRead.ZONE_DOORBELL] = 0b10;
             await run.LoginLocal(run.Panel.Password);
             Tap((await run.Screen<InitializingViewModel>()).CellsVMs, WordsAndPhrases.ZonesViewTitle);
             var list = await run.Screen<ZonesListViewModel>();
-            Assert.Equal(24, (await Cells(() => list.CellsVMs)).Count);
+            Assert.Equal(count, (await Cells(() => list.CellsVMs)).Count);
             Tap(list.CellsVMs, WordsAndPhrases.Zona + " 2");
 
             var zone = await run.Screen<ZonesGenericZoneViewModel>();

@@ -209,9 +209,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesList
 						// The length is fixed at 8 bytes regardless of the zone count.
 						Packet openedDoorZonePacket = memory.WriteEEPROM(regionGetter, 8, value);
 						var retorno5 = await _socketCommunicationService.SendAndReceive(openedDoorZonePacket.FullPacket);
-						// Here any non-empty reply counts as success, because the reply content is
-						// not passed to CheckWriteAnswer.
-						if (retorno5 == null || retorno5.Length == 0)
+						// The reply must be non-empty and accepted by CheckWriteAnswer.
+						if (retorno5 == null || retorno5.Length == 0 || !memory.CheckWriteAnswer(retorno5, regionGetter))
 						{
 							return false;
 						}
