@@ -32,7 +32,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesList
         /// <summary>
         /// The regions are read in sequence, and each interpreter step takes and returns the
         /// wrapper. A null from the first step returns a wrapper with null Zones; a null from any
-        /// later step returns null. An exception returns the wrapper as filled so far.
+        /// later step returns null. An exception returns null.
         /// </summary>
         public async Task<object> ReadData()
         {
@@ -92,7 +92,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesList
             }
             catch (Exception ex)
             {
-                return zonesWrapper;
+                return null;
             }
         }
 
