@@ -312,7 +312,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Communication
             }
             catch (Exception ex)
             {
-               
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
