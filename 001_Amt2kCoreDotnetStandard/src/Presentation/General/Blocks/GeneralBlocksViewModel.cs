@@ -201,6 +201,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.Blocks
             }
             catch (Exception ex)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
                 
             }
         }
