@@ -43,7 +43,14 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.Fxo8000
         {
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
+            try
+            {
+                await ReloadData();
+            }
+            catch (Exception)
+            {
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+            }
             CrossDialogsService.HideLoading();
         }
 
