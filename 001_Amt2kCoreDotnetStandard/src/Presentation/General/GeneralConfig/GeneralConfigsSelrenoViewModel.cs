@@ -493,6 +493,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.General.GeneralConfig
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
         #endregion
