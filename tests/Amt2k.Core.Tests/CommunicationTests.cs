@@ -224,6 +224,19 @@ namespace Amt2k.Core.Tests
             Assert.Equal(new byte[] { 1, 0 }, run.Panel.Memory.Skip(0x0164).Take(2));
         }
 
+        /// <summary>C: an APN typed on the first card stays when the second card is switched on.</summary>
+        [Fact]
+        public async Task ATypedApnStaysWhenTheOtherCardIsSwitchedOn()
+        {
+            using var run = await AppRun.Start("Comunicador WiFi 4G");
+            run.Panel.Memory[0x0164] = 1;
+            var screen = await Open<FourGCommunicatorGprsViewModel, FourGCommunicatorGprsTab>(run);
+            Cell(screen, ItemKeys.SIMCARD_APN).ItemValue = "apn.test";
+            var second = screen.CellsVMs.Last(c => c.CurrentItemModel?.Key == ItemKeys.SIMCARD_ACTIVE);
+            second.ItemCommand.Execute(second);
+            Assert.Equal("apn.test", Cell(screen, ItemKeys.SIMCARD_APN, "0").ItemValue);
+        }
+
         [Fact]
         public async Task WifiScanListsTheNetworksAndSavesTheChosenOne()
         {

@@ -147,6 +147,14 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Gprs.FourGCommunicatorGprs
 
                         // The entity is updated before the rebuild, because the rebuild reads
                         // every cell, including the field values, from _gprsEntities.
+                        foreach (var model in CellsVMs.Select(c => c.CurrentItemModel).Where(m => m != null))
+                        {
+                            if (model.Key == ItemKeys.SIMCARD_APN) _gprsEntities[int.Parse(model.Id)].UpdateApn(model.Value);
+                            else if (model.Key == ItemKeys.APP_ACCESS) _gprsEntities[int.Parse(model.Id)].UpdateLogin(model.Value);
+                            else if (model.Key == ItemKeys.PASSWORD) _gprsEntities[int.Parse(model.Id)].UpdatePassword(model.Value);
+                            else if (model.Key == ItemKeys.SIMCARD_PIN) _gprsEntities[int.Parse(model.Id)].UpdatePin(model.Value);
+                        }
+
                         _gprsEntities[index].UpdateIsEnabled(toggleValue);
 
                         ReloadCells();
