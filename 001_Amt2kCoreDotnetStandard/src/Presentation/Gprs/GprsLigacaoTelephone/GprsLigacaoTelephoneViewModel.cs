@@ -160,6 +160,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Gprs.GprsLigacaoTelephone
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
