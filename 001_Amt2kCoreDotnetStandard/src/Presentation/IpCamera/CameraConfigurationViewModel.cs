@@ -239,7 +239,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.IpCamera
                 // On PRO or LITE at 3.0.0 or later, each sensor matched here whose signal level is
                 // not "unavailable" is dropped from the spinner. The camera's current zone is
                 // always kept so the saved value stays selectable.
-                foreach (Sensor sensor in _sensors.Where(sensor => sensor.Firmware.Select(e => e != 255).Count() > 0 && !sensor.Items.FirstOrDefault(e => e.Key.Equals(ItemKeys.SENSOR_LEVEL_SINAL)).Value.Equals(WordsAndPhrases.Indisponivel)).ToList())
+                foreach (Sensor sensor in _sensors.Where(sensor => sensor.Firmware.Any(e => e != 255) && !sensor.Items.FirstOrDefault(e => e.Key.Equals(ItemKeys.SENSOR_LEVEL_SINAL)).Value.Equals(WordsAndPhrases.Indisponivel)).ToList())
                 {
                     // This removes from the shared _sensors field, not a copy. The sensor list is
                     // fetched only in Prepare, so a reset or reload builds the spinner from the
