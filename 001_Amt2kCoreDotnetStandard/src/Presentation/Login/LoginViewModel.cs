@@ -281,12 +281,13 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Login
                                     // The retry rebuilds the use case without the saved-panel
                                     // history check, and the remember decorator is not applied
                                     // again. The loading indicator stays up until OnLoginCommand
-                                    // hides it.
+                                    // or the catch below hides it.
                                     GetLoginUseCase(false);
                                     await loginUseCase.Execute(_client);
                                 }
                                 catch (MessageExceptions messageException)
                                 {
+                                    CrossDialogsService.HideLoading();
                                     CrossDialogsService.ShowError(messageException.Message, 3000);
                                 }
                             }
