@@ -44,8 +44,18 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.NetworkBoard
 
             await Task.Delay(200);
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            CellsVMs = await LoadCellVMs();
-            CrossDialogsService.HideLoading();
+            try
+            {
+                CellsVMs = await LoadCellVMs();
+            }
+            catch (Exception)
+            {
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+            }
+            finally
+            {
+                CrossDialogsService.HideLoading();
+            }
         }
 
         public static string SalvarLabel { get { return _salvarLabel; } set { _salvarLabel = value; } }
