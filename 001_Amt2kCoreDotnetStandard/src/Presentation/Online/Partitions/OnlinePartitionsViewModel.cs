@@ -59,10 +59,16 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Partitions
                     // status read is still running.
                     _statusTimer = new Timer(async (e) =>
                     {
-                        if (_isRunningRequest)
-                            return;
+                        try
+                        {
+                            if (_isRunningRequest)
+                                return;
 
-                        CellsVMs = await LoadCellVMs();
+                            CellsVMs = await LoadCellVMs();
+                        }
+                        catch (Exception)
+                        {
+                        }
                     }, null, 0, 10000);
                 }
             }
@@ -147,9 +153,15 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Partitions
             // The flag marks a status read in flight, so timer ticks and arm/disarm commands wait
             // for it to finish.
             _isRunningRequest = true;
-            var resp = (Status)await _getAlarmPanelStatus.Execute(null);
-            _isRunningRequest = false;
-            return resp;
+            try
+            {
+                var resp = (Status)await _getAlarmPanelStatus.Execute(null);
+                return resp;
+            }
+            finally
+            {
+                _isRunningRequest = false;
+            }
         }
 
         async Task UpdateStatus(CellViewModel cell, bool stay = false)
@@ -170,7 +182,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Partitions
                 await Task.Delay(200);
                 while (_isRunningRequest)
                 {
-
+                    await Task.Delay(200);
                 }
 
                 var activatePanelDto = new ActivatePanelDto

@@ -166,7 +166,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Pgm
             // Waits for any status read in flight to finish before the switch command is sent.
             while (_isRunningStatusRequest)
             {
-
+                await Task.Delay(200);
             }
 
             try

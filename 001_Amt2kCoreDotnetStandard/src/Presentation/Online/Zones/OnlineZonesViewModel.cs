@@ -759,7 +759,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Zones
 
                 await Task.Delay(200);
 
-                while (_isRunningStatusRequest) ;
+                while (_isRunningStatusRequest) await Task.Delay(200);
 
                 var result = await _onlineClearTriggeringUseCase.Execute(null);
 
@@ -860,7 +860,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Zones
 
                 await Task.Delay(1000);
 
-                while (_isRunningStatusRequest) ;
+                while (_isRunningStatusRequest) await Task.Delay(200);
 
                 // Clearing is done by unsetting the bypass flag on every zone of the last status
                 // and sending the complete list back. It is not a separate clear request.
@@ -949,7 +949,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Zones
 
                 await Task.Delay(1000);
 
-                while (_isRunningStatusRequest) ;
+                while (_isRunningStatusRequest) await Task.Delay(200);
 
                 // Only true is written, so zones already bypassed in the last status stay
                 // bypassed. The selected ones are added to them, and the full list is sent.
