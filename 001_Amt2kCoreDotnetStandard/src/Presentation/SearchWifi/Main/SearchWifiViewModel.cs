@@ -86,7 +86,12 @@ namespace Amt2k.Core.DotnetStandard.Presentation.SearchWifi.Main
                 _bottomBarSaveChangesCommand = new MvxCommand(async () =>
                 {
                     // The SSID is the text of the first cell whose ItemValue converts to true.
-                    var ssidSelected = CellsVMs.ToList().Find(item => Convert.ToBoolean(item.ItemValue)).CellDisplayText;
+                    var selectedCell = CellsVMs.ToList().Find(item => Convert.ToBoolean(item.ItemValue));
+                    if (selectedCell == null)
+                    {
+                        return;
+                    }
+                    var ssidSelected = selectedCell.CellDisplayText;
                     // ConnectToSelreno is async void, so "CONNECT" is raised without waiting for the
                     // stored data to be written.
                     this.ConnectToSelreno(ssidSelected);
