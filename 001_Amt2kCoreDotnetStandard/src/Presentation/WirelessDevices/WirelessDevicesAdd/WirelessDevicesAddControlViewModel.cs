@@ -219,6 +219,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.WirelessDevices.WirelessDevices
 			}
 			catch (Exception)
 			{
+				CrossDialogsService.HideLoading();
+				CrossDialogsService.ShowError(WordsAndPhrases.NaoFoiPossivelLerDispositivo, 1500);
 				
 			}
 			
