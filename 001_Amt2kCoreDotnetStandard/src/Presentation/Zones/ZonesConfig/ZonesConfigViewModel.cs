@@ -74,7 +74,16 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Zones.ZonesConfig
             await Task.Delay(200);
 
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            await ReloadData();
+            try
+            {
+                await ReloadData();
+            }
+            catch (System.Exception)
+            {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+                return;
+            }
             CrossDialogsService.HideLoading();
         }
 
@@ -473,6 +482,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Zones.ZonesConfig
             }
             catch
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }
