@@ -99,10 +99,20 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Zones.ZonesList
             await Task.Delay(200);
 
             CrossDialogsService.ShowLoading(WordsAndPhrases.CarregandoDados);
-            CellsVMs = await LoadCellVMs();
-            CrossDialogsService.HideLoading();
-            // FirstTime is cleared only once the first load has finished.
-            FirstTime = false;
+            try
+            {
+                CellsVMs = await LoadCellVMs();
+                // FirstTime is cleared only once the first load has finished.
+                FirstTime = false;
+            }
+            catch (System.Exception)
+            {
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoCarregarPagina, 3000);
+            }
+            finally
+            {
+                CrossDialogsService.HideLoading();
+            }
         }
 
         /// <summary>
