@@ -68,7 +68,7 @@ namespace Amt2k.Core.DotnetStandard
                 // An existing file goes through UpdateData, which deletes it and calls StoreData
                 // again. After a successful delete Exists is false, so that call writes directly.
                 if (exists)
-                    await UpdateData(data, path);
+                    return await UpdateData(data, path);
                 else
                 {   
                     await _fileStore.WriteFileAsync(path, _jsonSerializer.SerializeObject(data));
@@ -83,15 +83,15 @@ namespace Amt2k.Core.DotnetStandard
         
         /// <summary>
         /// Delete, then write. Both calls report failure as false rather than throwing, and their
-        /// results are ignored here. Between the two steps the file does not exist.
+        /// results are returned here. Between the two steps the file does not exist.
         /// </summary>
         public async Task<bool> UpdateData(object data, string path)
         {
             try
             {
-                await DeleteData(path);
-                await StoreData(data, path);
-                return true;
+                if (!await DeleteData(path) || this.Exists(path))
+                    return false;
+                return await StoreData(data, path);
             }
             catch (System.Exception e)
             {
