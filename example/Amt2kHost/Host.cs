@@ -46,6 +46,9 @@ namespace Amt2kHost
 
         public IMvxViewModel Current => Stack.LastOrDefault();
 
+        /// <summary>The last request a screen raised to its view (a QR code scan, a connect); `answer` replies to it.</summary>
+        public InteractionViewModel Request { get; private set; }
+
         /// <summary>Shows a screen over the current one, which disappears as a view's does.</summary>
         public Task<bool> Show(IMvxViewModel viewModel)
         {
@@ -55,6 +58,8 @@ namespace Amt2kHost
                 covered = Current;
                 Stack.Add(viewModel);
             }
+            if (Host.Properties(viewModel.GetType()).FirstOrDefault(p => p.Name == "Interaction")?.GetValue(viewModel) is IMvxInteraction<InteractionViewModel> interaction)
+                interaction.Requested += (sender, e) => { Request = e.Value; _output.WriteLine("[request] " + e.Value.Message); };
             covered?.ViewDisappearing();
             Print(viewModel);
             viewModel.ViewAppearing();
@@ -289,11 +294,15 @@ namespace Amt2kHost
                     var typed = words.Length > 2 ? words[2].Split(' ') : new string[0];
                     method.Invoke(viewModel, method.GetParameters().Select((p, i) => i < typed.Length ? FromText(typed[i], p.ParameterType) : p.DefaultValue).ToArray());
                     break;
+                case "answer":
+                    // The view's reply to the screen's last request, the rest of the line as typed.
+                    presenter.Request.Action(words.Length > 1 ? line.Substring(line.IndexOf(' ') + 1) : "");
+                    break;
                 case "back":
                     Mvx.IoCProvider.Resolve<IMvxNavigationService>().Close(viewModel);
                     break;
                 default:
-                    throw new InvalidOperationException("commands: show, set <Property> <value>, do <Command> [argument], cell <n> [value], cell <n>.<m>, wifi <ssid>..., call <Method> [arguments], back, quit");
+                    throw new InvalidOperationException("commands: show, set <Property> <value>, do <Command> [argument], cell <n> [value], cell <n>.<m>, wifi <ssid>..., call <Method> [arguments], answer <text>, back, quit");
             }
         }
 
