@@ -182,6 +182,8 @@ namespace Amt2k.Core.DotnetStandard.Gprs.GprsDnsServer.Presentation
             }
             catch (Exception e)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
     }

@@ -510,6 +510,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.WirelessDevices.WirelessDevices
             }
             catch (Exception)
             {
+                CrossDialogsService.HideLoading();
+                CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
         /// <summary>

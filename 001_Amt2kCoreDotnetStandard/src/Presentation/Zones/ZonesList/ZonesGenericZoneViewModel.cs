@@ -793,7 +793,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Zones.ZonesList
             }
             catch (Exception)
             {
-
+                this.CrossDialogsService.HideLoading();
+                this.CrossDialogsService.ShowError(WordsAndPhrases.ErroAoGuardarConfiguracoes, 3000);
             }
         }
         #endregion
