@@ -21,7 +21,7 @@ namespace Amt2k.Core.DotnetStandard
 
         // Inner commands; the answer is the command | 0x80.
         CMD_LOCAL_REMOTE_ARM = 0x16,
-        // Disarm {partition} and reset {code} of the online screens (O4, O9); this project's choice.
+        // Disarm {partition} and reset {code} of the online screens; this project's choice.
         CMD_LOCAL_REMOTE_DISARM = 0x17,
         CMD_LOCAL_MENU_FUNCTIONS = 0x19,
         CMD_LOCAL_BYPASS = 0x1B,
@@ -38,7 +38,7 @@ namespace Amt2k.Core.DotnetStandard
         CMD_LOCAL_NETWORK_CARD_INFORMATION_STATUS_2018_E_SMART = 0x34,
         CMD_LOCAL_ZONES_WITH_WIRELESS_SENSOR_2018_E_SMART = 0x35,
         CMD_LOCAL_WIRELESS_SENSORS_STATUS = 0x36,
-        // Panel clock set (G10) {hour, minute, second, day, month, year - 2000}; this project's choice.
+        // Panel clock set {hour, minute, second, day, month, year - 2000}; this project's choice.
         CMD_LOCAL_SET_DATE_TIME = 0x37,
         CMD_ADD_NEW_WIRELESS_DEVICE_ANSWER = 0xA0,
         CMD_DELETE_WIRELESS_DEVICE_ANSWER = 0xA1,

@@ -106,7 +106,7 @@ namespace Amt2k.Core.DotnetStandard
         CMD_VERIFICAR_FIRMWARE_ATUALIZACAO = 0x3308,
         CMD_VERIFICAR_VERSAO_FIRMWARE_ATUALIZACAO = 0x3309,
 
-        // General settings (G6, G8-G10): reads 0x305n {selector}, writes | 0x0100 {selector, value}; date and time writes
+        // General settings: reads 0x305n {selector}, writes | 0x0100 {selector, value}; date and time writes
         // are the twins of their reads: hour {0, h, m, s}, date {0, day, month, year - 2000}.
         CMD_READ_FUNCOES_TECLADO = 0x3050,
         CMD_READ_TEMPORIZACOES = 0x3051,
@@ -117,7 +117,7 @@ namespace Amt2k.Core.DotnetStandard
         CMD_WRITE_DATA_CENTRAL_ALARME = 0x3109,
         CMD_WRITE_HORA_CENTRAL_ALARME = 0x3112,
 
-        // General devices and events (G12-G21): reads 0x306n {selector}, writes | 0x0100 {selector, value}.
+        // General devices and events: reads 0x306n {selector}, writes | 0x0100 {selector, value}.
         CMD_READ_MODO_SENSORES = 0x3060,
         CMD_READ_FALHAS_REPORTADAS = 0x3061,
         CMD_READ_TECLADOS = 0x3062,
@@ -131,18 +131,18 @@ namespace Amt2k.Core.DotnetStandard
         CMD_WRITE_CANAL_RF = 0x3164,
         CMD_WRITE_EVENTOS_PUSH = 0x3165,
 
-        // Communication (C2, C4): reads 0x307n {selector}, writes | 0x0100 {selector, value}.
+        // Communication: reads 0x307n {selector}, writes | 0x0100 {selector, value}.
         CMD_READ_GPRS_SERVIDOR_DNS = 0x3070,
         CMD_READ_TELEFONES = 0x3071,
         CMD_WRITE_GPRS_SERVIDOR_DNS = 0x3170,
         CMD_WRITE_TELEFONES = 0x3171,
 
-        // Global zone settings of the ANM 24 NET (ZC3): read {0} -> [8] 0, [9] smart-zone time, [10] bit 0 automatic
+        // Global zone settings of the ANM 24 NET: read {0} -> [8] 0, [9] smart-zone time, [10] bit 0 automatic
         // cancelling by zone opening; write | 0x0100 {0, the same two bytes}.
         CMD_READ_ZONAS_CONFIGURACOES = 0x3080,
         CMD_WRITE_ZONAS_CONFIGURACOES = 0x3180,
 
-        // IP cameras of the AMT 8000 PRO/LITE (IC1, IC2): read {FF} -> [8] FF, from [9] the four cameras' records (IP 4, port 3 {hi, lo, 0},
+        // IP cameras of the AMT 8000 PRO/LITE: read {FF} -> [8] FF, from [9] the four cameras' records (IP 4, port 3 {hi, lo, 0},
         // mode 2 {mode, 0}, user 40, password 40, channels 8 {4 flag bytes, 4 zero}, zone 2 {zone, 0}, inactivity 1); write | 0x0100 {camera, its record}.
         CMD_READ_CAMERA_IP = 0x3090,
         CMD_READ_CAMERA_PORTA = 0x3091,
@@ -161,7 +161,7 @@ namespace Amt2k.Core.DotnetStandard
         CMD_WRITE_CAMERA_ZONA = 0x3196,
         CMD_WRITE_CAMERA_TEMPO_SEM_MOVIMENTO = 0x3197,
 
-        // Online actions (O3, O4, P1, Z2-Z4), answered ACK / NACK: partition {index, 0 off / 1 on / 2 stay}, PGM {id - 1, on},
+        // Online actions, answered ACK / NACK: partition {index, 0 off / 1 on / 2 stay}, PGM {id - 1, on},
         // bypass {FF, one byte per zone}, clear triggered {} and siren off {}.
         CMD_ARME_DESARME_PARTICAO = 0x3340,
         CMD_LIGA_DESLIGA_PGM = 0x3341,

@@ -11,7 +11,7 @@ using Amt2k.Protocol.Models.DotnetStandard;
 namespace Amt2k.Core.DotnetStandard
 {
     /// <summary>
-    /// Readers of the general device and event settings (G12-G22).
+    /// Readers of the general device and event settings.
     /// </summary>
     public static partial class InterpreterInformation
     {

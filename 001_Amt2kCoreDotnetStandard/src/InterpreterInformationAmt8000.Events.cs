@@ -5,7 +5,7 @@ using Amt2k.Protocol.DotnetStandard;
 namespace Amt2k.Core.DotnetStandard
 {
     /// <summary>
-    /// Readers of the event log and event codes (G19, G22).
+    /// Readers of the event log and event codes.
     /// </summary>
     public static partial class InterpreterInformationAmt8000
     {

@@ -8,7 +8,7 @@ using Amt2k.Protocol.DotnetStandard;
 namespace Amt2k.Core.DotnetStandard
 {
     /// <summary>
-    /// Writers of the general device and event settings (G12-G21), the inverse of the readers.
+    /// Writers of the general device and event settings, the inverse of the readers.
     /// </summary>
     public static partial class WriteInformationBuilder
     {

@@ -68,7 +68,7 @@ namespace PanelStandIn
         };
 
         /// <summary>
-        /// The wired-Ethernet IP, mask, gateway, DNS 1 and DNS 2 (20 bytes) the panel holds, as E3 reads and writes them:
+        /// The wired-Ethernet IP, mask, gateway, DNS 1 and DNS 2 (20 bytes) the panel holds, as the wired-Ethernet source reads and writes them:
         /// the ETHERNET_CONFIG block (EEPROM family) or the CMD_WRITE_ETH_* settings (8000 family).
         /// </summary>
         public byte[] WiredAddresses

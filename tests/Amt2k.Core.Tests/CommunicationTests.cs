@@ -78,7 +78,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal("true", Cell(wifi, ItemKeys.WIFI_SECURITY_TYPE, "3").ItemValue);
         }
 
-        /// <summary>E1: a QR code with the security type first and a colon in the key fills the SSID and key cells and keeps the others.</summary>
+        /// <summary>A QR code with the security type first and a colon in the key fills the SSID and key cells and keeps the others.</summary>
         [Fact]
         public async Task AQrCodeFillsTheSsidAndKeyAndKeepsTheOtherCells()
         {
@@ -170,7 +170,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal(1, run.Panel.Memory[0x0175] & 3);
         }
 
-        /// <summary>C1: a flag the communicator reads as "True" is switched off by a tap, saved and read back off.</summary>
+        /// <summary>A flag the communicator reads as "True" is switched off by a tap, saved and read back off.</summary>
         [Fact]
         public async Task AFlagReadAsTrueIsSwitchedOff()
         {
@@ -193,7 +193,7 @@ namespace Amt2k.Core.Tests
             }
         }
 
-        /// <summary>C1: a two-digit account is padded to four digits, so the flag saved after it stays in its place.</summary>
+        /// <summary>A two-digit account is padded to four digits, so the flag saved after it stays in its place.</summary>
         [Fact]
         public async Task ATwoDigitAccountKeepsTheFlagAfterIt()
         {
@@ -309,7 +309,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal(0, run.Panel.Memory[0x0710]);
         }
 
-        /// <summary>IC3: the keep-alive interval, which the AMT 8000 PRO's camera commands don't cover, stays in the EEPROM.</summary>
+        /// <summary>The keep-alive interval, which the AMT 8000 PRO's camera commands don't cover, stays in the EEPROM.</summary>
         [Theory]
         [InlineData("AMT 4010 Smart")]
         [InlineData("AMT 8000 PRO")]

@@ -39,7 +39,7 @@ namespace Amt2k.Core.Tests
         }
 
         /// <summary>
-        /// F1: the online screen's update takes the version from the HTTP server and runs it through the update server, then
+        /// The online screen's update takes the version from the HTTP server and runs it through the update server, then
         /// leaves the session as Logout does.
         /// </summary>
         [Fact]
@@ -65,7 +65,7 @@ namespace Amt2k.Core.Tests
             Assert.Single(run.Presenter.Stack.OfType<LoginViewModel>());
         }
 
-        /// <summary>F2: a boot-mode login uploads the cloud's image to the panel in fragments.</summary>
+        /// <summary>A boot-mode login uploads the cloud's image to the panel in fragments.</summary>
         [Fact]
         public async Task BootModeLoginUploadsTheFirmware()
         {
@@ -88,7 +88,7 @@ namespace Amt2k.Core.Tests
             Assert.IsType<LoginViewModel>(run.Presenter.Current);
         }
 
-        /// <summary>S1: the LAN search probes the address given and hands the panel found to the login.</summary>
+        /// <summary>The LAN search probes the address given and hands the panel found to the login.</summary>
         [Fact]
         public async Task NetworkSearchFindsThePanelAndOpensItsLogin()
         {
@@ -107,7 +107,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal(2, ((LoginViewModel)run.Presenter.Current).Client.ConnectionMode);
         }
 
-        /// <summary>S2, S3, S4: pick the product's AP, list the networks it sees, send one with its password.</summary>
+        /// <summary>Pick the product's AP, list the networks it sees, send one with its password.</summary>
         [Fact]
         public async Task ProductWifiSetupSendsTheChosenNetworkAndRestarts()
         {
@@ -138,7 +138,7 @@ namespace Amt2k.Core.Tests
 
         /// <summary>
         /// The latest version is not offered again; a panel the update server does not know ends the update in its error
-        /// (F1: the update's false is not reported as a success).
+        /// (the update's false is not reported as a success).
         /// </summary>
         [Fact]
         public async Task UpToDatePanelIsNotUpdatedAndAnUnknownPanelEndsTheUpdate()
@@ -163,7 +163,7 @@ namespace Amt2k.Core.Tests
             }
         }
 
-        /// <summary>F1 on the ANM 24 NET - G2: an update server that can't be reached ends the update in its own error.</summary>
+        /// <summary>On the ANM 24 NET - G2: an update server that can't be reached ends the update in its own error.</summary>
         [Fact]
         public async Task AnUnreachableUpdateServerIsReported()
         {

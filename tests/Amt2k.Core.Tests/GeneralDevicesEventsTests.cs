@@ -49,7 +49,7 @@ namespace Amt2k.Core.Tests
         [Theory]
         [InlineData("AMT 8000")]
         [InlineData("AMT 4010 Smart")]
-        public async Task G12_SensorsModeIsSavedAndReadBack(string model)
+        public async Task SensorsModeIsSavedAndReadBack(string model)
         {
             using var run = await LoggedIn(model);
             var repository = new GeneralSensorsRepositoryImpl();
@@ -61,7 +61,7 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
-        public async Task G13_SmartSupervisionTimeIsWritten()
+        public async Task SmartSupervisionTimeIsWritten()
         {
             using var run = await LoggedIn("AMT 4010 Smart");
             var repository = new GeneralSmartSupervisionTimeRepositoryImpl();
@@ -74,7 +74,7 @@ namespace Amt2k.Core.Tests
         [Theory]
         [InlineData("AMT 8000")]
         [InlineData("AMT 4010 Smart")]
-        public async Task G14_FailureFlagsAreWrittenInTheModelsLayout(string model)
+        public async Task FailureFlagsAreWrittenInTheModelsLayout(string model)
         {
             using var run = await LoggedIn(model);
             var repository = new GeneralFailuresRepository();
@@ -85,9 +85,9 @@ namespace Amt2k.Core.Tests
             Assert.Equal(run.Panel.IsAmt8000Family ? 12 : 8, (await repository.ReadData()).Fails.Items.Count);
         }
 
-        /// <summary>G15: keypad partitions and message are saved; a partition typed as text fails the save with the screen's error.</summary>
+        /// <summary>Keypad partitions and message are saved; a partition typed as text fails the save with the screen's error.</summary>
         [Fact]
-        public async Task G15_KeypadMessageAndPartitionsAreSavedFromTheKeypadsMenu()
+        public async Task KeypadMessageAndPartitionsAreSavedFromTheKeypadsMenu()
         {
             using var run = await LoggedIn("AMT 8000");
             var keypads = await OpenGeneral<KeypadsConfigViewModel>(run, WordsAndPhrases.KeypadViewTitle);
@@ -110,7 +110,7 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
-        public async Task G16_SirenPartitionIsWritten()
+        public async Task SirenPartitionIsWritten()
         {
             using var run = await LoggedIn("AMT 8000");
             var repository = new GeneralDevicesSirensRepositoryImpl();
@@ -121,7 +121,7 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
-        public async Task G17_RfChannelIsWritten()
+        public async Task RfChannelIsWritten()
         {
             using var run = await LoggedIn("AMT 8000");
             var repository = new GeneralDevicesRfChannelRepositoryImpl();
@@ -132,7 +132,7 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
-        public async Task G18_BusDeviceFlagIsWritten()
+        public async Task BusDeviceFlagIsWritten()
         {
             using var run = await LoggedIn("AMT 8000");
             var repository = new GeneralDeviceBusAbRepositoryImpl();
@@ -145,7 +145,7 @@ namespace Amt2k.Core.Tests
         [Theory]
         [InlineData("AMT 8000", 16)]
         [InlineData("AMT 8000 PRO", 8)]
-        public async Task G19_EventCodesScreenSavesTheCodes(string model, int codes)
+        public async Task EventCodesScreenSavesTheCodes(string model, int codes)
         {
             using var run = await LoggedIn(model);
             var screen = await OpenGeneral<EventCodesViewModel>(run, Translations.TRANSLATIONS[Translations.MONITORING_EVENTS_CODE]);
@@ -158,7 +158,7 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
-        public async Task G20_OpeningAndClosingEventFlagsAreWritten()
+        public async Task OpeningAndClosingEventFlagsAreWritten()
         {
             using var run = await LoggedIn("AMT 4010 Smart");
             var opening = new GeneralEventsOpeningRepositoryImpl();
@@ -173,7 +173,7 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
-        public async Task G21_PushEventFlagIsWritten()
+        public async Task PushEventFlagIsWritten()
         {
             using var run = await LoggedIn("AMT 8000");
             var repository = new GeneralEventsPushRepositoryImpl();
@@ -184,7 +184,7 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
-        public async Task G22_EventLogIsReadNewestFirstWithProgress()
+        public async Task EventLogIsReadNewestFirstWithProgress()
         {
             using var run = await LoggedIn("AMT 8000");
             run.Panel.AddEvent(0x1131, 1, 5, new DateTime(2026, 3, 4, 10, 20, 0));
@@ -197,7 +197,7 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
-        public async Task G22_ArmingAndPgmSwitchingAreLogged()
+        public async Task ArmingAndPgmSwitchingAreLogged()
         {
             using var run = await LoggedIn("AMT 8000");
             Assert.True(await new OnlineRepository().ActivatePanel(new ActivatePanelDto { Partition = 2, IsActivating = true }));
@@ -207,11 +207,11 @@ namespace Amt2k.Core.Tests
             Assert.Equal(new[] { "2", "0", DateTime.Now.ToString("dd/MM") }, new[] { events.Events[1].Partition.Value, events.Events[1].User.Value, events.Events[1].Date.Value });
         }
 
-        /// <summary>G22 on the 4G communicator and the fence: an arming they send is read back from their own event blocks.</summary>
+        /// <summary>On the 4G communicator and the fence: an arming they send is read back from their own event blocks.</summary>
         [Theory]
         [InlineData("Comunicador WiFi 4G")]
         [InlineData("SELRENO 6012 NET")]
-        public async Task G22_TheCommunicatorAndTheFenceLogTheArming(string model)
+        public async Task TheCommunicatorAndTheFenceLogTheArming(string model)
         {
             using var run = await LoggedIn(model);
             Assert.True(await new OnlineRepository().ActivatePanel(new ActivatePanelDto { Partition = 1, IsActivating = true }));

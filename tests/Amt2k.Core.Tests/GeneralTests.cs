@@ -117,7 +117,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal(2, run.Panel.Memory[(int)RegionToRead.PANEL_LANGUAGE]);
         }
 
-        /// <summary>G2 on the ANM 24 NET: a save keeps bits 5 and 6 of the options byte, which it reads but doesn't show.</summary>
+        /// <summary>On the ANM 24 NET: a save keeps bits 5 and 6 of the options byte, which it reads but doesn't show.</summary>
         [Fact]
         public async Task Anm24NetOptionsKeepTheBlockadeWeekBits()
         {

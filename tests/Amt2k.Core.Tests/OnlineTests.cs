@@ -106,7 +106,7 @@ namespace Amt2k.Core.Tests
             Assert.False(run.Panel.SirenOn);
         }
 
-        /// <summary>F1 after a local-IP login: the MAC the status poll reads from the panel is the one the update sends.</summary>
+        /// <summary>After a local-IP login: the MAC the status poll reads from the panel is the one the update sends.</summary>
         [Fact]
         public async Task StatusPollKeepsThePanelsMacForTheUpdate()
         {
@@ -187,7 +187,7 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
-        public async Task O7_G2PanelShowsItsNetworkOperatorSimIdAndImei()
+        public async Task G2PanelShowsItsNetworkOperatorSimIdAndImei()
         {
             using var o = await Online("AMT 8000 PRO", "3.2.4");
             var cell = await Open<OnlineStatusItemsViewModel>(o.Run, o.Main, WordsAndPhrases.MenuStatus, WordsAndPhrases.InformationCell);
@@ -196,7 +196,7 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
-        public async Task O6_NetworkCardShowsTheWiredGatewayWritten()
+        public async Task NetworkCardShowsTheWiredGatewayWritten()
         {
             using var o = await Online("AMT 8000");
             var repository = new EthernetIpConfigRepositoryImpl();
@@ -219,7 +219,7 @@ namespace Amt2k.Core.Tests
         }
 
         [Fact]
-        public async Task O9_ZoneNamesResetClearsTheNames()
+        public async Task ZoneNamesResetClearsTheNames()
         {
             using var o = await Online("AMT 2018 E/Smart", "3.0.0", r =>
                 System.Text.Encoding.ASCII.GetBytes("Porta").CopyTo(r.Panel.Memory, (int)RegionToRead.MESSAGES_ZONES_1_AMT2018_E_SMART));

@@ -164,7 +164,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal(new byte[] { 0x43, 0x2A, 0x00 }, run.Panel.Settings[Key(CommandTypesAmt8000.CMD_READ_USUARIO_SENHA, 0)].Skip(3).Take(3));
         }
 
-        /// <summary>PW3 on the 4G communicator: an edited password reaches the memory map the screen reads again.</summary>
+        /// <summary>On the 4G communicator: an edited password reaches the memory map the screen reads again.</summary>
         [Fact]
         public async Task UserPasswordsOfThe4gCommunicatorAreWrittenToItsMemory()
         {
@@ -176,7 +176,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal("4321", System.Text.Encoding.ASCII.GetString(run.Panel.Memory, 0x200 + 6, 4));
         }
 
-        /// <summary>PW3 on the 4G communicator: a user's name and permission flags have cells, user 0's flags disabled.</summary>
+        /// <summary>On the 4G communicator: a user's name and permission flags have cells, user 0's flags disabled.</summary>
         [Fact]
         public async Task NamesAndPermissionsOfThe4gCommunicatorUsersAreEditedFromTheUsersMenu()
         {
@@ -217,7 +217,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal(new byte[] { 1, 0, 6, 45 }, run.Panel.Memory.Skip((int)RegionToRead.PROGRAMMED_ATV_DTV).Take(4));
         }
 
-        /// <summary>PW2 on an 8000: the screen offers the master password alone, user 0.</summary>
+        /// <summary>On an 8000: the screen offers the master password alone, user 0.</summary>
         [Fact]
         public async Task MasterPasswordOfAn8000IsChangedFromThePasswordsMenu()
         {
@@ -232,7 +232,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal(new byte[] { 0x56, 0x78, 0 }, run.Panel.Settings[Key(CommandTypesAmt8000.CMD_READ_USUARIO_SENHA, 0)].Take(3));
         }
 
-        /// <summary>PW2 on an 8000: users 1-99 have cells after the master password, saved through the same source.</summary>
+        /// <summary>On an 8000: users 1-99 have cells after the master password, saved through the same source.</summary>
         [Fact]
         public async Task UserPasswordsOfAn8000AreChangedFromThePasswordsMenu()
         {
@@ -244,7 +244,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal(new byte[] { 0x55, 0x55, 0 }, run.Panel.Settings[Key(CommandTypesAmt8000.CMD_READ_USUARIO_SENHA, 0)].Skip(15).Take(3));
         }
 
-        /// <summary>PW2 on a 4010 Smart: users' and temporary passwords have cells, saved through the same source.</summary>
+        /// <summary>On a 4010 Smart: users' and temporary passwords have cells, saved through the same source.</summary>
         [Fact]
         public async Task UserAndTemporaryPasswordsOfA4010AreChangedFromThePasswordsMenu()
         {
@@ -257,7 +257,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal(new byte[] { 0x6A, 0x6A, 0 }, run.Panel.Memory.Skip((int)RegionToRead.TEMPORARY_PASSWORDS + 177).Take(3));
         }
 
-        /// <summary>PW2 on the ANM 24 NET: its source reads users only, so the master password is the one field.</summary>
+        /// <summary>On the ANM 24 NET: its source reads users only, so the master password is the one field.</summary>
         [Fact]
         public async Task The24NetPasswordsScreenOffersTheMasterPasswordAlone()
         {

@@ -115,7 +115,7 @@ namespace Amt2k.Core.Tests
             Assert.False(cells.First(c => c.CellDisplayText == six).IsEnabled);
         }
 
-        /// <summary>W2, W4: the sensor slots to enrol and to remove are the model's zones, and the 2018 E/Smart and 1000 Smart grey out the enrolled one.</summary>
+        /// <summary>The sensor slots to enrol and to remove are the model's zones, and the 2018 E/Smart and 1000 Smart grey out the enrolled one.</summary>
         [Theory]
         [InlineData("AMT 2018 E/Smart", "24", 1)]
         [InlineData("AMT 1000 Smart", "12", 1)]
@@ -232,7 +232,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal(new byte[] { 30, 7 }, new[] { run.Panel.Memory[(int)RegionToRead.SMART_ZONE_TIME], run.Panel.Memory[(int)RegionToRead.ZONE_LEAGUE_ENTRY] });
         }
 
-        /// <summary>ZC3: a save keeps the bits of configuration bytes 7 and 9 that the zone settings don't hold.</summary>
+        /// <summary>A save keeps the bits of configuration bytes 7 and 9 that the zone settings don't hold.</summary>
         [Theory]
         [InlineData("AMT 2018 E/Smart")]
         [InlineData("AMT 2018 E3G")]
@@ -251,7 +251,7 @@ namespace Amt2k.Core.Tests
             Assert.Equal((0xC0, 0xC8), (run.Panel.Memory[(int)RegionToRead.BITS_CONFIG_BYTE_7] & 0xC0, run.Panel.Memory[(int)RegionToRead.BITS_CONFIG_BYTE_9] & 0xC8));
         }
 
-        /// <summary>ZC3 on the ANM 24 NET: its smart-zone time and automatic cancelling are read and saved by command.</summary>
+        /// <summary>On the ANM 24 NET: its smart-zone time and automatic cancelling are read and saved by command.</summary>
         [Fact]
         public async Task GlobalZoneSettingsOfA24NetAreSaved()
         {

@@ -3,7 +3,7 @@ using Xunit;
 
 namespace NetSdk.Tests;
 
-// Job N1: build and fill the SDK's data structures through the binding's own properties.
+// Builds and fills the SDK's data structures through the binding's own properties.
 public class DataStructureTests
 {
     [Fact]

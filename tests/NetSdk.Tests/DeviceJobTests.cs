@@ -6,7 +6,7 @@ using Xunit;
 
 namespace NetSdk.Tests;
 
-// Jobs N2-N9: INetSDK calls through the binding against the device stand-in.
+// INetSDK calls through the binding against the device stand-in.
 public class DeviceJobTests
 {
     class Seen : Java.Lang.Object { public readonly List<string> Log = new(); }
