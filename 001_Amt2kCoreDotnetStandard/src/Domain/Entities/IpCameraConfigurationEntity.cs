@@ -46,8 +46,7 @@ namespace Amt2k.Core.DotnetStandard.Domain.Entities
 
             try
             {
-                int parsed;
-                if (int.TryParse(keepAlive, out parsed))
+                if (int.TryParse(keepAlive, out int parsed))
                 {
                     if (parsed <= 0 || parsed > 9)
                     {

@@ -155,8 +155,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Partitions
             _isRunningRequest = true;
             try
             {
-                var resp = (Status)await _getAlarmPanelStatus.Execute(null);
-                return resp;
+                return (Status)await _getAlarmPanelStatus.Execute(null);
             }
             finally
             {
