@@ -262,9 +262,12 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
                 if (_centralService.ConnectedAlarmPanel.Model != "AMT 1000 Smart")
                 {
                     // Only bits 0 to 5 are set; bits 6 and 7 keep the panel's value.
-                    packet = memory.ReadEEPROM(RegionToRead.BITS_CONFIG_BYTE_7);
-                    answer = await _socketCommunicationService.SendAndReceive(packet.FullPacket);
-                    byte bTemp = answer[4];
+                    byte[] storedByte7 = await PanelSettings.Read(RegionToRead.BITS_CONFIG_BYTE_7, 1);
+                    if (storedByte7 == null)
+                    {
+                        return false;
+                    }
+                    byte bTemp = storedByte7[0];
                     bTemp = WriteInformationBuilder.InsertBitIntoByte(bTemp, 0, Convert.ToBoolean(zonesInfo.Configurations.Find(x => x.Key == ItemKeys.FAILS_SMARTSUPERVISION).Value));
                     bTemp = WriteInformationBuilder.InsertBitIntoByte(bTemp, 1, Convert.ToBoolean(zonesInfo.Configurations.Find(x => x.Key == ItemKeys.FAILS_SIRENINSMARTSUPERVISION).Value));
                     bTemp = WriteInformationBuilder.InsertBitIntoByte(bTemp, 2, Convert.ToBoolean(zonesInfo.Configurations.Find(x => x.Key == ItemKeys.GENERALCONFIG_BIP_IN_ACTV_DCTV_BY_XAC).Value));
@@ -280,9 +283,12 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
                 }
 
                 //Bits
-                packet = memory.ReadEEPROM(RegionToRead.BITS_CONFIG_BYTE_9);
-                answer = await _socketCommunicationService.SendAndReceive(packet.FullPacket);
-                byte bTemp2 = answer[4];
+                byte[] storedByte9 = await PanelSettings.Read(RegionToRead.BITS_CONFIG_BYTE_9, 1);
+                if (storedByte9 == null)
+                {
+                    return false;
+                }
+                byte bTemp2 = storedByte9[0];
                 bTemp2 = WriteInformationBuilder.InsertBitIntoByte(bTemp2, 1, Convert.ToBoolean(zonesInfo.AtvLeagueEntry.Value));
                 bTemp2 = WriteInformationBuilder.InsertBitIntoByte(bTemp2, 2, Convert.ToBoolean(zonesInfo.DtvLeagueEntry.Value));
                 Packet pTemp2 = memory.WriteEEPROM(RegionToRead.BITS_CONFIG_BYTE_9, 0x01, new byte[] { bTemp2 });

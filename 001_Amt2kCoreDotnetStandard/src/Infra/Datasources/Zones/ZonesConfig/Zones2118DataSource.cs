@@ -181,14 +181,13 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
 
                     await Task.Delay(150);
                     // The byte starts from the panel value, so bits 0, 1, 6 and 7 are kept.
-                    packet = memory.ReadEEPROM(RegionToRead.BITS_CONFIG_BYTE_7);
-                    answer = await _socketCommunicationService.SendAndReceive(packet.FullPacket);
-                    if (!InterpreterInformation.VerifyExpectedPacket(answer, CommandTypes.CMD_LOCAL_READ_EEPROM_ANSWER))
+                    byte[] storedByte7 = await PanelSettings.Read(RegionToRead.BITS_CONFIG_BYTE_7, 1);
+                    if (storedByte7 == null)
                     {
                         return false;
                     }
                     await Task.Delay(150);
-                    byte bTemp = answer[4];
+                    byte bTemp = storedByte7[0];
                     bTemp = WriteInformationBuilder.InsertBitIntoByte(bTemp, 2, Convert.ToBoolean(zonesInfo.Configurations.Find(x => x.Key == ItemKeys.GENERALCONFIG_BIP_IN_ACTV_DCTV_BY_XAC).Value));
                     bTemp = WriteInformationBuilder.InsertBitIntoByte(bTemp, 3, Convert.ToBoolean(zonesInfo.Configurations.Find(x => x.Key == ItemKeys.GENERALCONFIG_BIP_IN_ACTV_DCTV_BY_XAT).Value));
                     bTemp = WriteInformationBuilder.InsertBitIntoByte(bTemp, 4, Convert.ToBoolean(zonesInfo.PartitionALeagueEntry.Value));
@@ -203,14 +202,13 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Zones.ZonesConfig
                     //Bits
                     await Task.Delay(150);
                     // The byte starts from the panel value, so bits 3, 6 and 7 are kept.
-                    packet = memory.ReadEEPROM(RegionToRead.BITS_CONFIG_BYTE_9);
-                    answer = await _socketCommunicationService.SendAndReceive(packet.FullPacket);
-                    if (!InterpreterInformation.VerifyExpectedPacket(answer, CommandTypes.CMD_LOCAL_READ_EEPROM_ANSWER))
+                    byte[] storedByte9 = await PanelSettings.Read(RegionToRead.BITS_CONFIG_BYTE_9, 1);
+                    if (storedByte9 == null)
                     {
                         return false;
                     }
                     await Task.Delay(150);
-                    byte bTemp2 = answer[4];
+                    byte bTemp2 = storedByte9[0];
                     bTemp2 = WriteInformationBuilder.InsertBitIntoByte(bTemp2, 0, Convert.ToBoolean(zonesInfo.Configurations.Find(x => x.Key == ItemKeys.BLOCKADE_BLOCK_EASY_ADD_WIRELLES_DEVICE).Value));
                     bTemp2 = WriteInformationBuilder.InsertBitIntoByte(bTemp2, 1, Convert.ToBoolean(zonesInfo.AtvLeagueEntry.Value));
                     bTemp2 = WriteInformationBuilder.InsertBitIntoByte(bTemp2, 2, Convert.ToBoolean(zonesInfo.DtvLeagueEntry.Value));
