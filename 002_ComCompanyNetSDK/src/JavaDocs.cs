@@ -352,15 +352,15 @@ namespace Com.Company.NetSDK
         /// <para>Default: new structarray [NET_N_WEEK][8]</para>
         /// </summary>
         [Register("stuDetail")]
-        public System.Collections.Generic.IList<NET_CFG_ALARM_LIGHTING_DETAIL_INFO>? StuDetail
+        public System.Collections.Generic.IList<NET_CFG_ALARM_LIGHTING_DETAIL_INFO[]>? StuDetail
         {
-            get => JavaArray<NET_CFG_ALARM_LIGHTING_DETAIL_INFO>.FromJniHandle(_members.InstanceFields.GetObjectValue("stuDetail.[Lcom/company/NetSDK/NET_CFG_ALARM_LIGHTING_DETAIL_INFO;", this).Handle, JniHandleOwnership.TransferLocalRef);
+            get => JavaArray<NET_CFG_ALARM_LIGHTING_DETAIL_INFO[]>.FromJniHandle(_members.InstanceFields.GetObjectValue("stuDetail.[[Lcom/company/NetSDK/NET_CFG_ALARM_LIGHTING_DETAIL_INFO;", this).Handle, JniHandleOwnership.TransferLocalRef);
             set
             {
-                IntPtr handle = JavaArray<NET_CFG_ALARM_LIGHTING_DETAIL_INFO>.ToLocalJniHandle(value);
+                IntPtr handle = JavaArray<NET_CFG_ALARM_LIGHTING_DETAIL_INFO[]>.ToLocalJniHandle(value);
                 try
                 {
-                    _members.InstanceFields.SetValue("stuDetail.[Lcom/company/NetSDK/NET_CFG_ALARM_LIGHTING_DETAIL_INFO;", this, new JniObjectReference(handle, JniObjectReferenceType.Invalid));
+                    _members.InstanceFields.SetValue("stuDetail.[[Lcom/company/NetSDK/NET_CFG_ALARM_LIGHTING_DETAIL_INFO;", this, new JniObjectReference(handle, JniObjectReferenceType.Invalid));
                 }
                 finally
                 {

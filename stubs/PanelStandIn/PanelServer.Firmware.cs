@@ -1,8 +1,9 @@
 // Stand-in for the firmware servers and the panel's update steps (part of the panel stand-in; not the product).
 // Panel, logged in: CMD_VERIFICAR_FIRMWARE_ATUALIZACAO -> ACK, then CMD_VERIFICAR_VERSAO_... -> [8..10] the offered
-// version (FF FF FF before the check); CMD_START_DOWNLOAD_FIRMWARE_AMT8000 -> ACK; each CMD_STATUS_DOWNLOAD_... -> [8]
-// step 5, 10, 15, then 60 = done and installed (0x3A when already on that version); CMD_START_UPDATE_... -> ACK once
-// downloaded. CMD_START_BOOTLOADER -> ACK, and on "ANM 24 NET - G2" starts the update the update server reports.
+// version (FF FF FF before the check, or while none is offered); CMD_START_DOWNLOAD_FIRMWARE_AMT8000 -> ACK; each
+// CMD_STATUS_DOWNLOAD_... -> [8] step 5, 10, 15, then 60 = done and installed (0x3A when already on that version);
+// CMD_START_UPDATE_... -> ACK once downloaded. CMD_START_BOOTLOADER -> ACK, and on "ANM 24 NET - G2" starts the
+// update the update server reports.
 // Update server (core's AMT_UPDATE_PORT): CMD_FW_UPDATE_GET_STATUS {MAC} -> [8] 240 preparing, 50, then 100 = installed;
 // 57 for a MAC with no update. HTTP server: GET of the core's SystemConstants.HTTP_ENDPOINTS entry for this model ->
 // {"version","release"}; any other path -> 404.
@@ -66,7 +67,7 @@ namespace PanelStandIn
                     _versionChecked = true;
                     return Reply(CommandTypesAmt8000.CMD_ACK);
                 case CommandTypesAmt8000.CMD_VERIFICAR_VERSAO_FIRMWARE_ATUALIZACAO:
-                    return Reply(cmd, _versionChecked ? Version(AvailableFirmwareVersion) : new byte[] { 0xFF, 0xFF, 0xFF });
+                    return Reply(cmd, _versionChecked && AvailableFirmwareVersion != null ? Version(AvailableFirmwareVersion) : new byte[] { 0xFF, 0xFF, 0xFF });
                 case CommandTypesAmt8000.CMD_START_DOWNLOAD_FIRMWARE_AMT8000:
                     _downloadStep = 0;
                     return Reply(CommandTypesAmt8000.CMD_ACK);

@@ -60,6 +60,8 @@ namespace PanelStandIn
         public string AvailableFirmwareVersion { get; set; } = "2.0";
         public byte[] AvailableFirmware { get; set; } = Enumerable.Range(0, 1000).Select(i => (byte)(i * 7)).ToArray();
         public byte[] Memory { get; } = new byte[0x10000];
+        /// <summary>EEPROM addresses whose writes the panel refuses: the answer carries no address.</summary>
+        public HashSet<int> RefusedWrites { get; } = new HashSet<int>();
         public bool[] Partitions { get; }
         public bool[] Stay { get; }
         public bool[] Pgms { get; }
@@ -331,6 +333,8 @@ namespace PanelStandIn
                     payload = Memory.Skip(Word(p, 0)).Take(Word(p, 2)).ToArray();
                     break;
                 case CommandTypes.CMD_LOCAL_WRITE_EEPROM:
+                    if (RefusedWrites.Contains(Word(p, 0)))
+                        break;
                     Array.Copy(p, 4, Memory, Word(p, 0), Math.Min(Word(p, 2), p.Length - 4));
                     Events.Add("write eeprom " + Word(p, 0).ToString("X4"));
                     payload = p.Take(2).ToArray();

@@ -163,6 +163,47 @@ namespace Amt2k.Core.Tests
             }
         }
 
+        /// <summary>On the ANM 24 NET - G2: an update server that drops the link ends the update in its error.</summary>
+        [Fact]
+        public async Task AnUpdateServerThatDropsTheLinkEndsTheUpdate()
+        {
+            using var run = await AppRun.Start("ANM 24 NET - G2", "ok\ny\n");
+            run.Panel.StartFirmwareServers(0, -1);
+            Environment.SetEnvironmentVariable("AMT2K_FIRMWARE_URL", "http://127.0.0.1:" + run.Panel.HttpPort);
+            var dropping = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            dropping.Start();
+            _ = Task.Run(async () =>
+            {
+                while (true)
+                {
+                    using var link = await dropping.AcceptTcpClientAsync();
+                    await link.GetStream().ReadAsync(new byte[64], 0, 64);
+                }
+            });
+            Environment.SetEnvironmentVariable("AMT2K_UPDATE_PORT", ((System.Net.IPEndPoint)dropping.LocalEndpoint).Port.ToString());
+            await run.LoginLocal(run.Panel.Password);
+            (await run.Screen<InitializingViewModel>()).CellsVMs.OfType<OnlineTab>().Single().ItemCommand.Execute(null);
+            var online = await run.Screen<OnlineMainViewModel>();
+            await Until(() => Mvx.IoCProvider.Resolve<ICentralService>().ConnectedAlarmPanel.MacAddress == run.Panel.Mac);
+            online.UpdateFirmwareCommand.Execute(null);
+            await Until(() => run.Text.Contains("[error] " + WordsAndPhrases.OcorreuProblemaDuranteAtualizacao), 20);
+            dropping.Stop();
+        }
+
+        /// <summary>On an AMT 8000: a panel that finds no version for a while is reported as up to date.</summary>
+        [Fact]
+        public async Task AnAmt8000ThatFindsNoVersionEndsTheCheck()
+        {
+            using var run = await AppRun.Start("AMT 8000", "ok\n");
+            run.Panel.AvailableFirmwareVersion = null;
+            await run.LoginLocal(run.Panel.Password);
+            (await run.Screen<InitializingViewModel>()).CellsVMs.OfType<OnlineTab>().Single().ItemCommand.Execute(null);
+            var online = await run.Screen<OnlineMainViewModel>();
+            await Until(() => online.PanelStatus != null);
+            online.UpdateFirmwareCommand.Execute(null);
+            await Until(() => run.Text.Contains(WordsAndPhrases.CentralAtualizadaUltimaVersao), 45);
+        }
+
         /// <summary>On the ANM 24 NET - G2: an update server that can't be reached ends the update in its own error.</summary>
         [Fact]
         public async Task AnUnreachableUpdateServerIsReported()

@@ -138,6 +138,7 @@ namespace Amt2k.Core.Tests
             run.Panel.Memory[0x03E3] = 10;
             run.Panel.Memory[0x03ED] = (byte)'3';
             run.Panel.Memory[0x03F7] = 10;
+            run.Panel.Memory[0x03E7] = 1;
             await General<GeneralConfigsSelrenoTab>(run);
             var fence = await Loaded<GeneralConfigsSelrenoViewModel>(run);
             Assert.Equal("Fence", Cell(fence, ItemKeys.FENCE_NAME).ItemValue);
@@ -147,6 +148,11 @@ namespace Amt2k.Core.Tests
             await run.WaitFor("[success]");
             Assert.Equal(20, run.Panel.Memory[0x03E3]);
             Assert.Equal((byte)'3', run.Panel.Memory[0x03ED]);
+
+            run.ClearText();
+            fence.SaveChangesCommand.Execute(null);
+            await run.WaitFor("[success]");
+            Assert.Equal(1, run.Panel.Memory[0x03E7]);
         }
         [Fact]
         public async Task KeypadPartitionsAreSavedOnePerKeypadByte()

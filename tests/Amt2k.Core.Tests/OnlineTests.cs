@@ -276,6 +276,12 @@ namespace Amt2k.Core.Tests
             o.Stop = zones.KillZonesRequest;
             await Until(() => zones.CellsVMs.Count == 64 && zones.WithWirelessSensorCount == 1);
             Assert.True(zones.CellsVMs[3].HasSensor);
+
+            var raised = new System.Collections.Concurrent.ConcurrentQueue<string>();
+            zones.PropertyChanged += (sender, e) => raised.Enqueue(e.PropertyName);
+            zones.KillZonesRequest();
+            zones.StartZonesRequest();
+            await Until(() => raised.Contains(nameof(zones.WithWirelessSensorOokCount)));
         }
 
         [Fact]

@@ -138,6 +138,33 @@ namespace Amt2k.Core.Tests
             Assert.Equal("25/12", (await repository.ReadData()).PGMs[12].Operations.Single(e => e.Id == "3").Value);
         }
 
+        /// <summary>On a 4010 Smart: an expander PGM's mode, read from the second region, is written back there.</summary>
+        [Fact]
+        public async Task PgmHolidayOfA4010SmartKeepsItsExpanderPgms()
+        {
+            using var run = await LoggedIn("AMT 4010 Smart");
+            var repository = new PgmHolydaysGenericRepositoryImpl();
+            var pgms = await repository.ReadData();
+            pgms.PGMs[4].OperationMode.Value = "5";
+            Assert.True(await repository.SaveData(pgms));
+            Assert.Equal(5, run.Panel.Memory[(int)RegionToRead.PGM_OUTPUT_CONFIG2 + 1]);
+        }
+
+        /// <summary>On a 4010 Smart: the schedule is written, and a write the panel refuses fails the save.</summary>
+        [Fact]
+        public async Task PgmScheduleOfA4010IsWrittenAndARefusedWriteFailsTheSave()
+        {
+            using var run = await LoggedIn("AMT 4010 Smart");
+            var repository = new PgmScheduledOnOffRepositoryImpl();
+            var pgms = await repository.ReadData();
+            At(pgms.PGMs[1].ScheduledOnOff[2], ItemKeys.PGM_TIME_AUTO_ON, 0).Value = "07:30";
+            var save = new SaveScheduledPgmDto { PgmWraper = pgms, PgmId = 2, DayId = 2 };
+            Assert.True(await repository.SaveData(save));
+            Assert.Equal(new byte[] { 7, 30 }, run.Panel.Memory.Skip(8949 + 14 + 4).Take(2));
+            run.Panel.RefusedWrites.Add(9461);
+            Assert.False(await repository.SaveData(save));
+        }
+
         [Fact]
         public async Task FencePgmTriggerModeIsWrittenToTheGeneralBlock()
         {
@@ -150,6 +177,22 @@ namespace Amt2k.Core.Tests
             trigger.Last().Value = "42";
             Assert.True(await new SelrenoPgmsRepositoryImpl().SaveTrigMode(pgms));
             Assert.Equal(new byte[] { 1, 42 }, run.Panel.Memory.Skip(0x3E7).Take(2));
+
+            trigger.Last().Value = "43";
+            Assert.True(await new PgmsListRepositoryImpl().SaveData(pgms));
+            Assert.Equal(new byte[] { 1, 43 }, run.Panel.Memory.Skip(0x3E7).Take(2));
+        }
+
+        /// <summary>On the 4G communicator: the PGM list's save writes the edited names.</summary>
+        [Fact]
+        public async Task PgmNamesOfThe4gCommunicatorAreSavedFromTheList()
+        {
+            using var run = await LoggedIn("Comunicador WiFi 4G");
+            var repository = new PgmsListRepositoryImpl();
+            var pgms = await repository.ReadData();
+            pgms.PGMs[0].Operations.Find(e => e.Key == ItemKeys.PGM_NAME).Value = "Gate";
+            Assert.True(await repository.SaveData(pgms));
+            Assert.Equal("Gate", (await repository.ReadData()).PGMs[0].Name);
         }
 
         [Fact]

@@ -47,6 +47,32 @@ namespace Amt2k.Core.Tests
             await run.WaitFor("[success] " + WordsAndPhrases.SalvoComSucesso);
             Assert.Equal(new byte[] { 0b11111011, 0b100, 0b100, 0 },
                 new[] { Zones(run, RegionToRead.ZONES_PARTITION_A), Zones(run, RegionToRead.ZONES_PARTITION_B), Zones(run, RegionToRead.TEMPORIZED_ZONES), Zones(run, RegionToRead.ZONE_DOORBELL) });
+
+            zone.ResetChangesCommand.Execute(null);
+            for (int i = 0; i < 50 && zone.CellsVMs == cells; i++)
+                await Task.Delay(100);
+            Assert.Equal(new[] { "true", "true" }, zone.CellsVMs.Where(c => c.CellDisplayText == "Timed" || c.CellDisplayText == "Partition B").Select(c => c.ItemValue));
+        }
+
+        /// <summary>On a fence: saving with every zone disabled is refused; enabling the zone lets it save.</summary>
+        [Fact]
+        public async Task AFenceZoneSaveKeepsOneZoneEnabled()
+        {
+            using var run = await AppRun.Start("SELRENO 6012 NET");
+            await run.LoginLocal(run.Panel.Password);
+            Tap((await run.Screen<InitializingViewModel>()).CellsVMs, WordsAndPhrases.ZonesViewTitle);
+            var list = await run.Screen<ZonesListViewModel>();
+            var first = (await Cells(() => list.CellsVMs))[0];
+            first.ItemCommand.Execute(first);
+
+            var zone = await run.Screen<ZonesGenericZoneViewModel>();
+            var cells = await Cells(() => zone.CellsVMs);
+            zone.SaveChangesCommand.Execute(null);
+            await run.WaitFor("[error] " + Translations.TRANSLATIONS[Translations.CANT_DISABLE_ALL_ZONES]);
+            var enabled = cells.First(c => c.CurrentItemModel?.Key == ItemKeys.ZONE_ENABLED_);
+            enabled.ItemCommand.Execute(enabled);
+            zone.SaveChangesCommand.Execute(null);
+            await run.WaitFor("[success] " + WordsAndPhrases.SalvoComSucesso);
         }
 
         [Theory]
@@ -89,6 +115,8 @@ namespace Amt2k.Core.Tests
             button.Value = "4";
             Assert.True(await repository.SaveData(table));
             Assert.Equal(4, run.Panel.Memory[(int)RegionToRead.REMOTE_CONTROL_2 + 10]);
+            run.Panel.RefusedWrites.Add((int)RegionToRead.REMOTE_CONTROL_4);
+            Assert.False(await repository.SaveData(table));
         }
     }
 }

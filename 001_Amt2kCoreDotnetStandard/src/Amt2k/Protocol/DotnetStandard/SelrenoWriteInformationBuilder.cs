@@ -428,8 +428,8 @@ namespace Amt2k.Protocol.DotnetStandard
             index++;
 
             var botaoDePanico = generalInfo.PgmGeneralConfigTrig[2];
-            // This swap is not undone, so the caller's list keeps the new order. A second call
-            // with the same wrapper swaps items 2 and 3 back before encoding.
+            // Items 2 and 3 trade places while the byte is encoded, and trade back after it, so
+            // the caller's list keeps its order.
             generalInfo.PgmGeneralConfigTrig[2] = generalInfo.PgmGeneralConfigTrig[3];
             generalInfo.PgmGeneralConfigTrig[3] = botaoDePanico;
 
@@ -447,6 +447,8 @@ namespace Amt2k.Protocol.DotnetStandard
                 }
             }
             generalInfo.PgmGeneralConfigTrig.Insert(0, defaultItemPgmCtrlrmt);
+            generalInfo.PgmGeneralConfigTrig[3] = generalInfo.PgmGeneralConfigTrig[2];
+            generalInfo.PgmGeneralConfigTrig[2] = botaoDePanico;
             index++;
 
             // This check covers item 0 as well. First() throws InvalidOperationException when no
@@ -477,6 +479,8 @@ namespace Amt2k.Protocol.DotnetStandard
                 }
             }
             generalInfo.PgmGeneralConfigArmMode.Insert(0, defaultItemPgmCtrlrmtArmDesarm);
+            generalInfo.PgmGeneralConfigArmMode[3] = generalInfo.PgmGeneralConfigArmMode[2];
+            generalInfo.PgmGeneralConfigArmMode[2] = botaoDePanico;
             index++;
 
             // Same rule as for the trigger list: First() throws when nothing is true, and the

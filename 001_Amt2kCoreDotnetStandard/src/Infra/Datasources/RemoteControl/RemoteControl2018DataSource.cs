@@ -117,7 +117,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.RemoteControl
                     var writePacket = readMem.WriteEEPROM(region.Key, region.Value, data);
                     var readControlsData = await _socketCommunicationService.SendAndReceive(writePacket.FullPacket);
 
-                    if (readControlsData.Length == 0)
+                    if (!readMem.CheckWriteAnswer(readControlsData, region.Key))
                     {
                         _logWriter.WriteLog("Erro ao enviar pacotes para central");
                         return false;

@@ -135,6 +135,7 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Zones
                 RaisePropertyChanged(() => TriggeredCount);
                 RaisePropertyChanged(() => CancelledCount);
                 RaisePropertyChanged(() => WithWirelessSensorCount);
+                RaisePropertyChanged(() => WithWirelessSensorOokCount);
                 RaisePropertyChanged(() => WithWirelessSensorFskCount);
             }
         }
@@ -360,13 +361,17 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Online.Zones
 
         public override async void ViewDisappearing()
         {
-            // _appConfiguration is assigned only in Initialize, so this expects Initialize to have
-            // finished.
-            _appConfiguration.IsListDisplay = ListDisplay;
+            // _appConfiguration is assigned only in Initialize. Until Initialize has read it there
+            // is nothing to keep.
+            if (_appConfiguration != null)
+            {
+                _appConfiguration.IsListDisplay = ListDisplay;
 
-            // Same path that Initialize reads, so the list display choice survives between visits.
-            var rememberDataDto = new RememberDataDto() { Data = _appConfiguration, Path = "app_configuration.json" };
-            _storeDataUseCase.Execute(rememberDataDto);
+                // Same path that Initialize reads, so the list display choice survives between
+                // visits.
+                var rememberDataDto = new RememberDataDto() { Data = _appConfiguration, Path = "app_configuration.json" };
+                _storeDataUseCase.Execute(rememberDataDto);
+            }
 
             base.ViewDisappearing();
         }

@@ -167,7 +167,8 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Zones.ZonesList
                         filterCheckin = WordsAndPhrases.ZonaNaoPode24HorasParcialMesmoTempo;
                     }
                 }
-                else if (_zonesWrapper.Zones.Where(z => Convert.ToBoolean(z.ZoneEnabled.Value)).Count() <= 0)
+
+                if (_zonesWrapper.Zones.Where(z => Convert.ToBoolean(z.ZoneEnabled.Value)).Count() <= 0)
                 {
                     if (!Convert.ToBoolean(LstItens.Find(e => e.Key.Equals(ItemKeys.ZONE_ENABLED_)).Value))
                     {
@@ -745,14 +746,15 @@ namespace Amt2k.Core.DotnetStandard.Presentation.Zones.ZonesList
                 {
                     _zonesWrapper.Zones[zoneNumber].ZoneStatus = lstItens.Find(e => e.Key == ItemKeys.ZONE_ACTIVE);
                     // Each partition or type choice is a group of radio items sharing one Key. The
-                    // first one whose Value is "true" becomes the stored choice, so at least one
-                    // option in each group must be true when saving.
+                    // first one whose Value is "true" is stored as an item whose Value is its Id, as
+                    // read from the panel, so at least one option in each group must be true when
+                    // saving.
                     Item partition = lstItens.Find(e => e.Key == ItemKeys.ZONE_PARTITION && Convert.ToBoolean(e.Value));
-                    partition.Id = partition.Id;
+                    partition = new Item(partition.Key, partition.Id, partition.TargetType) { Id = partition.Id, Name = _zonesWrapper.Zones[zoneNumber].Partition.Name };
                     _zonesWrapper.Zones[zoneNumber].Partition = partition;
 
                     Item ztype = lstItens.Find(e => e.Key == ItemKeys.ZONE_TYPE && Convert.ToBoolean(e.Value));
-                    ztype.Id = ztype.Id;
+                    ztype = new Item(ztype.Key, ztype.Id, ztype.TargetType) { Id = ztype.Id, Name = _zonesWrapper.Zones[zoneNumber].ZoneType.Name };
                     _zonesWrapper.Zones[zoneNumber].ZoneType = ztype;
                     _zonesWrapper.Zones[zoneNumber].FastZone = lstItens.Find(e => e.Key == ItemKeys.ZONE_FAST);
                     _zonesWrapper.Zones[zoneNumber].SmartZone = lstItens.Find(e => e.Key == ItemKeys.ZONE_SMART);

@@ -194,8 +194,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
             int status = await RequestFirmwareStatus(_centralService.ConnectedAlarmPanel);
             _crossDialogsService.ShowLoading(WordsAndPhrases.PreparandoAtualizacao);
 
-            // A -1 from RequestFirmwareStatus means either a 240 reply or a failed request.
-            // Polling repeats with no delay and no limit.
+            // A -1 from RequestFirmwareStatus means a 240 reply; polling repeats with no delay until
+            // the server answers otherwise. A failed request gives -2 and ends the update below.
             while (status == -1)
             {
                 status = await RequestFirmwareStatus(_centralService.ConnectedAlarmPanel);
@@ -212,7 +212,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
                 _crossDialogsService.UpdateProgress(status);
                 await Task.Delay(5000);
 
-                // -2 and -1 are RequestFirmwareStatus's mapped 57 and 240.
+                // -2 and -1 are RequestFirmwareStatus's mapped 57 (or a failed request) and 240.
                 if (status == -2 || status == -1)
                 {
                     break;
@@ -280,7 +280,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
 
         /// <summary>
         /// Asks for the update status of the panel identified by its MAC. Returns 0 when there is
-        /// no reply. Returns -1 for a reply byte of 240 or any exception, and -2 for 57. Otherwise
+        /// no reply. Returns -1 for a reply byte of 240, and -2 for 57 or any exception. Otherwise
         /// it returns the byte itself, which is shown as the progress value.
         /// </summary>
         public async Task<int> RequestFirmwareStatus(Client alarmPanelModel)
@@ -291,7 +291,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
                 List<string> splittedAddress = new List<string>();
 
                 // The MAC is a hex string split into pairs, e.g. "A1B2C3D4E5F6" becomes bytes A1
-                // B2 C3 D4 E5 F6. An odd length, or more than 12 characters, throws and yields -1.
+                // B2 C3 D4 E5 F6. An odd length, or more than 12 characters, throws and yields -2.
                 for (int i = 0; i < alarmPanelModel.MacAddress.Length; i += 2)
                 {
                     splittedAddress.Add(alarmPanelModel.MacAddress.Substring(i, 2));
@@ -327,7 +327,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
             }
             catch (Exception)
             {
-                return -1;
+                return -2;
             }
         }
     }

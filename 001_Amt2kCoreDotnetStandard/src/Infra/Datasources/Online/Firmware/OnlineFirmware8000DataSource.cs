@@ -150,10 +150,13 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Online.Firmware
                     Packet verifyFirmwareVersionCommand = new Packet(CommandTypesAmt8000.CMD_VERIFICAR_VERSAO_FIRMWARE_ATUALIZACAO, data, _centralService.IsRemoteConnection);
                     byte[] verifyFirmwareVersionData = await _socketCommunicationService.SendAndReceive(verifyFirmwareVersionCommand.FullPacket, 1024, 0);
 
-                    // 0xFF in all three bytes means no version yet. This repeats every 3 s with no
-                    // limit.
+                    // 0xFF in all three bytes means no version yet. This repeats every 3 s, at most
+                    // 10 times; a panel that still has none leaves the version as "0.0.0".
+                    int polls = 0;
                     while (verifyFirmwareVersionData[8] == 0xFF && verifyFirmwareVersionData[9] == 0xFF && verifyFirmwareVersionData[10] == 0xFF)
                     {
+                        if (++polls > 10)
+                            throw new TimeoutException();
                         await Task.Delay(3000);
                         verifyFirmwareVersionData = await _socketCommunicationService.SendAndReceive(verifyFirmwareVersionCommand.FullPacket, 1024, 0);
                     }

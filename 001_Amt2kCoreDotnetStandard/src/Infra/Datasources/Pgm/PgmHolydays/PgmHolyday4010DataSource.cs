@@ -59,7 +59,6 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.PgmHolydays
             PgmWrapper pgmWrapper = (PgmWrapper)pgm;
             try
             {
-                // Only region 1 is written, for every model.
                 var dataPackage1 = WriteInformationBuilder.WritePgmWrapper1(pgmWrapper, _centralService.ConnectedAlarmPanel.Model);
                 var packageToSend = memory.WriteEEPROM(Protocol.DotnetStandard.RegionToRead.PGM_OUTPUT_CONFIG1, dataPackage1.Length, dataPackage1);
 
@@ -68,6 +67,18 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.PgmHolydays
                 if (!memory.CheckWriteAnswer(dataReceived, Protocol.DotnetStandard.RegionToRead.PGM_OUTPUT_CONFIG1))
                 {
                     return false;
+                }
+                // The Smart model's expander PGMs, read from region 2, are written back there.
+                if (_centralService.ConnectedAlarmPanel.Model == "AMT 4010 Smart")
+                {
+                    var dataPackage2 = WriteInformationBuilder.WritePgmWrapper2(pgmWrapper);
+                    packageToSend = memory.WriteEEPROM(Protocol.DotnetStandard.RegionToRead.PGM_OUTPUT_CONFIG2, dataPackage2.Length, dataPackage2);
+                    dataReceived = await _socketCommunicationService.SendAndReceive(packageToSend.FullPacket, 1024);
+
+                    if (!memory.CheckWriteAnswer(dataReceived, Protocol.DotnetStandard.RegionToRead.PGM_OUTPUT_CONFIG2))
+                    {
+                        return false;
+                    }
                 }
                 return true;
             }

@@ -108,7 +108,8 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.PgmList
             GeneralWrapper generalWrapper = new GeneralWrapper();
             try
             {
-                var dataToWrite = SelrenoWriteInformationBuilder.Write4gCommunicatorGeneralData(generalWrapper, _centralService.ConnectedAlarmPanel);
+                var pgmWrapper = (PgmWrapper)pgms;
+                var dataToWrite = SelrenoWriteInformationBuilder.Write4gCommunicatorPgmNames(pgmWrapper);
                 Packet namesPacket = new Packet(CommandTypesAmt8000.CMD_WRITE_MEMORY_, dataToWrite);
 
                 // Each write must be acknowledged before the next is sent. The first failure
@@ -118,6 +119,13 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.PgmList
                     return false;
                 }
 
+                // The rest of the general block goes back as read. Its PGM lists come from the
+                // edited PGMs, as FourGCommunicatorPgmDataSource sets them.
+                generalWrapper = (GeneralWrapper)await fourGCommunicatorGeneralConfigDataSource.ReadData();
+                generalWrapper.PgmGeneralConfigTrig = pgmWrapper.PGMs[0].Operations;
+                generalWrapper.PgmGeneralTrigMode = pgmWrapper.PGMs[0].Operations.FindAll(e => e.Key == ItemKeys.TIMERED_ZONE);
+                generalWrapper.PgmGeneralConfigArmMode = pgmWrapper.PGMs[1].Operations;
+                generalWrapper.PgmGeneralArmMode = pgmWrapper.PGMs[1].Operations.FindAll(e => e.Key == ItemKeys.TIMERED_ZONE);
                 dataToWrite = SelrenoWriteInformationBuilder.Write4gCommunicatorGeneralData(generalWrapper, _centralService.ConnectedAlarmPanel);
                 Packet generalPackage = new Packet(CommandTypesAmt8000.CMD_WRITE_MEMORY_, dataToWrite);
 

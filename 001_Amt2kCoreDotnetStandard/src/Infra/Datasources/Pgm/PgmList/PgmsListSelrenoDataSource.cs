@@ -75,6 +75,15 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.PgmList
             GeneralWrapper generalWrapper = new GeneralWrapper();
             try
             {
+                // The rest of the general block goes back as read. Its PGM lists come from the
+                // edited PGMs, as SelrenoPgmDataSource sets them: four config items, then the mode.
+                byte[] data = { 0x03, 0xE0, 0x00, 0x20 };
+                generalWrapper = SelrenoInterpreterInformation.ReadGeneral(await _socketCommunicationService.SendAndReceive(new Packet(CommandTypesAmt8000.CMD_READ_MEMORY_, data).FullPacket, 1024), _centralService.ConnectedAlarmPanel);
+                var pgmWrapper = (PgmWrapper)pgms;
+                generalWrapper.PgmGeneralConfigTrig = pgmWrapper.PGMs[0].Operations.GetRange(0, 4);
+                generalWrapper.PgmGeneralTrigMode = new System.Collections.Generic.List<Item> { pgmWrapper.PGMs[0].Operations.Last() };
+                generalWrapper.PgmGeneralConfigArmMode = pgmWrapper.PGMs[1].Operations.GetRange(0, 4);
+                generalWrapper.PgmGeneralArmMode = new System.Collections.Generic.List<Item> { pgmWrapper.PGMs[1].Operations.Last() };
                 var dataToCheckGeneral = SelrenoWriteInformationBuilder.WriteGeneralData(generalWrapper, _centralService.ConnectedAlarmPanel);
                 Packet generalPackage = new Packet(CommandTypesAmt8000.CMD_WRITE_MEMORY_, dataToCheckGeneral);
 

@@ -81,14 +81,14 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.Pgm.PgmScheduledOnOff
                 byte[] dataToSend = WriteInformationBuilder.WritePgmScheduled(toSave.PgmWraper, 0);
                 // The length sent is NumberOfPgm * 14 rather than dataToSend.Length.
                 Packet command = memory.WriteEEPROM((RegionToRead)(ushort)8949, lenght, dataToSend);
-                // Only a null reply counts as failure. The reply content is not checked.
-                if (await _socketCommunicationService.SendAndReceive(command.FullPacket) == null) return false;
+                // A reply that is not the write answer for this region counts as failure.
+                if (!memory.CheckWriteAnswer(await _socketCommunicationService.SendAndReceive(command.FullPacket), (RegionToRead)(ushort)8949)) return false;
 
                 ////PGM_SCHEDULE_DESACTIVATE
                 lenght = _centralService.ConnectedAlarmPanel.NumberOfPgm * 14;
                 dataToSend = WriteInformationBuilder.WritePgmScheduled(toSave.PgmWraper, 1);
                 command = memory.WriteEEPROM((RegionToRead)(ushort)9461, lenght, dataToSend);
-                if (await _socketCommunicationService.SendAndReceive(command.FullPacket) == null) return false;
+                if (!memory.CheckWriteAnswer(await _socketCommunicationService.SendAndReceive(command.FullPacket), (RegionToRead)(ushort)9461)) return false;
 
                 return true;
             }
