@@ -81,6 +81,9 @@ namespace Amt2k.Core.Tests
             fxo.SaveChangesCommand.Execute(null);
             await Task.Delay(500);
             Assert.Equal(0x15, run.Panel.Memory[(int)RegionToRead.BITS_CONFIG_BYTE_4]);
+            run.Panel.RefusedWrites.Add((int)RegionToRead.BITS_CONFIG_BYTE_4);
+            fxo.SaveChangesCommand.Execute(null);
+            await run.WaitFor("[error] " + WordsAndPhrases.ErroAoGuardarConfiguracoes);
         }
         [Fact]
         public async Task AutoActivationInactivityTimeIsSavedOnAn8000()

@@ -62,7 +62,7 @@ namespace Amt2k.Core.DotnetStandard.Infra.Datasources.General.Fxo8000
                 Packet orderMem = readMem.WriteEEPROM(RegionToRead.BITS_CONFIG_BYTE_4, 1, new byte[1] {byteReceive[4]});
                 var answer = await
          _socketCommunicationService.SendAndReceive(orderMem.FullPacket, 1024, 0);
-                if(answer == null)
+                if(!readMem.CheckWriteAnswer(answer, RegionToRead.BITS_CONFIG_BYTE_4))
                     return false;
                 return true;
             }
